@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Configuration;
+using System.IO;
 
 namespace Fenrora.Actualizador
 {
@@ -32,8 +33,12 @@ namespace Fenrora.Actualizador
                     {
                         if (proc.Id.ToString().Trim() == args[1])
                         {
-                            appName = proc.MainModule.ModuleName;
-                            FileVersionInfo fileInfo = FileVersionInfo.GetVersionInfo(proc.MainModule.FileName);
+                            string archivo = proc.MainModule.FileName;
+                            // Bajo Mono el módulo principal es el runtime: la aplicación es el .exe de su línea de comandos.
+                            if (Type.GetType("Mono.Runtime") != null)
+                                archivo = Path.Combine("/proc/" + proc.Id + "/cwd", File.ReadAllText("/proc/" + proc.Id + "/cmdline").Split('\0').First(a => a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)));
+                            appName = Path.GetFileName(archivo);
+                            FileVersionInfo fileInfo = FileVersionInfo.GetVersionInfo(archivo);
                             version = fileInfo.FileVersion;
                             proc.Kill();
                         }

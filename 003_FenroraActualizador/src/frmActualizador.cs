@@ -51,7 +51,7 @@ namespace Fenrora.Actualizador
                 InitializeComponent();
                 if (string.IsNullOrEmpty(Ruta))
                 {
-                    Ruta = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6);
+                    Ruta = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 }
 
             }
@@ -168,7 +168,7 @@ namespace Fenrora.Actualizador
                     ProcessStartInfo startInfo = new ProcessStartInfo();
                     startInfo.CreateNoWindow = false;
                     startInfo.UseShellExecute = false;
-                    startInfo.FileName = appName;
+                    startInfo.FileName = Path.Combine(ubicacionActual, appName);
                     int id = Process.GetCurrentProcess().Id;
                     startInfo.Arguments = " " + id.ToString();
                     Process.Start(startInfo);
