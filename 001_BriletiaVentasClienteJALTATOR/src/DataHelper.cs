@@ -524,7 +524,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR
         /// match gets the new status and ERP number. An order with no match is added as new.
         /// PedidoID_Externo is cleared in both cases.
         /// </summary>
-        public static void SincronizarPedidos(List<Pedido> pedidos, bool actualizaEstadoCuentaCorriente = false)
+        public static void SincronizarPedidos(List<EF.Pedido> pedidos, bool actualizaEstadoCuentaCorriente = false)
         {
             try
             {
@@ -538,9 +538,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR
                         ordenes.ForEach(x => x.Estado = "20");                        
                         db.SaveChanges();
                     }
-                    foreach (Pedido item in pedidos)
+                    foreach (EF.Pedido item in pedidos)
                     {
-                        Pedido p = db.Pedido.Where(x => x.PedidoID_Externo == item.PedidoID).FirstOrDefault();
+                        EF.Pedido p = db.Pedido.Where(x => x.PedidoID_Externo == item.PedidoID).FirstOrDefault();
                         if(p == null)
                             p = db.Pedido.Where(x => x.PedidoGUID == item.PedidoGUID).FirstOrDefault();
 
@@ -649,7 +649,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR
                 // rows with no FechaBaja, and every join is a left join, so an articulo with no
                 // brand, offer or search key still appears. A brand with no Descripcion becomes an
                 // empty string so that Keywords does not turn null.
-                sql = "select A.ArticuloID, A.Descripcion, A.Numero, A.Codigo, A.EmpresaID, A.PrecioMinorista, A.UnidadXBulto, A.Nota as ArticuloNota, COALESCE(M.Descripcion,'') as MarcaDescripcion, M.MarcaID, AO.FechaDesde as OfertaDesde, AO.FechaHasta as OfertaHasta, AO.Nota as OfertaNota, AN.FechaDesde as NovedadDesde, AN.FechaHasta as NovedadHasta, AN.Nota as NovedadNota, E.Nombre as EmpresaDescripcion, A.IVA as IVA, A.Imagen, E.Incremento as Incremento, E.Descuento as Descuento, A.PrecioMinorista * ((100 - E.Descuento)/100) as PrecioConDescuento, case when AO.ArticuloOfertaID  is null then 0 else 1 end as EsOferta, case when AN.ArticuloNovedadID is null then 0 else 1 end as EsNovedad, A.CodigoFabricante, COALESCE(CB.TextoABuscar,'') as TextoABuscar, COALESCE(AO.CantidadMinima,0) as CantidadMinima, COALESCE(AO.StockOferta,0) as StockOferta, COALESCE(AO.Precio,0) as PrecioOferta, COALESCE(AO.PorcentajeDescuento,0) as DescuentoOferta from Articulo A left join Empresa E on A.EmpresaID = E.EmpresaID left join Marca M on A.MarcaID = M.MarcaID left join ArticuloOferta AO on A.ArticuloID = AO.ArticuloID AND AO.FechaDesde <= @Hoy AND AO.FechaHasta >= @Hoy left join ArticuloNovedad AN on A.ArticuloID = AN.ArticuloID  AND AN.FechaDesde <= @Hoy AND AN.FechaHasta >= @Hoy left join ArticuloClaveBusqueda CB on A.ArticuloID = CB.ArticuloID where A.FechaBaja is null ";
+                sql = "select A.ArticuloID, A.Descripcion, A.Numero, A.Codigo, A.EmpresaID, A.PrecioMinorista, A.UnidadXBulto, A.Nota as ArticuloNota, COALESCE(M.Descripcion,'') as MarcaDescripcion, M.MarcaID, AO.FechaDesde as OfertaDesde, AO.FechaHasta as OfertaHasta, AO.Nota as OfertaNota, AN.FechaDesde as NovedadDesde, AN.FechaHasta as NovedadHasta, AN.Nota as NovedadNota, E.Nombre as EmpresaDescripcion, A.IVA as IVA, A.Imagen, E.Incremento as Incremento, E.Descuento as Descuento, A.PrecioMinorista * ((100.0 - E.Descuento)/100.0) as PrecioConDescuento, case when AO.ArticuloOfertaID  is null then 0 else 1 end as EsOferta, case when AN.ArticuloNovedadID is null then 0 else 1 end as EsNovedad, A.CodigoFabricante, COALESCE(CB.TextoABuscar,'') as TextoABuscar, COALESCE(AO.CantidadMinima,0) as CantidadMinima, COALESCE(AO.StockOferta,0) as StockOferta, CAST(COALESCE(AO.Precio,0) AS REAL) as PrecioOferta, CAST(COALESCE(AO.PorcentajeDescuento,0) AS REAL) as DescuentoOferta from Articulo A left join Empresa E on A.EmpresaID = E.EmpresaID left join Marca M on A.MarcaID = M.MarcaID left join ArticuloOferta AO on A.ArticuloID = AO.ArticuloID AND AO.FechaDesde <= @Hoy AND AO.FechaHasta >= @Hoy left join ArticuloNovedad AN on A.ArticuloID = AN.ArticuloID  AND AN.FechaDesde <= @Hoy AND AN.FechaHasta >= @Hoy left join ArticuloClaveBusqueda CB on A.ArticuloID = CB.ArticuloID where A.FechaBaja is null ";
 
                 SqlCeCommand comando = new SqlCeCommand(sql, cnn);
                 comando.Parameters.Add("@Hoy", SqlDbType.DateTime);

@@ -1,11 +1,12 @@
 // Stand-in for the remote services: HTTP listener and SOAP 1.1 dispatch shared by every service.
-// Each service lives at <base>/ws/<Servicio>.asmx and each operation is a method registered in Operaciones.
+// Each service lives at <base>/ws/<Servicio>.asmx; its operations are registered by the Registrar* methods of the service files.
 // Answers go in the namespace of the request element; a fault always carries a <detail>.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -85,16 +86,16 @@ namespace ServidorVentas
             Datos = Path.GetFullPath(datos);
             UrlBase = "http://127.0.0.1:" + puerto + "/";
             listener.Prefixes.Add(UrlBase);
-            RegistrarActualizador();
-            RegistrarOtros();
+            // Each service or domain file adds its operations in a method "void RegistrarXxx()" of this partial class.
+            foreach (MethodInfo registro in typeof(Servidor).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (registro.Name.StartsWith("Registrar") && registro.GetParameters().Length == 0)
+                    registro.Invoke(this, null);
         }
 
-        partial void RegistrarOtros();
-
-        /// <summary>Registers an operation of a service (the file name of the endpoint, without .asmx).</summary>
+        /// <summary>Registers an operation of a service (the file name of the endpoint, without .asmx); an operation is registered once.</summary>
         public void Registrar(string servicio, string operacion, Func<Peticion, object> funcion)
         {
-            operaciones[servicio + "/" + operacion] = funcion;
+            operaciones.Add(servicio + "/" + operacion, funcion);
         }
 
         public void Iniciar()

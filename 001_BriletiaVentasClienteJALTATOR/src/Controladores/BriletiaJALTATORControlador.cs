@@ -6,12 +6,10 @@ using System.Net;
 using Newtonsoft.Json;
 using Briletia.Ventas.Cliente.JALTATOR.Views;
 using Briletia.Ventas.Cliente.JALTATOR.Helper;
-using Briletia.Ventas.Cliente.JALTATOR.AcuerdosServicio;
 using System.IO;
 using System.Xml.Serialization;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 using Briletia.Ventas.Interfaces;
-using Briletia.Ventas.Cliente.JALTATOR.Fachada;
 using Briletia.Ventas.Cliente.JALTATOR.Ventas;
 
 namespace Briletia.Ventas.Cliente.JALTATOR.Controladores

@@ -8,7 +8,6 @@ using Briletia.Ventas.Cliente.JALTATOR.EF;
 using Briletia.Ventas.Cliente.JALTATOR.Helper;
 using Briletia.Ventas.Cliente.JALTATOR.Ventas;
 using Briletia.Ventas.Cliente.JALTATOR.Views;
-using Briletia.Ventas.Interfaces;
 using Newtonsoft.Json;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 
@@ -551,15 +550,15 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                     {
                         foreach (OrdenPagoDetalle opd in op.OrdenPagoDetalle.ToList())
                         {
-                            ctx.Entry(opd).State = System.Data.EntityState.Deleted;
+                            ctx.Entry(opd).State = System.Data.Entity.EntityState.Deleted;
                         }
 
                         foreach (ValorOrdenPago vop in op.ValorOrdenPago.ToList())
                         {
-                            ctx.Entry(vop).State = System.Data.EntityState.Deleted;
+                            ctx.Entry(vop).State = System.Data.Entity.EntityState.Deleted;
                         }
 
-                        ctx.Entry(op).State = System.Data.EntityState.Deleted;
+                        ctx.Entry(op).State = System.Data.Entity.EntityState.Deleted;
                     }
                 }
                 #endregion
@@ -644,7 +643,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                 OrdenPago opAnulada = JsonConvert.DeserializeObject<OrdenPago>(text);
 
                 o.Estado = opAnulada.Estado;
-                ctx.Entry(o).State = System.Data.EntityState.Modified;
+                ctx.Entry(o).State = System.Data.Entity.EntityState.Modified;
                 ctx.SaveChanges();
             
             }
@@ -678,17 +677,17 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                             {
                                 Recibo lstRecibo = o.Recibo.First();
                                 lstRecibo.RendicionID = opResult.Recibo.First().RendicionID;
-                                ctx.Entry(lstRecibo).State = System.Data.EntityState.Modified;
+                                ctx.Entry(lstRecibo).State = System.Data.Entity.EntityState.Modified;
                             }
                             else
                             {
                                 Recibo lstRecibo = opResult.Recibo.First();
                                 lstRecibo.OrdenPagoID = o.OrdenPagoID;
-                                ctx.Entry(lstRecibo).State = System.Data.EntityState.Added;
+                                ctx.Entry(lstRecibo).State = System.Data.Entity.EntityState.Added;
                             }
                         }
                                 
-                        ctx.Entry(o).State = System.Data.EntityState.Modified;
+                        ctx.Entry(o).State = System.Data.Entity.EntityState.Modified;
                         ctx.SaveChanges();
                     }
                     else
@@ -723,15 +722,15 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
 
                         foreach (OrdenPagoDetalle opd in oc.Entity.OrdenPagoDetalle.ToList())
                         {
-                            ctx.Entry(opd).State = System.Data.EntityState.Deleted;
+                            ctx.Entry(opd).State = System.Data.Entity.EntityState.Deleted;
                         }
 
                         foreach (ValorOrdenPago vop in oc.Entity.ValorOrdenPago.ToList())
                         {
-                            ctx.Entry(vop).State = System.Data.EntityState.Deleted;
+                            ctx.Entry(vop).State = System.Data.Entity.EntityState.Deleted;
                         }
 
-                        ctx.Entry(OrdenPago).State = System.Data.EntityState.Deleted;
+                        ctx.Entry(OrdenPago).State = System.Data.Entity.EntityState.Deleted;
                         ctx.SaveChanges();
 
                         MyView.OrdenesPago.RemoveAll(o => o.OrdenPagoID == ordenPagoID);
@@ -787,7 +786,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                     OrdenPago.FechaEnvio = opResult.FechaEnvio;
                     #endregion
 
-                    ctx.Entry(OrdenPago).State = System.Data.EntityState.Modified;
+                    ctx.Entry(OrdenPago).State = System.Data.Entity.EntityState.Modified;
                     ctx.SaveChanges();
 
                     
@@ -1019,7 +1018,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                 if (ordenPago != null)
                 {
                     ordenPago.Estado = ordenPagoRechazada.Estado;
-                    ctx.Entry(ordenPago).State = System.Data.EntityState.Modified;
+                    ctx.Entry(ordenPago).State = System.Data.Entity.EntityState.Modified;
                     ctx.SaveChanges();
                 }
             }
@@ -1144,6 +1143,43 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
         
 
         /// <summary>
+        /// Consulta las ordenes de pago locales del cliente, filtradas por fecha de envio.
+        /// Las ordenes aun no enviadas (sin fecha de envio) se incluyen siempre para poder enviarlas.
+        /// </summary>
+        /// <param name="MyView">Vista asociada con los datos del filtro</param>
+        /// <returns>ActionResult</returns>
+        public ActionResult Consultar(OrdenPagoConsultaView MyView)
+        {
+            using (BriletiaVentasDB ctx = EFUtiles.ContextoLocal())
+            {
+                List<OrdenPago> ordenes = ctx.OrdenPago.Include("Recibo")
+                                             .Where(o => (o.ClienteID == MyView.ClienteID || MyView.ClienteID == null) &&
+                                                         (o.FechaEnvio == null ||
+                                                          ((o.FechaEnvio >= MyView.FechaDesde || MyView.FechaDesde == null) &&
+                                                           (o.FechaEnvio <= MyView.FechaHasta || MyView.FechaHasta == null))))
+                                             .OrderByDescending(o => o.OrdenPagoID).ToList();
+
+                MyView.OrdenesPago = ordenes.Select(o => new OrdenPagoDTO()
+                                            {
+                                                ClienteID = o.ClienteID,
+                                                Descuento = o.Descuento,
+                                                Estado = o.Estado,
+                                                FechaEnvio = o.FechaEnvio,
+                                                ImporteAPagar = o.ImporteAPagar,
+                                                Nota = o.Nota,
+                                                OrdenPagoID = o.OrdenPagoID,
+                                                OrdenPagoID_Externo = o.OrdenPagoID_Externo,
+                                                Recibo = o.Recibo,
+                                                ReciboNumero = o.Recibo.Count > 0 ? (int?)o.Recibo.First().Numero : null,
+                                                ReciboSucursal = o.Recibo.Count > 0 ? (int?)o.Recibo.First().Sucursal : null,
+                                                UsuarioEnvio = o.UsuarioEnvio
+                                            }).ToList();
+            }
+
+            return View(MyView);
+        }
+
+        /// <summary>
         /// Obtener todas las ordenes de pago.
         /// </summary>
         /// <param name="desde">Desde</param>
@@ -1168,7 +1204,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                     {
                         ordenPago = item;
                         ordenPago.OrdenPagoID_Externo = ordenPago.OrdenPagoID;
-                        ctx.Entry(ordenPago).State = System.Data.EntityState.Added;
+                        ctx.Entry(ordenPago).State = System.Data.Entity.EntityState.Added;
                     }
                     else
                     {
@@ -1178,7 +1214,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                         {
                             ordenPago.Recibo.Add(item.Recibo.FirstOrDefault());
                         }
-                        ctx.Entry(ordenPago).State = System.Data.EntityState.Modified;
+                        ctx.Entry(ordenPago).State = System.Data.Entity.EntityState.Modified;
                     }
                     
                 }

@@ -1,14 +1,9 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Briletia.Ventas.Cliente.JALTATOR.Properties;
 using Briletia.Ventas.Interfaces;
 using System.Data.Common;
-using Briletia.Jsonizador;
-using Briletia.Ventas.WebServices.Proxies;
 using Newtonsoft.Json;
-using Briletia.Ventas.Cliente.JALTATOR.ModeloDTO;
-using Briletia.Ventas.Utiles;
 using System.Data.Entity.Validation;
 using System.Data;
 using System.Data.SqlServerCe;
@@ -16,7 +11,6 @@ using System.Web;
 using System.Web.Mvc;
 using Briletia.Ventas.Cliente.JALTATOR;
 using Briletia.Ventas.Cliente.JALTATOR.EF;
-using Briletia.Ventas.Cliente.JALTATOR.IUModelo;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 
 namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
@@ -50,7 +44,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                 var pedidos = ctx.Pedido.Where(p => p.Estado == estadoError).ToList();
 
                 respuesta = 0;
-                foreach (Pedido p in pedidos)
+                foreach (EF.Pedido p in pedidos)
                 {
                     // The count is of headers matched, not of items, and it is 0 when no order
                     // matches.
@@ -58,10 +52,10 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                     //borrar items
                     foreach (var item in p.PedidoItem.ToList())
                     {
-                        ctx.Entry(item).State = System.Data.EntityState.Deleted;
+                        ctx.Entry(item).State = System.Data.Entity.EntityState.Deleted;
                     }
                     //borrar cabecera
-                    ctx.Entry(p).State = System.Data.EntityState.Deleted;
+                    ctx.Entry(p).State = System.Data.Entity.EntityState.Deleted;
                 }
                 // One SaveChanges removes every order together; if it throws, nothing is deleted,
                 // and the count is never returned.
@@ -91,16 +85,16 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
 
                 var pedidos = ctx.Pedido.Where(p => p.Fecha < fecha).ToList();
 
-                foreach (Pedido p in pedidos)
+                foreach (EF.Pedido p in pedidos)
                 {
                     respuesta++;
                     //borrar items
                     foreach (var item in p.PedidoItem.ToList())
                     {
-                        ctx.Entry(item).State = System.Data.EntityState.Deleted;
+                        ctx.Entry(item).State = System.Data.Entity.EntityState.Deleted;
                     }
                     //borrar cabecera
-                    ctx.Entry(p).State = System.Data.EntityState.Deleted;
+                    ctx.Entry(p).State = System.Data.Entity.EntityState.Deleted;
                 }
                 ctx.SaveChanges();
             }
@@ -145,16 +139,16 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                 var pedidos = ctx.Pedido.Where(p => (p.Fecha < fecha && finalizados.Contains("-" + p.Estado + "-"))).ToList();
 
 
-                foreach (Pedido p in pedidos)
+                foreach (EF.Pedido p in pedidos)
                 {
                     respuesta++;
                     //borrar items
                     foreach (var item in p.PedidoItem.ToList())
                     {
-                        ctx.Entry(item).State = System.Data.EntityState.Deleted;
+                        ctx.Entry(item).State = System.Data.Entity.EntityState.Deleted;
                     }
                     //borrar cabecera
-                    ctx.Entry(p).State = System.Data.EntityState.Deleted;
+                    ctx.Entry(p).State = System.Data.Entity.EntityState.Deleted;
                 }
                 ctx.SaveChanges();
             }

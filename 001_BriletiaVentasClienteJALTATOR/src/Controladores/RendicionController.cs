@@ -48,7 +48,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
             MyView.RetencionACuenta = 0;
 
             string json = servicio.ObtenerDepositosInformadosSinRendirPorEmpresa(usuario.Id.Value, usuario.Email, MyView.EmpresaID);
-            List<ValorOrdenPago> depositos = JsonConvert.DeserializeObject<List<ValorOrdenPago>>(json);
+            List<EF.ValorOrdenPago> depositos = JsonConvert.DeserializeObject<List<EF.ValorOrdenPago>>(json);
             MyView.DepositosInformados = depositos.Select(d => new DepositoInformadoDTO
                 {
                     Banco = d.Banco,
@@ -92,7 +92,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
 
             // Valores sin Rendir
             json = servicio.ObtenerValoresSinRendir(usuario.Id.Value, usuario.Email);
-            List<ValorOrdenPago> valores = JsonConvert.DeserializeObject<List<ValorOrdenPago>>(json);
+            List<EF.ValorOrdenPago> valores = JsonConvert.DeserializeObject<List<EF.ValorOrdenPago>>(json);
             MyView.Valores = valores.Select(v => new ValorOrdenPagoDTO
             {
                 Banco = v.Banco,
@@ -124,7 +124,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
             IEnumerable<int> SeleccionarDepositosInformados = MyView.DepositosInformados.Where(s => s.Rendir).Select(s => s.ValorOrdenPagoID);
 
             string json = servicio.ObtenerDepositosInformadosSinRendirPorEmpresa(usuario.Id.Value, usuario.Email, MyView.EmpresaID);
-            List<ValorOrdenPago> depositos = JsonConvert.DeserializeObject<List<ValorOrdenPago>>(json);
+            List<EF.ValorOrdenPago> depositos = JsonConvert.DeserializeObject<List<EF.ValorOrdenPago>>(json);
             MyView.DepositosInformados = depositos.Select(d => new DepositoInformadoDTO
             {
                 Banco = d.Banco,
@@ -229,7 +229,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
             {
                 using (BriletiaVentasDB contexto = EFUtiles.ContextoLocal())
                 {
-                    OrdenPago opLocal;
+                    EF.OrdenPago opLocal;
                     Recibo r;
                     foreach (ReciboDTO recDto in MyView.RecibosSinRendir.Where(x => x.Rendir))
                     {
@@ -242,13 +242,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                             // Copies the state received with the receipt's payment order, as
                             // loaded when the view was started.
                             opLocal.Estado = recDto.OrdenPago.Estado;
-                            contexto.Entry(opLocal).State = EntityState.Modified;
+                            contexto.Entry(opLocal).State = System.Data.Entity.EntityState.Modified;
 
                             r = contexto.Recibo.Where(x => x.OrdenPagoID == opLocal.OrdenPagoID).FirstOrDefault();
                             if (r != null)
                             {
                                 r.RendicionID = MyView.RendicionID;
-                                contexto.Entry(r).State = EntityState.Modified;
+                                contexto.Entry(r).State = System.Data.Entity.EntityState.Modified;
                             }
                             else
                             {
@@ -258,7 +258,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                                 r = recDto as Recibo;
                                 r.OrdenPagoID = opLocal.OrdenPagoID;
                                 r.RendicionID = MyView.RendicionID;
-                                contexto.Entry(r).State = EntityState.Added;
+                                contexto.Entry(r).State = System.Data.Entity.EntityState.Added;
                             }
                         }
                     }

@@ -4,8 +4,6 @@ using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 using Briletia.Ventas.Cliente.JALTATOR.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
-using Briletia.Ventas.Interfaces.Utiles;
-using Briletia.Ventas.Cliente.JALTATOR.Utiles.Singleton;
 
 namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 {

@@ -238,7 +238,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 this.Cursor = Cursors.WaitCursor;
 
                 // Busco el artículo 
-                Articulo articulo = ArticuloHelper.DevolverArticuloPorEmpresaYCodigo(txtCodigoArticulo.Text, Convert.ToInt32(ddlEmpresas.SelectedValue.ToString()));
+                EF.Articulo articulo = ArticuloHelper.DevolverArticuloPorEmpresaYCodigo(txtCodigoArticulo.Text, Convert.ToInt32(ddlEmpresas.SelectedValue.ToString()));
 
                 // Articles with a FechaBaja are treated the same as missing ones.
                 if (articulo == null || articulo.FechaBaja.HasValue)
@@ -726,7 +726,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 if (ddlEmpresas.SelectedItem != null && !String.IsNullOrEmpty(txtCodigoArticulo.Text))
                 {
                     // Busco el artículo y lo muestro
-                    Articulo articulo = ArticuloHelper.DevolverArticuloPorEmpresaYCodigo(txtCodigoArticulo.Text, Convert.ToInt32(ddlEmpresas.SelectedValue.ToString()));
+                    EF.Articulo articulo = ArticuloHelper.DevolverArticuloPorEmpresaYCodigo(txtCodigoArticulo.Text, Convert.ToInt32(ddlEmpresas.SelectedValue.ToString()));
                     if (articulo != null && !articulo.FechaBaja.HasValue)
                     {
                         lblUnidadesXBulto.Text = articulo.UnidadxBulto.ToString();

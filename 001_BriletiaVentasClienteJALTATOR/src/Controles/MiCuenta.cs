@@ -9,7 +9,6 @@ using Briletia.Ventas.Interfaces;
 using Briletia.Ventas.Cliente.JALTATOR.Ventas;
 using System.Drawing;
 using System.Linq;
-using Briletia.Ventas.Cliente.JALTATOR.Helper.Contador;
 using System.Text;
 using System.IO;
 using System.Threading;
@@ -20,7 +19,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
     /// Formulario que contiene los datos personales del usuario
     /// y la integración con que empresa.
     /// </summary>
-    public class MiCuenta : Forms.Base
+    public class MiCuenta : Controles.Base
     {
         /// <summary>
         /// Used as the caption of this screen's error messages.

@@ -7,8 +7,6 @@ using Briletia.Ventas.Cliente.JALTATOR.Controladores;
 using Briletia.Ventas.Cliente.JALTATOR.Helper;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 using Briletia.Ventas.Cliente.JALTATOR.Ventas;
-using Briletia.Ventas.Interfaces.Helpers;
-using Briletia.Ventas.Interfaces.Views.General;
 
 namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 {

@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar;
 using Briletia.Ventas.Cliente.JALTATOR.Controladores;
-using Briletia.Ventas.Cliente.JALTATOR.DataAccessLayer;
-using Briletia.Ventas.Cliente.JALTATOR.DataAccessLayer.Mapper;
 using Briletia.Ventas.Cliente.JALTATOR.Forms;
 using Briletia.Ventas.Cliente.JALTATOR.Helper;
 using Briletia.Ventas.Cliente.JALTATOR.Ventas;

@@ -14,7 +14,6 @@ using Briletia.Ventas.Cliente.JALTATOR.Helper;
 using Briletia.Ventas.Cliente.JALTATOR.Ventas;
 using Briletia.Ventas.Cliente.JALTATOR.Vistas;
 using Briletia.Ventas.DB.DataHelper;
-using Briletia.Ventas.Cliente.JALTATOR.Properties;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 
 namespace Briletia.Ventas.Cliente.JALTATOR.Controles

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
-using Briletia.Ventas.Cliente.JALTATOR.DataSetPedidoTableAdapters;
 using Briletia.Ventas.Cliente.JALTATOR.EF;
 using Briletia.Ventas.Cliente.JALTATOR.Helper;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;

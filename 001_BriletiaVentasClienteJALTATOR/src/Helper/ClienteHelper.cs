@@ -122,17 +122,17 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
         /// Unlike the customer lists, this returns null rather than an empty list when the customer
         /// has no statement entries, so callers must handle null in both cases.
         /// </summary>
-        public static List<Nvc.CtaCteDTO> DevolverCtaCte(int clienteID)
+        public static List<Nei.CuentaCorriente> DevolverCtaCte(int clienteID)
         {
-            List<Nvc.CtaCteDTO> result = null;
+            List<Nei.CuentaCorriente> result = null;
 
             try
             {
                 using (BriletiaVentasDB context = EFUtiles.ContextoLocal())
                 {
-                    IList<Nvc.CtaCteDTO> ctaCteClientes = context.CtaCteCliente
+                    IList<Nei.CuentaCorriente> ctaCteClientes = context.CtaCteCliente
                         .Where(e => e.ClienteID.Value == clienteID)
-                        .Select(e => new Nvc.CtaCteDTO
+                        .Select(e => new Nei.CuentaCorriente
                         {
                             Fecha = e.Fecha,
                             Descuento = e.Descuento,

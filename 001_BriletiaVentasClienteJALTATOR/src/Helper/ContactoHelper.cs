@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Briletia.Ventas.Interfaces;
 using System.Windows.Forms;
 using Briletia.Ventas.Cliente.JALTATOR.Controladores;
-using Briletia.Ventas.Cliente.JALTATOR.Fabricas;
 using System.Net.Mail;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 using Briletia.Ventas.Cliente.JALTATOR.Mensajeria;

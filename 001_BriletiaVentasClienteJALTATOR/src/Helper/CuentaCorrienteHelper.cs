@@ -1,6 +1,5 @@
 using Briletia.Ventas.Cliente.JALTATOR.EF;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
-using Briletia.Ventas.Cliente.JALTATOR.Vistas;
 using Briletia.Ventas.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -23,13 +22,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
         /// </summary>
         /// <param name="clienteID"></param>
         /// <returns></returns>
-        public static List<CtaCteDTO> ComprobantesVencidos(int? clienteID)
+        public static List<CuentaCorriente> ComprobantesVencidos(int? clienteID)
         {
             try
             {
                 using (BriletiaVentasDB contexto = EFUtiles.ContextoLocal())
             {
-                IList<CtaCteDTO> resultado = contexto.CtaCteCliente.Where(e => (e.ClienteID.Value == clienteID || clienteID == null) && e.Vencimiento < DateTime.Today).Select(e => new CtaCteDTO
+                IList<CuentaCorriente> resultado = contexto.CtaCteCliente.Where(e => (e.ClienteID.Value == clienteID || clienteID == null) && e.Vencimiento < DateTime.Today).Select(e => new CuentaCorriente
                 {
                     Fecha = e.Fecha,
                     Descuento = e.Descuento,
@@ -61,15 +60,15 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
         /// </summary>
         /// <param name="clienteID"></param>
         /// <returns></returns>
-        public static List<CtaCteDTO> ComprobantesConSaldo(int clienteID)
+        public static List<CuentaCorriente> ComprobantesConSaldo(int clienteID)
         {
             try
             {
                 using (BriletiaVentasDB contexto = EFUtiles.ContextoLocal())
                 {
-                    IList<CtaCteDTO> resultado = contexto.CtaCteCliente.Where(e => e.ClienteID.Value == clienteID && e.Saldo != null && e.Saldo != 0)
+                    IList<CuentaCorriente> resultado = contexto.CtaCteCliente.Where(e => e.ClienteID.Value == clienteID && e.Saldo != null && e.Saldo != 0)
                         .OrderBy(e=>e.Vencimiento)
-                        .Select(e => new CtaCteDTO
+                        .Select(e => new CuentaCorriente
                     {
                         Fecha = e.Fecha,
                         Descuento = e.Descuento,

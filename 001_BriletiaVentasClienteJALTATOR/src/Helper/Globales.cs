@@ -6,7 +6,6 @@ using Briletia.Ventas.Interfaces;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 using System.IO;
 using System.Xml.Serialization;
-using System.Data.Objects.SqlClient;
 using System.Drawing;
 
 namespace Briletia.Ventas.Cliente.JALTATOR.Helper
@@ -14,7 +13,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
     public static class Globales
     {
         public static Color ColorBarra;
-        public static Color ColorPaneles;
+        public static Color ColorPaneles = ColorSecundario;
 
         public static string AppVersion
         {
@@ -165,7 +164,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                     // Clears the stored date rather than deleting the row, so
                     // RegistrarCatalogoActualizado can still find the parameter to update later.
                     p.Valor = "";
-                    briletia.Entry(p).State = System.Data.EntityState.Modified;
+                    briletia.Entry(p).State = System.Data.Entity.EntityState.Modified;
                     briletia.SaveChanges();
                     ultimaActualizacionCatalogo = null;
                 }
@@ -199,9 +198,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
         /// Fecha, each item's Articulo and a logged-in user with an Id; any of these missing
         /// throws.
         /// </summary>
-        public static Pedido PedidoEF(EF.Pedido o)
+        public static Briletia.Ventas.Interfaces.Pedido PedidoEF(EF.Pedido o)
         {
-            var res = new Pedido
+            var res = new Briletia.Ventas.Interfaces.Pedido
             {                
                 Cliente = o.Cliente.Codigo,
                 EmpresaID = o.Empresa.EmpresaID,
@@ -222,7 +221,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
             }
             foreach (var item in o.PedidoItem)
             {
-                var i = new Ventas.Interfaces.PedidoItem();
+                var i = new Briletia.Ventas.Interfaces.PedidoItem();
                 i.Articulo = item.Articulo.Numero;
                 if (item.CantidadEntregada != null)
                 {
@@ -244,9 +243,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
         /// Converts a local customer into the exchange format. TipoClienteID and EmpresaID must
         /// have values or .Value throws; Nombre is filled from RazonSocial.
         /// </summary>
-        public static Ventas.Interfaces.Cliente ClienteEF(EF.Cliente cliente)
+        public static Briletia.Ventas.Interfaces.Cliente ClienteEF(EF.Cliente cliente)
         {
-            Ventas.Interfaces.Cliente cli = new Ventas.Interfaces.Cliente();
+            Briletia.Ventas.Interfaces.Cliente cli = new Briletia.Ventas.Interfaces.Cliente();
             cli.ClienteID = cliente.ClienteID;
             cli.Codigo = cliente.Codigo;
             cli.Nombre = cliente.RazonSocial;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Briletia.Ventas.Cliente.JALTATOR.EF;
 using Briletia.Ventas.Cliente.JALTATOR.Vistas;
 using Briletia.Ventas.DB.DataHelper;
-using Briletia.Ventas.Modelo.Globales;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 

@@ -179,7 +179,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                     if (param != null)
                     {
                         param.Valor = siempreVisible ? "Y" : "N";
-                        db.Entry(param).State = System.Data.EntityState.Modified;
+                        db.Entry(param).State = System.Data.Entity.EntityState.Modified;
                     }
                     db.SaveChanges();
                 }
@@ -292,7 +292,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                     if (param != null)
                     {
                         param.Valor = siempreVisible ? "Y" : "N";
-                        db.Entry(param).State = System.Data.EntityState.Modified;
+                        db.Entry(param).State = System.Data.Entity.EntityState.Modified;
                     }
                     db.SaveChanges();
                 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Briletia.Ventas.Cliente.JALTATOR.Properties;
 using DevComponents.DotNetBar;
 
 namespace Briletia.Ventas.Cliente.JALTATOR.UserControls

@@ -7,6 +7,40 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
     
     public partial class Ventas : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private ObtenerOrdenesPagoParaAprobar2CompletedEventHandler wm;
+        
+        private ObtenerRecibosSinRendir2CompletedEventHandler wn;
+        
+        private ObtenerOrdenes2CompletedEventHandler wo;
+        
+        private ObtenerValoresSinRendir2CompletedEventHandler wp;
+        
+        private ObtenerReciboEnPDF2CompletedEventHandler wq;
+        
+        private ObtenerRendicionEnPDFV2CompletedEventHandler wr;
+        
+        private CobranzasSinRendirVencidasCompletedEventHandler ws;
+        
+        private DescargarPedidosPendientesV2CompletedEventHandler wt;
+        
+        private GrabarPedidoV2CompletedEventHandler wu;
+        
+        private GrabarObtenerPedidoV3CompletedEventHandler wv;
+        
+        private ConsultarDisponibilidadPorPedidoCompletedEventHandler ww;
+        
+        private ConsultarDisponibilidadPorPedidoV2CompletedEventHandler wx;
+        
+        private ConsultarDisponibilidadPorArticuloCompletedEventHandler wy;
+        
+        private ConsultarDisponibilidadPorArticuloClienteCompletedEventHandler wz;
+        
+        private ConsultarDisponibilidadPorIDCompletedEventHandler xa;
+        
+        private DescargarCatalogo7CompletedEventHandler xb;
+        
+        private DescargarPedidosCuentaCorrienteV2CompletedEventHandler xc;
+        
         /// <summary>
         /// Each event keeps its handlers in its own delegate field through custom accessors.
         /// Removing a handler that was never added leaves the field unchanged, as delegate
@@ -133,13 +167,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         private void OnProbarConexionOperationCompleted(object arg) {
             // With no subscriber, the completed result is dropped without notice, including any
             // error it carries.
-            if ((this.ty != null)) {
+            if ((this.ProbarConexionCompleted != null)) {
                 // The cast holds because this method is registered only as the InvokeAsync
                 // callback above, and that callback receives an InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded rather than thrown here, so handlers must
                 // check them before using the result.
-                this.ty(this, new ProbarConexionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProbarConexionCompleted(this, new ProbarConexionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,9 +204,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarCatalogoOperationCompleted(object arg) {
-            if ((this.tz != null)) {
+            if ((this.DescargarCatalogoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tz(this, new DescargarCatalogoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DescargarCatalogoCompleted(this, new DescargarCatalogoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +250,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnRegistracionClienteOperationCompleted(object arg) {
-            if ((this.ua != null)) {
+            if ((this.RegistracionClienteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ua(this, new RegistracionClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegistracionClienteCompleted(this, new RegistracionClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +287,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnRegistracionVendedorOperationCompleted(object arg) {
-            if ((this.ub != null)) {
+            if ((this.RegistracionVendedorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ub(this, new RegistracionVendedorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegistracionVendedorCompleted(this, new RegistracionVendedorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +336,132 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnRegistracionOperationCompleted(object arg) {
-            if ((this.uc != null)) {
+            if ((this.RegistracionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uc(this, new RegistracionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegistracionCompleted(this, new RegistracionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ventas-servicios.example/ventas/Ventas/GetEmpresas", RequestNamespace="http://ventas-servicios.example/ventas/Ventas", ResponseNamespace="http://ventas-servicios.example/ventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] GetEmpresas() {
+            object[] results = this.Invoke("GetEmpresas", new object[0]);
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetEmpresasAsync() {
+            this.GetEmpresasAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetEmpresasAsync(object userState) {
+            if ((this.GetEmpresasOperationCompleted == null)) {
+                this.GetEmpresasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetEmpresasOperationCompleted);
+            }
+            this.InvokeAsync("GetEmpresas", new object[0], this.GetEmpresasOperationCompleted, userState);
+        }
+        
+        private void OnGetEmpresasOperationCompleted(object arg) {
+            if ((this.GetEmpresasCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetEmpresasCompleted(this, new GetEmpresasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ventas-servicios.example/ventas/Ventas/ActualizarCliente", RequestNamespace="http://ventas-servicios.example/ventas/Ventas", ResponseNamespace="http://ventas-servicios.example/ventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ActualizarCliente(int usuarioID, string email, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] cli) {
+            object[] results = this.Invoke("ActualizarCliente", new object[] {
+                        usuarioID,
+                        email,
+                        cli});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ActualizarClienteAsync(int usuarioID, string email, byte[] cli) {
+            this.ActualizarClienteAsync(usuarioID, email, cli, null);
+        }
+        
+        /// <remarks/>
+        public void ActualizarClienteAsync(int usuarioID, string email, byte[] cli, object userState) {
+            if ((this.ActualizarClienteOperationCompleted == null)) {
+                this.ActualizarClienteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnActualizarClienteOperationCompleted);
+            }
+            this.InvokeAsync("ActualizarCliente", new object[] {
+                        usuarioID,
+                        email,
+                        cli}, this.ActualizarClienteOperationCompleted, userState);
+        }
+        
+        private void OnActualizarClienteOperationCompleted(object arg) {
+            if ((this.ActualizarClienteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ActualizarClienteCompleted(this, new ActualizarClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ventas-servicios.example/ventas/Ventas/InstalacionInfo", RequestNamespace="http://ventas-servicios.example/ventas/Ventas", ResponseNamespace="http://ventas-servicios.example/ventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void InstalacionInfo(int usuarioID, string email, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] contenido, bool registro) {
+            this.Invoke("InstalacionInfo", new object[] {
+                        usuarioID,
+                        email,
+                        contenido,
+                        registro});
+        }
+        
+        /// <remarks/>
+        public void InstalacionInfoAsync(int usuarioID, string email, byte[] contenido, bool registro) {
+            this.InstalacionInfoAsync(usuarioID, email, contenido, registro, null);
+        }
+        
+        /// <remarks/>
+        public void InstalacionInfoAsync(int usuarioID, string email, byte[] contenido, bool registro, object userState) {
+            if ((this.InstalacionInfoOperationCompleted == null)) {
+                this.InstalacionInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnInstalacionInfoOperationCompleted);
+            }
+            this.InvokeAsync("InstalacionInfo", new object[] {
+                        usuarioID,
+                        email,
+                        contenido,
+                        registro}, this.InstalacionInfoOperationCompleted, userState);
+        }
+        
+        private void OnInstalacionInfoOperationCompleted(object arg) {
+            if ((this.InstalacionInfoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.InstalacionInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ventas-servicios.example/ventas/Ventas/ObtenerUltimaBase", RequestNamespace="http://ventas-servicios.example/ventas/Ventas", ResponseNamespace="http://ventas-servicios.example/ventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] ObtenerUltimaBase() {
+            object[] results = this.Invoke("ObtenerUltimaBase", new object[0]);
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ObtenerUltimaBaseAsync() {
+            this.ObtenerUltimaBaseAsync(null);
+        }
+        
+        /// <remarks/>
+        public void ObtenerUltimaBaseAsync(object userState) {
+            if ((this.ObtenerUltimaBaseOperationCompleted == null)) {
+                this.ObtenerUltimaBaseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnObtenerUltimaBaseOperationCompleted);
+            }
+            this.InvokeAsync("ObtenerUltimaBase", new object[0], this.ObtenerUltimaBaseOperationCompleted, userState);
+        }
+        
+        private void OnObtenerUltimaBaseOperationCompleted(object arg) {
+            if ((this.ObtenerUltimaBaseCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ObtenerUltimaBaseCompleted(this, new ObtenerUltimaBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

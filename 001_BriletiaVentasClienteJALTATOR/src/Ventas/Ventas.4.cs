@@ -1,6 +1,150 @@
 namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
     public partial class Ventas : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/ObtenerCuentaCorriente", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ObtenerCuentaCorriente(int usuarioID, int clienteID) {
+            object[] results = this.Invoke("ObtenerCuentaCorriente", new object[] {
+                        usuarioID,
+                        clienteID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ObtenerCuentaCorrienteAsync(int usuarioID, int clienteID) {
+            this.ObtenerCuentaCorrienteAsync(usuarioID, clienteID, null);
+        }
+        
+        /// <remarks/>
+        public void ObtenerCuentaCorrienteAsync(int usuarioID, int clienteID, object userState) {
+            if ((this.ObtenerCuentaCorrienteOperationCompleted == null)) {
+                this.ObtenerCuentaCorrienteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnObtenerCuentaCorrienteOperationCompleted);
+            }
+            this.InvokeAsync("ObtenerCuentaCorriente", new object[] {
+                        usuarioID,
+                        clienteID}, this.ObtenerCuentaCorrienteOperationCompleted, userState);
+        }
+        
+        private void OnObtenerCuentaCorrienteOperationCompleted(object arg) {
+            if ((this.ObtenerCuentaCorrienteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ObtenerCuentaCorrienteCompleted(this, new ObtenerCuentaCorrienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/ObtenerCatalogosDigitales", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ObtenerCatalogosDigitales(int usuarioID, string email) {
+            object[] results = this.Invoke("ObtenerCatalogosDigitales", new object[] {
+                        usuarioID,
+                        email});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ObtenerCatalogosDigitalesAsync(int usuarioID, string email) {
+            this.ObtenerCatalogosDigitalesAsync(usuarioID, email, null);
+        }
+        
+        /// <remarks/>
+        public void ObtenerCatalogosDigitalesAsync(int usuarioID, string email, object userState) {
+            if ((this.ObtenerCatalogosDigitalesOperationCompleted == null)) {
+                this.ObtenerCatalogosDigitalesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnObtenerCatalogosDigitalesOperationCompleted);
+            }
+            this.InvokeAsync("ObtenerCatalogosDigitales", new object[] {
+                        usuarioID,
+                        email}, this.ObtenerCatalogosDigitalesOperationCompleted, userState);
+        }
+        
+        private void OnObtenerCatalogosDigitalesOperationCompleted(object arg) {
+            if ((this.ObtenerCatalogosDigitalesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ObtenerCatalogosDigitalesCompleted(this, new ObtenerCatalogosDigitalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/NuevaOrdenPago", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string NuevaOrdenPago(int usuarioID, string email, string ordenPago) {
+            object[] results = this.Invoke("NuevaOrdenPago", new object[] {
+                        usuarioID,
+                        email,
+                        ordenPago});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void NuevaOrdenPagoAsync(int usuarioID, string email, string ordenPago) {
+            this.NuevaOrdenPagoAsync(usuarioID, email, ordenPago, null);
+        }
+        
+        /// <remarks/>
+        public void NuevaOrdenPagoAsync(int usuarioID, string email, string ordenPago, object userState) {
+            if ((this.NuevaOrdenPagoOperationCompleted == null)) {
+                this.NuevaOrdenPagoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNuevaOrdenPagoOperationCompleted);
+            }
+            this.InvokeAsync("NuevaOrdenPago", new object[] {
+                        usuarioID,
+                        email,
+                        ordenPago}, this.NuevaOrdenPagoOperationCompleted, userState);
+        }
+        
+        private void OnNuevaOrdenPagoOperationCompleted(object arg) {
+            if ((this.NuevaOrdenPagoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.NuevaOrdenPagoCompleted(this, new NuevaOrdenPagoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/ObtenerOrdenPago", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ObtenerOrdenPago(int usuarioID, string email, int ordenPagoID) {
+            object[] results = this.Invoke("ObtenerOrdenPago", new object[] {
+                        usuarioID,
+                        email,
+                        ordenPagoID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ObtenerOrdenPagoAsync(int usuarioID, string email, int ordenPagoID) {
+            this.ObtenerOrdenPagoAsync(usuarioID, email, ordenPagoID, null);
+        }
+        
+        /// <remarks/>
+        public void ObtenerOrdenPagoAsync(int usuarioID, string email, int ordenPagoID, object userState) {
+            if ((this.ObtenerOrdenPagoOperationCompleted == null)) {
+                this.ObtenerOrdenPagoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnObtenerOrdenPagoOperationCompleted);
+            }
+            this.InvokeAsync("ObtenerOrdenPago", new object[] {
+                        usuarioID,
+                        email,
+                        ordenPagoID}, this.ObtenerOrdenPagoOperationCompleted, userState);
+        }
+        
+        private void OnObtenerOrdenPagoOperationCompleted(object arg) {
+            if ((this.ObtenerOrdenPagoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ObtenerOrdenPagoCompleted(this, new ObtenerOrdenPagoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/AnularOrdenPago", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AnularOrdenPago(int usuarioID, string email, int ordenPagoID, string motivo) {
+            object[] results = this.Invoke("AnularOrdenPago", new object[] {
+                        usuarioID,
+                        email,
+                        ordenPagoID,
+                        motivo});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AnularOrdenPagoAsync(int usuarioID, string email, int ordenPagoID, string motivo) {
+            this.AnularOrdenPagoAsync(usuarioID, email, ordenPagoID, motivo, null);
+        }
+        
         /// <summary>
         /// Starts AnularOrdenPago without blocking the caller. The outcome is reported only through
         /// AnularOrdenPagoCompleted.

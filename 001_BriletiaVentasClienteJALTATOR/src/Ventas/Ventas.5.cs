@@ -124,9 +124,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerObjetivosVentaOperationCompleted(object arg) {
-            if ((this.ObtenerObjetivosVentaCompleted != null)) {
+            if ((this.vm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerObjetivosVentaCompleted(this, new ObtenerObjetivosVentaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vm(this, new ObtenerObjetivosVentaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarCatalogo4OperationCompleted(object arg) {
-            if ((this.DescargarCatalogo4Completed != null)) {
+            if ((this.vn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DescargarCatalogo4Completed(this, new DescargarCatalogo4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vn(this, new DescargarCatalogo4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerInformacionContactoOperationCompleted(object arg) {
-            if ((this.ObtenerInformacionContactoCompleted != null)) {
+            if ((this.vo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerInformacionContactoCompleted(this, new ObtenerInformacionContactoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vo(this, new ObtenerInformacionContactoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerObjetivosVenta2OperationCompleted(object arg) {
-            if ((this.ObtenerObjetivosVenta2Completed != null)) {
+            if ((this.vp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerObjetivosVenta2Completed(this, new ObtenerObjetivosVenta2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vp(this, new ObtenerObjetivosVenta2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnRegistracionV2OperationCompleted(object arg) {
-            if ((this.RegistracionV2Completed != null)) {
+            if ((this.vq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RegistracionV2Completed(this, new RegistracionV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vq(this, new RegistracionV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnLoginOperationCompleted(object arg) {
-            if ((this.LoginCompleted != null)) {
+            if ((this.vr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoginCompleted(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vr(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +358,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerClaveOperationCompleted(object arg) {
-            if ((this.ObtenerClaveCompleted != null)) {
+            if ((this.vs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerClaveCompleted(this, new ObtenerClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vs(this, new ObtenerClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnActualizarCliente2OperationCompleted(object arg) {
-            if ((this.ActualizarCliente2Completed != null)) {
+            if ((this.vt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ActualizarCliente2Completed(this, new ActualizarCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vt(this, new ActualizarCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnCambioClaveOperationCompleted(object arg) {
-            if ((this.CambioClaveCompleted != null)) {
+            if ((this.vu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CambioClaveCompleted(this, new CambioClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vu(this, new CambioClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +463,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnOlvideMiClaveOperationCompleted(object arg) {
-            if ((this.OlvideMiClaveCompleted != null)) {
+            if ((this.vv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.OlvideMiClaveCompleted(this, new OlvideMiClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vv(this, new OlvideMiClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarCatalogo5OperationCompleted(object arg) {
-            if ((this.DescargarCatalogo5Completed != null)) {
+            if ((this.vw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DescargarCatalogo5Completed(this, new DescargarCatalogo5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vw(this, new DescargarCatalogo5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarCatalogo6OperationCompleted(object arg) {
-            if ((this.DescargarCatalogo6Completed != null)) {
+            if ((this.vx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DescargarCatalogo6Completed(this, new DescargarCatalogo6CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vx(this, new DescargarCatalogo6CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,9 +566,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerCatalogosDigitales2OperationCompleted(object arg) {
-            if ((this.ObtenerCatalogosDigitales2Completed != null)) {
+            if ((this.vy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerCatalogosDigitales2Completed(this, new ObtenerCatalogosDigitales2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vy(this, new ObtenerCatalogosDigitales2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerCuentaCorriente2OperationCompleted(object arg) {
-            if ((this.ObtenerCuentaCorriente2Completed != null)) {
+            if ((this.vz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerCuentaCorriente2Completed(this, new ObtenerCuentaCorriente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vz(this, new ObtenerCuentaCorriente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -638,9 +638,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerCuentaCorrienteDetalle2OperationCompleted(object arg) {
-            if ((this.ObtenerCuentaCorrienteDetalle2Completed != null)) {
+            if ((this.wa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerCuentaCorrienteDetalle2Completed(this, new ObtenerCuentaCorrienteDetalle2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wa(this, new ObtenerCuentaCorrienteDetalle2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,10 +1,5 @@
 using System.Xml.Serialization;
 namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VentasSoap", Namespace="http://servicios.proveedor.example/neoxventas/Ventas")]
     public partial class Ventas : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/ObtenerObjetivosVenta3", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -30,9 +25,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerObjetivosVenta3OperationCompleted, userState);
         }
         private void OnObtenerObjetivosVenta3OperationCompleted(object arg) {
-            if ((this.ObtenerObjetivosVenta3Completed != null)) {
+            if ((this.wb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerObjetivosVenta3Completed(this, new ObtenerObjetivosVenta3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wb(this, new ObtenerObjetivosVenta3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -68,9 +63,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.InformarDepositoPorEmpresaV2OperationCompleted, userState);
         }
         private void OnInformarDepositoPorEmpresaV2OperationCompleted(object arg) {
-            if ((this.InformarDepositoPorEmpresaV2Completed != null)) {
+            if ((this.wc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InformarDepositoPorEmpresaV2Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -95,9 +90,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         empresaID}, this.ObtenerDepositosInformadosSinRendirPorEmpresaV2OperationCompleted, userState);
         }
         private void OnObtenerDepositosInformadosSinRendirPorEmpresaV2OperationCompleted(object arg) {
-            if ((this.ObtenerDepositosInformadosSinRendirPorEmpresaV2Completed != null)) {
+            if ((this.wd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerDepositosInformadosSinRendirPorEmpresaV2Completed(this, new ObtenerDepositosInformadosSinRendirPorEmpresaV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wd(this, new ObtenerDepositosInformadosSinRendirPorEmpresaV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -132,9 +127,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.GenerarRendicion3OperationCompleted, userState);
         }
         private void OnGenerarRendicion3OperationCompleted(object arg) {
-            if ((this.GenerarRendicion3Completed != null)) {
+            if ((this.we != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GenerarRendicion3Completed(this, new GenerarRendicion3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.we(this, new GenerarRendicion3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -163,9 +158,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ConsultarRendicionesResumida2OperationCompleted, userState);
         }
         private void OnConsultarRendicionesResumida2OperationCompleted(object arg) {
-            if ((this.ConsultarRendicionesResumida2Completed != null)) {
+            if ((this.wf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConsultarRendicionesResumida2Completed(this, new ConsultarRendicionesResumida2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wf(this, new ConsultarRendicionesResumida2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -193,9 +188,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ActualizarDespachoValoresRendicion2OperationCompleted, userState);
         }
         private void OnActualizarDespachoValoresRendicion2OperationCompleted(object arg) {
-            if ((this.ActualizarDespachoValoresRendicion2Completed != null)) {
+            if ((this.wg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ActualizarDespachoValoresRendicion2Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -224,9 +219,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.AnularOrdenPago2OperationCompleted, userState);
         }
         private void OnAnularOrdenPago2OperationCompleted(object arg) {
-            if ((this.AnularOrdenPago2Completed != null)) {
+            if ((this.wh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AnularOrdenPago2Completed(this, new AnularOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wh(this, new AnularOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -253,9 +248,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerOrdenPago2OperationCompleted, userState);
         }
         private void OnObtenerOrdenPago2OperationCompleted(object arg) {
-            if ((this.ObtenerOrdenPago2Completed != null)) {
+            if ((this.wi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerOrdenPago2Completed(this, new ObtenerOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wi(this, new ObtenerOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -282,9 +277,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.NuevaOrdenPago2OperationCompleted, userState);
         }
         private void OnNuevaOrdenPago2OperationCompleted(object arg) {
-            if ((this.NuevaOrdenPago2Completed != null)) {
+            if ((this.wj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NuevaOrdenPago2Completed(this, new NuevaOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wj(this, new NuevaOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -311,9 +306,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.AprobarOrdenPago2OperationCompleted, userState);
         }
         private void OnAprobarOrdenPago2OperationCompleted(object arg) {
-            if ((this.AprobarOrdenPago2Completed != null)) {
+            if ((this.wk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AprobarOrdenPago2Completed(this, new AprobarOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wk(this, new AprobarOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -342,9 +337,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.RechazarOrdenPago2OperationCompleted, userState);
         }
         private void OnRechazarOrdenPago2OperationCompleted(object arg) {
-            if ((this.RechazarOrdenPago2Completed != null)) {
+            if ((this.wl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RechazarOrdenPago2Completed(this, new RechazarOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wl(this, new RechazarOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -369,9 +364,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerOrdenesPagoParaAprobar2OperationCompleted, userState);
         }
         private void OnObtenerOrdenesPagoParaAprobar2OperationCompleted(object arg) {
-            if ((this.ObtenerOrdenesPagoParaAprobar2Completed != null)) {
+            if ((this.wm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerOrdenesPagoParaAprobar2Completed(this, new ObtenerOrdenesPagoParaAprobar2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wm(this, new ObtenerOrdenesPagoParaAprobar2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -396,9 +391,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerRecibosSinRendir2OperationCompleted, userState);
         }
         private void OnObtenerRecibosSinRendir2OperationCompleted(object arg) {
-            if ((this.ObtenerRecibosSinRendir2Completed != null)) {
+            if ((this.wn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerRecibosSinRendir2Completed(this, new ObtenerRecibosSinRendir2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wn(this, new ObtenerRecibosSinRendir2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -429,9 +424,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerOrdenes2OperationCompleted, userState);
         }
         private void OnObtenerOrdenes2OperationCompleted(object arg) {
-            if ((this.ObtenerOrdenes2Completed != null)) {
+            if ((this.wo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerOrdenes2Completed(this, new ObtenerOrdenes2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wo(this, new ObtenerOrdenes2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -456,9 +451,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerValoresSinRendir2OperationCompleted, userState);
         }
         private void OnObtenerValoresSinRendir2OperationCompleted(object arg) {
-            if ((this.ObtenerValoresSinRendir2Completed != null)) {
+            if ((this.wp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerValoresSinRendir2Completed(this, new ObtenerValoresSinRendir2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wp(this, new ObtenerValoresSinRendir2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -486,9 +481,292 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerReciboEnPDF2OperationCompleted, userState);
         }
         private void OnObtenerReciboEnPDF2OperationCompleted(object arg) {
-            if ((this.ObtenerReciboEnPDF2Completed != null)) {
+            if ((this.wq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObtenerReciboEnPDF2Completed(this, new ObtenerReciboEnPDF2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wq(this, new ObtenerReciboEnPDF2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/DescargarPedidosPendientesV2", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DescargarPedidosPendientesV2(string token, int clienteID, string filtro, string nombreEquipo, string versionBriletia) {
+            object[] results = this.Invoke("DescargarPedidosPendientesV2", new object[] {
+                        token,
+                        clienteID,
+                        filtro,
+                        nombreEquipo,
+                        versionBriletia});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DescargarPedidosPendientesV2Async(string token, int clienteID, string filtro, string nombreEquipo, string versionBriletia) {
+            this.DescargarPedidosPendientesV2Async(token, clienteID, filtro, nombreEquipo, versionBriletia, null);
+        }
+        
+        /// <remarks/>
+        public void DescargarPedidosPendientesV2Async(string token, int clienteID, string filtro, string nombreEquipo, string versionBriletia, object userState) {
+            if ((this.DescargarPedidosPendientesV2OperationCompleted == null)) {
+                this.DescargarPedidosPendientesV2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnDescargarPedidosPendientesV2OperationCompleted);
+            }
+            this.InvokeAsync("DescargarPedidosPendientesV2", new object[] {
+                        token,
+                        clienteID,
+                        filtro,
+                        nombreEquipo,
+                        versionBriletia}, this.DescargarPedidosPendientesV2OperationCompleted, userState);
+        }
+        
+        private void OnDescargarPedidosPendientesV2OperationCompleted(object arg) {
+            if ((this.wt != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.wt(this, new DescargarPedidosPendientesV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/GrabarObtenerPedidoV3", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GrabarObtenerPedidoV3(string token, string pedido, string nombreEquipo, string versionBriletia) {
+            object[] results = this.Invoke("GrabarObtenerPedidoV3", new object[] {
+                        token,
+                        pedido,
+                        nombreEquipo,
+                        versionBriletia});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GrabarObtenerPedidoV3Async(string token, string pedido, string nombreEquipo, string versionBriletia) {
+            this.GrabarObtenerPedidoV3Async(token, pedido, nombreEquipo, versionBriletia, null);
+        }
+        
+        /// <remarks/>
+        public void GrabarObtenerPedidoV3Async(string token, string pedido, string nombreEquipo, string versionBriletia, object userState) {
+            if ((this.GrabarObtenerPedidoV3OperationCompleted == null)) {
+                this.GrabarObtenerPedidoV3OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGrabarObtenerPedidoV3OperationCompleted);
+            }
+            this.InvokeAsync("GrabarObtenerPedidoV3", new object[] {
+                        token,
+                        pedido,
+                        nombreEquipo,
+                        versionBriletia}, this.GrabarObtenerPedidoV3OperationCompleted, userState);
+        }
+        
+        private void OnGrabarObtenerPedidoV3OperationCompleted(object arg) {
+            if ((this.wv != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.wv(this, new GrabarObtenerPedidoV3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/ConsultarDisponibilidadPorPedidoV2", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] ConsultarDisponibilidadPorPedidoV2(string token, string pedidoGUID, string nombreEquipo) {
+            object[] results = this.Invoke("ConsultarDisponibilidadPorPedidoV2", new object[] {
+                        token,
+                        pedidoGUID,
+                        nombreEquipo});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ConsultarDisponibilidadPorPedidoV2Async(string token, string pedidoGUID, string nombreEquipo) {
+            this.ConsultarDisponibilidadPorPedidoV2Async(token, pedidoGUID, nombreEquipo, null);
+        }
+        
+        /// <remarks/>
+        public void ConsultarDisponibilidadPorPedidoV2Async(string token, string pedidoGUID, string nombreEquipo, object userState) {
+            if ((this.ConsultarDisponibilidadPorPedidoV2OperationCompleted == null)) {
+                this.ConsultarDisponibilidadPorPedidoV2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnConsultarDisponibilidadPorPedidoV2OperationCompleted);
+            }
+            this.InvokeAsync("ConsultarDisponibilidadPorPedidoV2", new object[] {
+                        token,
+                        pedidoGUID,
+                        nombreEquipo}, this.ConsultarDisponibilidadPorPedidoV2OperationCompleted, userState);
+        }
+        
+        private void OnConsultarDisponibilidadPorPedidoV2OperationCompleted(object arg) {
+            if ((this.wx != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.wx(this, new ConsultarDisponibilidadPorPedidoV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/ConsultarDisponibilidadPorArticulo", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] ConsultarDisponibilidadPorArticulo(string token, int articuloID, int cantidad, string nombreEquipo) {
+            object[] results = this.Invoke("ConsultarDisponibilidadPorArticulo", new object[] {
+                        token,
+                        articuloID,
+                        cantidad,
+                        nombreEquipo});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ConsultarDisponibilidadPorArticuloAsync(string token, int articuloID, int cantidad, string nombreEquipo) {
+            this.ConsultarDisponibilidadPorArticuloAsync(token, articuloID, cantidad, nombreEquipo, null);
+        }
+        
+        /// <remarks/>
+        public void ConsultarDisponibilidadPorArticuloAsync(string token, int articuloID, int cantidad, string nombreEquipo, object userState) {
+            if ((this.ConsultarDisponibilidadPorArticuloOperationCompleted == null)) {
+                this.ConsultarDisponibilidadPorArticuloOperationCompleted = new System.Threading.SendOrPostCallback(this.OnConsultarDisponibilidadPorArticuloOperationCompleted);
+            }
+            this.InvokeAsync("ConsultarDisponibilidadPorArticulo", new object[] {
+                        token,
+                        articuloID,
+                        cantidad,
+                        nombreEquipo}, this.ConsultarDisponibilidadPorArticuloOperationCompleted, userState);
+        }
+        
+        private void OnConsultarDisponibilidadPorArticuloOperationCompleted(object arg) {
+            if ((this.wy != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.wy(this, new ConsultarDisponibilidadPorArticuloCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/ConsultarDisponibilidadPorArticuloCliente", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] ConsultarDisponibilidadPorArticuloCliente(string token, int articuloID, int cantidad, int clienteID, string nombreEquipo) {
+            object[] results = this.Invoke("ConsultarDisponibilidadPorArticuloCliente", new object[] {
+                        token,
+                        articuloID,
+                        cantidad,
+                        clienteID,
+                        nombreEquipo});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ConsultarDisponibilidadPorArticuloClienteAsync(string token, int articuloID, int cantidad, int clienteID, string nombreEquipo) {
+            this.ConsultarDisponibilidadPorArticuloClienteAsync(token, articuloID, cantidad, clienteID, nombreEquipo, null);
+        }
+        
+        /// <remarks/>
+        public void ConsultarDisponibilidadPorArticuloClienteAsync(string token, int articuloID, int cantidad, int clienteID, string nombreEquipo, object userState) {
+            if ((this.ConsultarDisponibilidadPorArticuloClienteOperationCompleted == null)) {
+                this.ConsultarDisponibilidadPorArticuloClienteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnConsultarDisponibilidadPorArticuloClienteOperationCompleted);
+            }
+            this.InvokeAsync("ConsultarDisponibilidadPorArticuloCliente", new object[] {
+                        token,
+                        articuloID,
+                        cantidad,
+                        clienteID,
+                        nombreEquipo}, this.ConsultarDisponibilidadPorArticuloClienteOperationCompleted, userState);
+        }
+        
+        private void OnConsultarDisponibilidadPorArticuloClienteOperationCompleted(object arg) {
+            if ((this.wz != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.wz(this, new ConsultarDisponibilidadPorArticuloClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/ConsultarDisponibilidadPorID", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] ConsultarDisponibilidadPorID(string token, int[] consultaDisponibilidadIDs, string nombreEquipo) {
+            object[] results = this.Invoke("ConsultarDisponibilidadPorID", new object[] {
+                        token,
+                        consultaDisponibilidadIDs,
+                        nombreEquipo});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ConsultarDisponibilidadPorIDAsync(string token, int[] consultaDisponibilidadIDs, string nombreEquipo) {
+            this.ConsultarDisponibilidadPorIDAsync(token, consultaDisponibilidadIDs, nombreEquipo, null);
+        }
+        
+        /// <remarks/>
+        public void ConsultarDisponibilidadPorIDAsync(string token, int[] consultaDisponibilidadIDs, string nombreEquipo, object userState) {
+            if ((this.ConsultarDisponibilidadPorIDOperationCompleted == null)) {
+                this.ConsultarDisponibilidadPorIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnConsultarDisponibilidadPorIDOperationCompleted);
+            }
+            this.InvokeAsync("ConsultarDisponibilidadPorID", new object[] {
+                        token,
+                        consultaDisponibilidadIDs,
+                        nombreEquipo}, this.ConsultarDisponibilidadPorIDOperationCompleted, userState);
+        }
+        
+        private void OnConsultarDisponibilidadPorIDOperationCompleted(object arg) {
+            if ((this.xa != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.xa(this, new ConsultarDisponibilidadPorIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/DescargarCatalogo7", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] DescargarCatalogo7(string token, string nombreEquipo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> ultimaActualizacion, string versionBriletia) {
+            object[] results = this.Invoke("DescargarCatalogo7", new object[] {
+                        token,
+                        nombreEquipo,
+                        ultimaActualizacion,
+                        versionBriletia});
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DescargarCatalogo7Async(string token, string nombreEquipo, System.Nullable<System.DateTime> ultimaActualizacion, string versionBriletia) {
+            this.DescargarCatalogo7Async(token, nombreEquipo, ultimaActualizacion, versionBriletia, null);
+        }
+        
+        /// <remarks/>
+        public void DescargarCatalogo7Async(string token, string nombreEquipo, System.Nullable<System.DateTime> ultimaActualizacion, string versionBriletia, object userState) {
+            if ((this.DescargarCatalogo7OperationCompleted == null)) {
+                this.DescargarCatalogo7OperationCompleted = new System.Threading.SendOrPostCallback(this.OnDescargarCatalogo7OperationCompleted);
+            }
+            this.InvokeAsync("DescargarCatalogo7", new object[] {
+                        token,
+                        nombreEquipo,
+                        ultimaActualizacion,
+                        versionBriletia}, this.DescargarCatalogo7OperationCompleted, userState);
+        }
+        
+        private void OnDescargarCatalogo7OperationCompleted(object arg) {
+            if ((this.xb != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.xb(this, new DescargarCatalogo7CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicios.proveedor.example/neoxventas/Ventas/DescargarPedidosCuentaCorrienteV2", RequestNamespace="http://servicios.proveedor.example/neoxventas/Ventas", ResponseNamespace="http://servicios.proveedor.example/neoxventas/Ventas", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DescargarPedidosCuentaCorrienteV2(string token, string nombreEquipo, string versionBriletia) {
+            object[] results = this.Invoke("DescargarPedidosCuentaCorrienteV2", new object[] {
+                        token,
+                        nombreEquipo,
+                        versionBriletia});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DescargarPedidosCuentaCorrienteV2Async(string token, string nombreEquipo, string versionBriletia) {
+            this.DescargarPedidosCuentaCorrienteV2Async(token, nombreEquipo, versionBriletia, null);
+        }
+        
+        /// <remarks/>
+        public void DescargarPedidosCuentaCorrienteV2Async(string token, string nombreEquipo, string versionBriletia, object userState) {
+            if ((this.DescargarPedidosCuentaCorrienteV2OperationCompleted == null)) {
+                this.DescargarPedidosCuentaCorrienteV2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnDescargarPedidosCuentaCorrienteV2OperationCompleted);
+            }
+            this.InvokeAsync("DescargarPedidosCuentaCorrienteV2", new object[] {
+                        token,
+                        nombreEquipo,
+                        versionBriletia}, this.DescargarPedidosCuentaCorrienteV2OperationCompleted, userState);
+        }
+        
+        private void OnDescargarPedidosCuentaCorrienteV2OperationCompleted(object arg) {
+            if ((this.xc != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.xc(this, new DescargarPedidosCuentaCorrienteV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -6,6 +6,58 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
     
     public partial class Ventas : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private ObtenerObjetivosVentaCompletedEventHandler vm;
+        
+        private DescargarCatalogo4CompletedEventHandler vn;
+        
+        private ObtenerInformacionContactoCompletedEventHandler vo;
+        
+        private ObtenerObjetivosVenta2CompletedEventHandler vp;
+        
+        private RegistracionV2CompletedEventHandler vq;
+        
+        private LoginCompletedEventHandler vr;
+        
+        private ObtenerClaveCompletedEventHandler vs;
+        
+        private ActualizarCliente2CompletedEventHandler vt;
+        
+        private CambioClaveCompletedEventHandler vu;
+        
+        private OlvideMiClaveCompletedEventHandler vv;
+        
+        private DescargarCatalogo5CompletedEventHandler vw;
+        
+        private DescargarCatalogo6CompletedEventHandler vx;
+        
+        private ObtenerCatalogosDigitales2CompletedEventHandler vy;
+        
+        private ObtenerCuentaCorriente2CompletedEventHandler vz;
+        
+        private ObtenerCuentaCorrienteDetalle2CompletedEventHandler wa;
+        
+        private ObtenerObjetivosVenta3CompletedEventHandler wb;
+        
+        private InformarDepositoPorEmpresaV2CompletedEventHandler wc;
+        
+        private ObtenerDepositosInformadosSinRendirPorEmpresaV2CompletedEventHandler wd;
+        
+        private GenerarRendicion3CompletedEventHandler we;
+        
+        private ConsultarRendicionesResumida2CompletedEventHandler wf;
+        
+        private ActualizarDespachoValoresRendicion2CompletedEventHandler wg;
+        
+        private AnularOrdenPago2CompletedEventHandler wh;
+        
+        private ObtenerOrdenPago2CompletedEventHandler wi;
+        
+        private NuevaOrdenPago2CompletedEventHandler wj;
+        
+        private AprobarOrdenPago2CompletedEventHandler wk;
+        
+        private RechazarOrdenPago2CompletedEventHandler wl;
+        
         /// <remarks/>
         public event ObtenerObjetivosVentaCompletedEventHandler ObtenerObjetivosVentaCompleted {
             add {

@@ -214,6 +214,19 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
             }
         }
         
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+        
         /// <remarks/>
         public event ProbarConexionCompletedEventHandler ProbarConexionCompleted;
         

@@ -559,6 +559,56 @@ namespace Briletia.Ventas.DB.DataHelper
             }
         }
 
+        public static List<PedidoItemDTO> DevolverPedidoItems(int pedidoID)
+        {
+            try
+            {
+                using (BriletiaVentasDB db = EFUtiles.ContextoLocal())
+                {
+                    var re = db.PedidoItem.Where(i => i.PedidoID == pedidoID)
+                                 .OrderBy(i => i.PedidoItemID)
+                                 .Select(i => new PedidoItemDTO()
+                                              {
+                                        ArticuloID = i.ArticuloID,
+                                        ArticuloCodigo = i.Articulo.Codigo,
+                                        Descripcion = i.Articulo.Descripcion,
+                                        Cantidad = i.Cantidad,
+                                        Precio = i.Precio,
+                                        ImporteTotal = i.Cantidad * i.Precio,
+                                        ConsultaDisponibilidadID = i.ConsultaDisponibilidadID
+                                    }
+                                                );
+                    return re.ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.LogError("PedidoHelper.DevolverPedidoItems()", ex);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The orders of DevolverTodos that have at least one item of the article.
+        /// </summary>
+        public static List<PedidoDTO> BuscarPedidosPorItem(int articuloID)
+        {
+            try
+            {
+                List<int?> pedidosID;
+                using (BriletiaVentasDB db = EFUtiles.ContextoLocal())
+                {
+                    pedidosID = db.PedidoItem.Where(i => i.ArticuloID == articuloID).Select(i => i.PedidoID).Distinct().ToList();
+                }
+                return DevolverTodos().Where(p => pedidosID.Contains(p.PedidoID)).ToList();
+            }
+            catch (Exception ex)
+            {
+                Log.LogError("PedidoHelper.BuscarPedidosPorItem()", ex);
+                return null;
+            }
+        }
+
         public static List<TipoPedido> DevolverTipoPedido()
         {
             try

@@ -1,0 +1,88 @@
+// Small stand-in for SQL Server Compact over SQLite (System.Data.SQLite 1.0.115.5).
+// Turns a SQL Server Compact connection string into the one SQLite opens, for the raw path
+// (SqlCeConnection, SqlCeEngine) and for Entity Framework (ConfiguracionEF) alike, so both
+// open the same file with the same options.
+using System.IO;
+using System.Text;
+
+namespace System.Data.SqlServerCe
+{
+    internal static class CadenaConexion
+    {
+        // Keys that only SQL Server Compact knows (an "ssce:" prefix is dropped first). Every key
+        // holding "password" goes too: the SQLite library here refuses any Password part.
+        private static readonly string[] clavesCompact =
+        {
+            "pwd", "max database size", "max buffer size", "persist security info", "mode", "file mode",
+            "temp path", "temp file directory", "temp file max size", "encrypt", "encrypt database",
+            "encryption mode", "locale identifier", "lcid", "case sensitive", "flush interval",
+            "autoshrink threshold", "default lock escalation", "default lock timeout", "enlist"
+        };
+
+        // Added unless the string names them: WAL lets readers and the one writer work side by side,
+        // text GUIDs compare the same from both paths, and a missing file is an error as it was.
+        private static readonly string[,] opciones =
+        {
+            { "journal mode", "Journal Mode=Wal" },
+            { "synchronous", "Synchronous=Normal" },
+            { "binaryguid", "BinaryGUID=False" },
+            { "failifmissing", "FailIfMissing=True" },
+            { "default timeout", "Default Timeout=30" }
+        };
+
+        internal static string Normalizar(string cadena)
+        {
+            if (string.IsNullOrEmpty(cadena))
+                return cadena;
+
+            var resultado = new StringBuilder();
+            var claves = new StringBuilder(";");
+            foreach (string parte in cadena.Split(';'))
+            {
+                int igual = parte.IndexOf('=');
+                if (igual < 0)
+                    continue;
+                string clave = parte.Substring(0, igual).Trim();
+                string valor = parte.Substring(igual + 1).Trim();
+                string nombre = clave.ToLowerInvariant();
+                if (nombre.StartsWith("ssce:"))
+                    nombre = nombre.Substring(5).Trim();
+                if (nombre.Contains("password") || Array.IndexOf(clavesCompact, nombre) >= 0)
+                    continue;
+                if (nombre == "data source" || nombre == "datasource")
+                {
+                    clave = "Data Source";
+                    valor = RutaArchivo(valor);
+                }
+                resultado.Append(clave).Append('=').Append(valor).Append(';');
+                claves.Append(nombre).Append(';');
+            }
+            for (int i = 0; i < opciones.GetLength(0); i++)
+            {
+                if (claves.ToString().IndexOf(";" + opciones[i, 0] + ";", StringComparison.Ordinal) < 0)
+                    resultado.Append(opciones[i, 1]).Append(';');
+            }
+            return resultado.ToString();
+        }
+
+        // One absolute path with '/' for the file: |DataDirectory| and relative paths are taken from
+        // the application folder, as SQL Server Compact found the database beside the program.
+        private static string RutaArchivo(string valor)
+        {
+            string ruta = valor.Trim('"', '\'');
+            if (ruta == ":memory:")
+                return ruta;
+            if (ruta.StartsWith("|DataDirectory|", StringComparison.OrdinalIgnoreCase))
+            {
+                string carpeta = AppDomain.CurrentDomain.GetData("DataDirectory") as string;
+                if (string.IsNullOrEmpty(carpeta))
+                    carpeta = AppDomain.CurrentDomain.BaseDirectory;
+                ruta = carpeta + "/" + ruta.Substring("|DataDirectory|".Length);
+            }
+            ruta = ruta.Replace('\\', '/');
+            if (!Path.IsPathRooted(ruta))
+                ruta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ruta);
+            return Path.GetFullPath(ruta);
+        }
+    }
+}
