@@ -86,6 +86,7 @@ namespace ServidorVentas
             Datos = Path.GetFullPath(datos);
             UrlBase = "http://127.0.0.1:" + puerto + "/";
             listener.Prefixes.Add(UrlBase);
+            Base = CargarBase();
             // Each service or domain file adds its operations in a method "void RegistrarXxx()" of this partial class.
             foreach (MethodInfo registro in typeof(Servidor).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic))
                 if (registro.Name.StartsWith("Registrar") && registro.GetParameters().Length == 0)

@@ -202,6 +202,16 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
             }
         }
 
+        private void dgvComprobantes_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Mono's check box cell does not report itself dirty, so the tick is committed here too
+            // (a second commit of an unchanged value does nothing).
+            if (e.RowIndex >= 0 && e.ColumnIndex == colImputado.Index)
+            {
+                dgvComprobantes.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
         private void dgvComprobantes_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             ValorAnterior = dgvComprobantes.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
@@ -218,6 +228,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
 
             OrdenPagoDetalleDTO op = (OrdenPagoDetalleDTO)dgvComprobantes.Rows[e.RowIndex].DataBoundItem;
             DataGridViewColumn columna = dgvComprobantes.Columns[e.ColumnIndex];
+            string mensaje = null;
+            MessageBoxIcon icono = MessageBoxIcon.Warning;
             try
             {
                 if (View.CriterioImputacion == OrdenPagoArmadoView.CRITERIO_IMPUTACION.MANUAL)
@@ -237,22 +249,29 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
                     op.Descuento = ValorAnterior as decimal?;
                 else if (columna == colImporte && ValorAnterior is decimal)
                     op.Importe = (decimal)ValorAnterior;
-                MessageBox.Show(ex.Message, "Orden de pago", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                mensaje = ex.Message;
             }
             catch (Exception ex)
             {
                 Log.LogError(this.Name + ".dgvComprobantes_CellValueChanged", ex);
-                MessageBox.Show("Se produjo un error al intentar imputar el comprobante.", "Orden de pago", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                mensaje = "Se produjo un error al intentar imputar el comprobante.";
+                icono = MessageBoxIcon.Error;
             }
 
-            // The grid may not be rebound while it is still inside its own cell event.
+            // The grid is still inside its own commit here: it may not be rebound, and a message
+            // box would let it commit the edited text again, so both wait until it has finished.
             this.BeginInvoke(new MethodInvoker(MostrarVista));
+            if (mensaje != null)
+            {
+                this.BeginInvoke(new MethodInvoker(() => MessageBox.Show(mensaje, "Orden de pago", MessageBoxButtons.OK, icono)));
+            }
         }
 
         private void dgvComprobantes_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            // Raised inside the grid's commit, so the message waits until the commit is over.
             e.ThrowException = false;
-            MessageBox.Show("El valor ingresado no es correcto", "Orden de pago", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            this.BeginInvoke(new MethodInvoker(() => MessageBox.Show("El valor ingresado no es correcto", "Orden de pago", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
         }
         #endregion
 

@@ -9,6 +9,8 @@ using Briletia.Ventas.Cliente.JALTATOR.Vistas;
 using Briletia.Ventas.DB.DataHelper;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
+// iText 4 API as served by iTextSharp.LGPLv2.Core, where Color is named BaseColor
+using Color = iTextSharp.text.BaseColor;
 
 namespace Briletia.Ventas.Cliente.JALTATOR.Helper
 {
@@ -111,7 +113,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                 table2.Padding = 1;
                 table2.Spacing = 1;
                 table2.Border = Rectangle.UNDEFINED;
-                table2.BorderColor = iTextSharp.text.Color.RED;
+                table2.BorderColor = Color.Red;
                 table2.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 table2.Width = 110;
 
@@ -158,20 +160,20 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                 tableItems.Spacing = 1;
 
                 celda = new Cell(ObtenerPhrase("Cantidad", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 tableItems.AddCell(celda);
                 celda = new Cell(ObtenerPhrase("Código", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 tableItems.AddCell(celda);
                 celda = new Cell(ObtenerPhrase("Descripción", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 tableItems.AddCell(celda);
                 celda = new Cell(ObtenerPhrase("Precio unitario", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 celda.HorizontalAlignment = Element.ALIGN_RIGHT;
                 tableItems.AddCell(celda);
                 celda = new Cell(ObtenerPhrase("Importe", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 celda.HorizontalAlignment = Element.ALIGN_RIGHT;
                 tableItems.AddCell(celda);
                 List<PedidoItemDTO> pedidoItems = PedidoHelper.DevolverPedidoItems(pedido.PedidoID);
@@ -276,7 +278,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                 table2.Padding = 1;
                 table2.Spacing = 1;
                 table2.Border = Rectangle.UNDEFINED;
-                table2.BorderColor = iTextSharp.text.Color.RED;
+                table2.BorderColor = Color.Red;
                 table2.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 table2.Width = 110;
 
@@ -308,20 +310,20 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                 tableItems.GrayFill = 1; //Color gris de fondo
 
                 celda = new Cell(ObtenerPhrase("Cantidad", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 tableItems.AddCell(celda);
                 celda = new Cell(ObtenerPhrase("Código", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 tableItems.AddCell(celda);
                 celda = new Cell(ObtenerPhrase("Descripción", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 tableItems.AddCell(celda);
                 celda = new Cell(ObtenerPhrase("Precio unitario", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 celda.HorizontalAlignment = Element.ALIGN_RIGHT;
                 tableItems.AddCell(celda);
                 celda = new Cell(ObtenerPhrase("Importe", fuente));
-                celda.BackgroundColor = Color.LIGHT_GRAY;
+                celda.BackgroundColor = Color.LightGray;
                 celda.HorizontalAlignment = Element.ALIGN_RIGHT;
                 tableItems.AddCell(celda);
                 foreach (var item in carroCompraItems)

@@ -1,0 +1,75 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using Briletia.Ventas.Cliente.JALTATOR.Helper;
+using Briletia.Ventas.Cliente.JALTATOR.Utiles;
+using Briletia.Ventas.Cliente.JALTATOR.Views;
+using Briletia.Ventas.DB.DataHelper;
+
+namespace Briletia.Ventas.Cliente.JALTATOR.Controles
+{
+    /// <summary>
+    /// Pantalla de inicio: cantidades del catálogo, aviso de pedidos sin enviar, banner, ofertas de
+    /// la web, novedades de la versión y, si hay, los objetivos de venta.
+    /// </summary>
+    public partial class MenuPrincipal : Base
+    {
+        public MenuPrincipal()
+        {
+            InitializeComponent();
+        }
+
+        private void MenuPrincipal_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                this.lblSubtitulo.BackColor = Globales.ColorPaneles;
+                this.lblSubtitulo.Text = "Bienvenido " + Globales.UsuarioLogueado.NombreCompleto;
+                this.lblContadores.Text = string.Format("Productos activos: {0}    En oferta: {1}    Lanzamientos: {2}    Novedades: {3}",
+                    Globales.ProductosActivos, Globales.ProductosEnOferta, Globales.ProductosLanzamientos, Globales.ProductosNuevos);
+                this.lblPedidosError.Visible = PedidoHelper.HayPedidosConErroresEnvio();
+
+                string banner = Banner.ObtenerRuta();
+                if (banner != "")
+                    this.picBanner.ImageLocation = banner;
+
+                if (!string.IsNullOrEmpty(Program.BriletiaJALTATORSesionView.NewsUrl))
+                    this.webNovedades.Navigate(Program.BriletiaJALTATORSesionView.NewsUrl);
+
+                // The targets are asked once per session; the screen shows them only when there are any.
+                Program.BriletiaJALTATORSesionView = Utils.ActionResultToView<BriletiaJALTATORView>(Program.BriletiaJALTATORSesionController.ObtenerObjetivosVenta(Program.BriletiaJALTATORSesionView));
+                if (Program.BriletiaJALTATORSesionView.ObjetivosVenta != null && Program.BriletiaJALTATORSesionView.ObjetivosVenta.Count > 0)
+                {
+                    ObjetivosVentasV2 objetivos = new ObjetivosVentasV2();
+                    objetivos.Dock = DockStyle.Bottom;
+                    objetivos.Height = 260;
+                    this.pnlCentro.Controls.Add(objetivos);
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.LogError(this.Name + ".MenuPrincipal_Load()", ex);
+            }
+        }
+
+        private void ucBannerOfertas1_ProcesoConErorres(Exception ex)
+        {
+            // Without the offers page the banner column is hidden.
+            this.ucBannerOfertas1.Visible = false;
+        }
+
+        private void picBanner_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string link = Banner.ObtenerLinkBanner();
+                if (link != "")
+                    Process.Start(link);
+            }
+            catch (Exception ex)
+            {
+                Log.LogError(this.Name + ".picBanner_Click()", ex);
+            }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Linq;
+using Briletia.Ventas.Cliente.JALTATOR;
+using Briletia.Ventas.Cliente.JALTATOR.EF;
+using Briletia.Ventas.Cliente.JALTATOR.Helper;
+using Xunit;
+
+namespace Briletia.Ventas.Tests
+{
+    /// <summary>The local database (issue 4): J05 catalogue in memory, J32 local current-account password, both access paths on one file.</summary>
+    public class BaseDatosTests
+    {
+        public BaseDatosTests()
+        {
+            BaseDatos.Nueva();
+        }
+
+        private static void Ejecutar(string sql)
+        {
+            using (SqlCeConnection cnn = new SqlCeConnection(DataHelper.ConnectionString()))
+            {
+                cnn.Open();
+                new SqlCeCommand(sql, cnn).ExecuteNonQuery();
+            }
+        }
+
+        [FactBaseDatos]
+        public void J05_CatalogoEnMemoriaConPreciosConDescuento()
+        {
+            Ejecutar("insert into Empresa (EmpresaID, Nombre, Descuento, Incremento) values (1, 'Empresa', 12.5, 10)");
+            Ejecutar("insert into Articulo (ArticuloID, EmpresaID, Codigo, Descripcion, PrecioMinorista, IVA) values (7, 1, 'A7', 'Filtro', 100, 21)");
+
+            DataHelper.CargarCatalogoV2();
+
+            DataRow fila = DataHelper.ArticulosCompleto.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["ArticuloID"]) == 7);
+            Assert.Equal(87.5m, Convert.ToDecimal(fila["PrecioConDescuento"]));
+            Assert.Equal(96.25m, Convert.ToDecimal(fila["PrecioVentaSinIva"]));
+            Assert.Equal(116.4625m, Convert.ToDecimal(fila["PrecioVentaConIva"]));
+        }
+
+        [FactBaseDatos]
+        public void J32_ClaveLocalDeCuentaCorriente()
+        {
+            string error;
+            Assert.True(SystemParametersHelper.CambiarPasswordCuentaCorriente("", "uno", out error));
+            Assert.Equal("uno", SystemParametersHelper.ClaveCuentaCorriente());
+
+            Assert.False(SystemParametersHelper.CambiarPasswordCuentaCorriente("otra", "dos", out error));
+            Assert.Equal("La contraseña Actual es incorrecta", error);
+            Assert.Equal("uno", SystemParametersHelper.ClaveCuentaCorriente());
+
+            Assert.True(SystemParametersHelper.CambiarPasswordCuentaCorriente("uno", "dos", out error));
+            Assert.Equal("dos", SystemParametersHelper.ClaveCuentaCorriente());
+        }
+
+        [FactBaseDatos]
+        public void ElAccesoDirectoYEntityFrameworkVenLasMismasFilas()
+        {
+            Ejecutar("insert into Empresa (EmpresaID, Nombre) values (3, 'Directa')");
+            using (var db = EFUtiles.ContextoLocal())
+            {
+                Assert.Equal("Directa", db.Empresa.Find(3).Nombre);
+                db.Empresa.Add(new Empresa { EmpresaID = 4, Nombre = "Por EF" });
+                db.SaveChanges();
+            }
+
+            using (SqlCeConnection cnn = new SqlCeConnection(DataHelper.ConnectionString()))
+            {
+                cnn.Open();
+                SqlCeCommand cmd = new SqlCeCommand("select Nombre from Empresa where EmpresaID = @id", cnn);
+                cmd.Parameters.AddWithValue("@ID", 4);
+                SqlCeDataReader lector = cmd.ExecuteReader();
+                Assert.True(lector.Read());
+                Assert.Equal("Por EF", lector["Nombre"]);
+            }
+        }
+    }
+}
