@@ -1,6 +1,6 @@
 // Stand-in for the data of the remote services: the store every operation reads and writes.
-// A DataSet ("Base") loaded at start from Base.xml (a DataSet written with its schema): <data folder>/Base.xml, or when the data
-// folder has none, the seed Datos/Base.xml beside the program. What the client sends is added to this in-memory copy only
+// A DataSet ("Base") loaded at start from Base.xml and the other *.xml seed files beside it (DataSets written with their
+// schema, one per domain): those of <data folder>, or when the data folder has no Base.xml, the seed in Datos beside the program. What the client sends is added to this in-memory copy only
 // (the file is never written back), so every start begins from the seed. Operations run one at a time (Servidor.bloqueo).
 //
 // Tables (columns of the client's local table of the same name keep the local name and type, see Model/JALTATOR.sql):
@@ -47,11 +47,13 @@ namespace ServidorVentas
 
         private DataSet CargarBase()
         {
-            string archivo = Path.Combine(Datos, "Base.xml");
-            if (!File.Exists(archivo))
-                archivo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos", "Base.xml");
+            string carpeta = Datos;
+            if (!File.Exists(Path.Combine(carpeta, "Base.xml")))
+                carpeta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos");
             DataSet ds = new DataSet();
-            ds.ReadXml(archivo, XmlReadMode.ReadSchema);
+            // Base.xml first, then the other seed files of the folder (one per domain), merged into the same DataSet.
+            foreach (string archivo in Directory.GetFiles(carpeta, "*.xml").OrderBy(a => Path.GetFileName(a) != "Base.xml").ThenBy(a => a))
+                ds.ReadXml(archivo, XmlReadMode.ReadSchema);
             ds.AcceptChanges();
             return ds;
         }

@@ -67,7 +67,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             this.pnlFiltro.Controls.Add(this.lblMostrar);
             this.pnlFiltro.Controls.Add(this.cboMostrar);
             this.pnlFiltro.Controls.Add(this.btnActualizar);
-            this.pnlFiltro.BackColor = System.Drawing.Color.FromArgb(0, 59, 114);
+            this.pnlFiltro.BackColor = System.Drawing.Color.White;
             this.pnlFiltro.Dock = DockStyle.Top;
             this.pnlFiltro.Location = new System.Drawing.Point(0, 0);
             this.pnlFiltro.Name = "pnlFiltro";
@@ -77,7 +77,6 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             // lblEmpresa
             // 
             this.lblEmpresa.AutoSize = true;
-            this.lblEmpresa.ForeColor = System.Drawing.Color.White;
             this.lblEmpresa.Location = new System.Drawing.Point(10, 12);
             this.lblEmpresa.Name = "lblEmpresa";
             this.lblEmpresa.TabIndex = 0;
@@ -96,7 +95,6 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             // lblCliente
             // 
             this.lblCliente.AutoSize = true;
-            this.lblCliente.ForeColor = System.Drawing.Color.White;
             this.lblCliente.Location = new System.Drawing.Point(310, 12);
             this.lblCliente.Name = "lblCliente";
             this.lblCliente.TabIndex = 2;
@@ -113,7 +111,6 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             // lblMostrar
             // 
             this.lblMostrar.AutoSize = true;
-            this.lblMostrar.ForeColor = System.Drawing.Color.White;
             this.lblMostrar.Location = new System.Drawing.Point(10, 41);
             this.lblMostrar.Name = "lblMostrar";
             this.lblMostrar.TabIndex = 4;

@@ -24,7 +24,6 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
         {
             try
             {
-                this.pnlFiltro.BackColor = Globales.ColorPaneles;
                 this.dgvCtaCte.AutoGenerateColumns = false;
                 this.cboMostrar.SelectedIndex = 0;
 

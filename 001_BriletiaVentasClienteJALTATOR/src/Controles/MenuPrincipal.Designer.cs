@@ -37,6 +37,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             this.picBanner = new PictureBox();
             this.lblPedidosError = new Label();
             this.lblContadores = new Label();
+            this.flpEnlaces = new FlowLayoutPanel();
             this.pnlCentro = new Panel();
             this.webNovedades = new WebBrowser();
             this.pnlDatos.SuspendLayout();
@@ -69,6 +70,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             // 
             // pnlDatos
             // 
+            this.pnlDatos.Controls.Add(this.flpEnlaces);
             this.pnlDatos.Controls.Add(this.lblPedidosError);
             this.pnlDatos.Controls.Add(this.lblContadores);
             this.pnlDatos.Controls.Add(this.picBanner);
@@ -111,6 +113,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             this.lblContadores.Name = "lblContadores";
             this.lblContadores.Size = new System.Drawing.Size(120, 16);
             this.lblContadores.TabIndex = 0;
+            // 
+            // flpEnlaces
+            // 
+            this.flpEnlaces.Location = new System.Drawing.Point(9, 70);
+            this.flpEnlaces.Name = "flpEnlaces";
+            this.flpEnlaces.Size = new System.Drawing.Size(350, 25);
+            this.flpEnlaces.TabIndex = 3;
             // 
             // pnlCentro
             // 
@@ -155,6 +164,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
         private PictureBox picBanner;
         private Label lblPedidosError;
         private Label lblContadores;
+        private FlowLayoutPanel flpEnlaces;
         private Panel pnlCentro;
         private WebBrowser webNovedades;
         #endregion

@@ -10,7 +10,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 {
     /// <summary>
     /// Pantalla de inicio: cantidades del catálogo, aviso de pedidos sin enviar, banner, ofertas de
-    /// la web, novedades de la versión y, si hay, los objetivos de venta.
+    /// la web, enlaces, novedades de la versión y, si hay, los objetivos de venta.
     /// </summary>
     public partial class MenuPrincipal : Base
     {
@@ -32,6 +32,20 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 string banner = Banner.ObtenerRuta();
                 if (banner != "")
                     this.picBanner.ImageLocation = banner;
+
+                string[,] enlaces = { { "Facebook", Configuracion.GetURLFacebook() }, { "Twitter", Configuracion.GetURLTwitter() },
+                    { "Melvabex", Configuracion.GetURLMelvabex() }, { "BBA", Configuracion.GetURLBBA() }, { "Ayuda", Configuracion.GetURLHelp() } };
+                for (int i = 0; i < enlaces.GetLength(0); i++)
+                {
+                    if (enlaces[i, 1] == "")
+                        continue;
+                    LinkLabel enlace = new LinkLabel();
+                    enlace.AutoSize = true;
+                    enlace.Text = enlaces[i, 0];
+                    enlace.Tag = enlaces[i, 1];
+                    enlace.LinkClicked += new LinkLabelLinkClickedEventHandler(enlace_LinkClicked);
+                    this.flpEnlaces.Controls.Add(enlace);
+                }
 
                 if (!string.IsNullOrEmpty(Program.BriletiaJALTATORSesionView.NewsUrl))
                     this.webNovedades.Navigate(Program.BriletiaJALTATORSesionView.NewsUrl);
@@ -56,6 +70,18 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
         {
             // Without the offers page the banner column is hidden.
             this.ucBannerOfertas1.Visible = false;
+        }
+
+        private void enlace_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                Process.Start((string)((LinkLabel)sender).Tag);
+            }
+            catch (Exception ex)
+            {
+                Log.LogError(this.Name + ".enlace_LinkClicked()", ex);
+            }
         }
 
         private void picBanner_Click(object sender, EventArgs e)
