@@ -47,9 +47,6 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                     this.flpEnlaces.Controls.Add(enlace);
                 }
 
-                if (!string.IsNullOrEmpty(Program.BriletiaJALTATORSesionView.NewsUrl))
-                    this.webNovedades.Navigate(Program.BriletiaJALTATORSesionView.NewsUrl);
-
                 // The targets are asked once per session; the screen shows them only when there are any.
                 Program.BriletiaJALTATORSesionView = Utils.ActionResultToView<BriletiaJALTATORView>(Program.BriletiaJALTATORSesionController.ObtenerObjetivosVenta(Program.BriletiaJALTATORSesionView));
                 if (Program.BriletiaJALTATORSesionView.ObjetivosVenta != null && Program.BriletiaJALTATORSesionView.ObjetivosVenta.Count > 0)
@@ -57,8 +54,14 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                     ObjetivosVentasV2 objetivos = new ObjetivosVentasV2();
                     objetivos.Dock = DockStyle.Bottom;
                     objetivos.Height = 260;
+                    // Base sizes itself to its content, which under Mono leaves a docked screen with no height.
+                    objetivos.AutoSize = false;
                     this.pnlCentro.Controls.Add(objetivos);
                 }
+
+                // Last: under Mono a second browser may fail to navigate.
+                if (!string.IsNullOrEmpty(Program.BriletiaJALTATORSesionView.NewsUrl))
+                    this.webNovedades.Navigate(Program.BriletiaJALTATORSesionView.NewsUrl);
             }
             catch (Exception ex)
             {
