@@ -158,7 +158,8 @@ namespace ServidorVentas
                 return;
             }
             byte[] contenido = File.ReadAllBytes(archivo);
-            contexto.Response.ContentType = archivo.EndsWith(".html") ? "text/html; charset=utf-8" : "application/octet-stream";
+            contexto.Response.ContentType = archivo.EndsWith(".html") ? "text/html; charset=utf-8" : archivo.EndsWith(".pdf") ? "application/pdf"
+                : archivo.EndsWith(".png") ? "image/png" : "application/octet-stream";
             contexto.Response.OutputStream.Write(contenido, 0, contenido.Length);
         }
 

@@ -171,7 +171,9 @@ namespace Briletia.Ventas.Tests
                 // J09: the card's button opens the file the server holds
                 string ruta = (string)catalogos.Controls.Find("btnDescargar", true).Single().Tag;
                 Assert.Equal(servidor.UrlBase + "catalogo-frenos.pdf", ruta);
-                byte[] pdf = new WebClient().DownloadData(ruta);
+                WebClient web = new WebClient();
+                byte[] pdf = web.DownloadData(ruta);
+                Assert.Equal("application/pdf", web.ResponseHeaders["Content-Type"]);
                 Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(pdf, 0, 4));
             }
         }
