@@ -19,18 +19,25 @@
 //                    every availability query answered (its id travels with the cart line and the order item).
 //   CatalogoArchivo  CatalogoArchivoID, EmpresaID, Descripcion, Nota, Archivo, Imagen: digital catalogues; Archivo and Imagen are files
 //                    of Datos/www, sent as addresses of this server. A user sees those of its companies.
-//   ObjetivoVenta    ObjetivoVentaID, UsuarioID, FechaDesde, FechaHasta, Tipo (unit text, "$"), Valor, Nota: a salesperson's target.
+//   ObjetivoVenta    ObjetivoVentaID, UsuarioID, FechaDesde, FechaHasta, Tipo (unit text: "$" an amount, else units), Valor, Nota:
+//                    a salesperson's target (salesperson V01 of the seed: 2026-2035, 2 000 000 $).
 //   ObjetivoVentaDetalle  ObjetivoVentaDetalleID, ObjetivoVentaID, RubroID, MarcaID, Valor: the target per rubro and brand.
 //   Venta            VentaID, ClienteID, ArticuloID, Fecha, Cantidad, Importe: invoiced sales; a target's Acumulado is the Importe of
-//                    the sales of the user's clients in the period (per detail: of articles of that rubro and brand).
+//                    the sales of the user's clients in the period (per detail: of articles of that brand and rubro or a rubro under it).
 //   Contacto         ContactoID, EmpresaID, Sector, Nombre, Telefono, Email, Horario: the contact page, by company.
+//
+// What the client is sent: only what belongs to the companies of the user of the token (articles, their links, clients). The tables
+// sent whole and DescargarCatalogo7 carry every row; the Ventas2 deltas (GetArticulos, GetArticulos*, {T0, T1} by letters) carry
+// the rows whose Modificado (or FechaBaja, Eliminado) is later than the client's ultimaActualizacion: a change made to the store
+// reaches the clients when that column is set to the time of the change. Unset numbers of the link tables go as 0, as the client
+// stores an absent one; GetClientes is always whole (its removals are the clients with FechaBaja).
+// For the other domains: ConsultarDisponibilidad (an availability answer, kept with its id), ArticulosDelUsuario.
 //
 // Seed: companies 1-3 of Base.xml; articles 101-105 (company 1; 105 retired), 201-203 (company 2), 301-302 (company 3); offers on
 // 101 (10 %), 103 (2000 from 8 units), 102 (expired), launch 302; novelties 104 and 302; stock 0 for 104, 105 and 203.
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
