@@ -857,7 +857,6 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             this.numCantidad.Name = "numCantidad";
             this.numCantidad.Size = new System.Drawing.Size(70, 20);
             this.numCantidad.TabIndex = 2;
-            this.numCantidad.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCantidad.Enter += new System.EventHandler(this.Control_Enter);
             this.numCantidad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ControlItem_KeyDown);
             // 

@@ -47,6 +47,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                     this.flpEnlaces.Controls.Add(enlace);
                 }
 
+                // The clients the user works with, one per company, preselected when ordering (SeleccionClientes).
+                LinkLabel clientes = new LinkLabel();
+                clientes.AutoSize = true;
+                clientes.Text = "Clientes de trabajo";
+                clientes.LinkClicked += new LinkLabelLinkClickedEventHandler(clientes_LinkClicked);
+                this.flpEnlaces.Controls.Add(clientes);
+
                 if (!string.IsNullOrEmpty(Program.BriletiaJALTATORSesionView.NewsUrl))
                     this.webNovedades.Navigate(Program.BriletiaJALTATORSesionView.NewsUrl);
 
@@ -82,6 +89,12 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             {
                 Log.LogError(this.Name + ".enlace_LinkClicked()", ex);
             }
+        }
+
+        private void clientes_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (Forms.SeleccionClientes seleccion = new Forms.SeleccionClientes())
+                seleccion.ShowDialog();
         }
 
         private void picBanner_Click(object sender, EventArgs e)

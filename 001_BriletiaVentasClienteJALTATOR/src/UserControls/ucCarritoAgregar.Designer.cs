@@ -138,7 +138,6 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
             this.numCantidad.Name = "numCantidad";
             this.numCantidad.Size = new System.Drawing.Size(150, 20);
             this.numCantidad.TabIndex = 51;
-            this.numCantidad.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCantidad.ValueChanged += new System.EventHandler(this.numCantidad_ValueChanged);
             this.numCantidad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numCantidad_KeyDown);
             // 

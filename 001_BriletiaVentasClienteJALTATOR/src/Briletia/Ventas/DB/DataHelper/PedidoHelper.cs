@@ -100,6 +100,9 @@ namespace Briletia.Ventas.DB.DataHelper
                                     // quantity exist, FirstOrDefault returns null.
                                     var artoferta =
                                         item.Articulo.ArticuloOferta.Where(x => x.FechaDesde <= hoy && x.FechaHasta >= hoy && (x.CantidadMinima <= itemDTO.Cantidad || x.CantidadMinima == null)).OrderByDescending(x => x.CantidadMinima).FirstOrDefault();
+                                    // Below every minimum no offer price applies, and the smallest minimum is the one to reach.
+                                    if (artoferta == null)
+                                        artoferta = new ArticuloOferta { CantidadMinima = item.Articulo.ArticuloOferta.Where(x => x.FechaDesde <= hoy && x.FechaHasta >= hoy).Min(x => x.CantidadMinima) };
 
                                     itemDTO.EsOferta = true;
                                     // EsOferta is set whenever any offer is current today, even if
