@@ -33,6 +33,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 if (banner != "")
                     this.picBanner.ImageLocation = banner;
 
+                // The clients the user works with, one per company, preselected when ordering (SeleccionClientes).
+                LinkLabel clientes = new LinkLabel();
+                clientes.AutoSize = true;
+                clientes.Text = "Clientes de trabajo";
+                clientes.LinkClicked += new LinkLabelLinkClickedEventHandler(clientes_LinkClicked);
+                this.flpEnlaces.Controls.Add(clientes);
+
                 string[,] enlaces = { { "Facebook", Configuracion.GetURLFacebook() }, { "Twitter", Configuracion.GetURLTwitter() },
                     { "Melvabex", Configuracion.GetURLMelvabex() }, { "BBA", Configuracion.GetURLBBA() }, { "Ayuda", Configuracion.GetURLHelp() } };
                 for (int i = 0; i < enlaces.GetLength(0); i++)
@@ -46,13 +53,6 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                     enlace.LinkClicked += new LinkLabelLinkClickedEventHandler(enlace_LinkClicked);
                     this.flpEnlaces.Controls.Add(enlace);
                 }
-
-                // The clients the user works with, one per company, preselected when ordering (SeleccionClientes).
-                LinkLabel clientes = new LinkLabel();
-                clientes.AutoSize = true;
-                clientes.Text = "Clientes de trabajo";
-                clientes.LinkClicked += new LinkLabelLinkClickedEventHandler(clientes_LinkClicked);
-                this.flpEnlaces.Controls.Add(clientes);
 
                 if (!string.IsNullOrEmpty(Program.BriletiaJALTATORSesionView.NewsUrl))
                     this.webNovedades.Navigate(Program.BriletiaJALTATORSesionView.NewsUrl);
