@@ -33,6 +33,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 if (banner != "")
                     this.picBanner.ImageLocation = banner;
 
+                // The clients the user works with, one per company, preselected when ordering (SeleccionClientes).
+                LinkLabel clientes = new LinkLabel();
+                clientes.AutoSize = true;
+                clientes.Text = "Clientes de trabajo";
+                clientes.LinkClicked += new LinkLabelLinkClickedEventHandler(clientes_LinkClicked);
+                this.flpEnlaces.Controls.Add(clientes);
+
                 string[,] enlaces = { { "Facebook", Configuracion.GetURLFacebook() }, { "Twitter", Configuracion.GetURLTwitter() },
                     { "Melvabex", Configuracion.GetURLMelvabex() }, { "BBA", Configuracion.GetURLBBA() }, { "Ayuda", Configuracion.GetURLHelp() } };
                 for (int i = 0; i < enlaces.GetLength(0); i++)
@@ -85,6 +92,12 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             {
                 Log.LogError(this.Name + ".enlace_LinkClicked()", ex);
             }
+        }
+
+        private void clientes_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (Forms.SeleccionClientes seleccion = new Forms.SeleccionClientes())
+                seleccion.ShowDialog();
         }
 
         private void picBanner_Click(object sender, EventArgs e)
