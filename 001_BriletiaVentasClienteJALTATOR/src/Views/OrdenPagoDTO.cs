@@ -53,13 +53,16 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Views {
 
         /// <summary>
         /// Gets the value of the EstadoDescripcion property: the readable name of Estado ("LO"
-        /// kept locally, "EN" sent, "AN" cancelled). Any other code is shown as it is.
+        /// kept locally, "EN" sent, "AP" approved, "RE" rejected, "AN" cancelled). Any other code
+        /// is shown as it is.
         /// </summary>
         public string EstadoDescripcion {
             get {
                 switch (Estado) {
                     case "LO": return "Pendiente de envío";
                     case "EN": return "Enviada";
+                    case "AP": return "Aprobada";
+                    case "RE": return "Rechazada";
                     case "AN": return "Anulada";
                     default: return Estado;
                 }
