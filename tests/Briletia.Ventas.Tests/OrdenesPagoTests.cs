@@ -478,6 +478,25 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
+        public void LaImputacionSuperaALosValoresSoloEnLaDiferenciaDeRedondeo()
+        {
+            Ingresar(false);
+            OrdenPagoController controlador = new OrdenPagoController(Globales.UsuarioLogueado);
+            OrdenPagoArmadoView vista = Vista<OrdenPagoArmadoView>(controlador.IniciarImputacion(ClienteHelper.GetByID(101)));
+            vista.CriterioImputacion = OrdenPagoArmadoView.CRITERIO_IMPUTACION.MANUAL;
+            vista = Vista<OrdenPagoArmadoView>(controlador.CambiarModoImputacion(vista));
+            vista = Vista<OrdenPagoArmadoView>(controlador.AgregarValor(new ValorEfectivo { Importe = 1000m, Fecha = DateTime.Today, Banco = "", Numero = "" }, vista));
+            OrdenPagoDetalleDTO factura = vista.Comprobantes.First(c => c.TipoComprobante == "FC");
+
+            vista = Vista<OrdenPagoArmadoView>(controlador.ImputarManualmente(vista, factura, 0, 1001m));
+            BriletiaException error = Assert.Throws<BriletiaException>(() => controlador.Guardar(vista));
+            vista = Vista<OrdenPagoArmadoView>(controlador.ImputarManualmente(vista, factura, 0, 1000.40m));
+
+            Assert.Equal("El total de valores es menor a la imputación realizada", error.Message);
+            Assert.Equal(1000.40m, Vista<OrdenPagoArmadoView>(controlador.Guardar(vista)).OrdenPago.OrdenPagoDetalle.Single().Importe);
+        }
+
+        [FactBaseDatos]
         public void UnaOrdenConReciboYaNoSePuedeAnular()
         {
             Usuario usuario = Ingresar(false);
