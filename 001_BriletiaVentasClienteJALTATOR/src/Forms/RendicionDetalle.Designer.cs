@@ -241,7 +241,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
             // 
             this.lblEfectivo.Location = new System.Drawing.Point(115, 161);
             this.lblEfectivo.Name = "lblEfectivo";
-            this.lblEfectivo.Size = new System.Drawing.Size(86, 15);
+            this.lblEfectivo.Size = new System.Drawing.Size(86, 13);
             this.lblEfectivo.TabIndex = 73;
             this.lblEfectivo.Text = "$ 0,00";
             this.lblEfectivo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -260,7 +260,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
             // 
             this.lblValores.Location = new System.Drawing.Point(115, 65);
             this.lblValores.Name = "lblValores";
-            this.lblValores.Size = new System.Drawing.Size(86, 15);
+            this.lblValores.Size = new System.Drawing.Size(86, 13);
             this.lblValores.TabIndex = 71;
             this.lblValores.Text = "$ 0,00";
             this.lblValores.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -269,7 +269,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
             // 
             this.lblDepositos.Location = new System.Drawing.Point(115, 97);
             this.lblDepositos.Name = "lblDepositos";
-            this.lblDepositos.Size = new System.Drawing.Size(86, 15);
+            this.lblDepositos.Size = new System.Drawing.Size(86, 13);
             this.lblDepositos.TabIndex = 70;
             this.lblDepositos.Text = "$ 0,00";
             this.lblDepositos.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
