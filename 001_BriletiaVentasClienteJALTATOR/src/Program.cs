@@ -174,7 +174,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR
                                         ProcessStartInfo info = new ProcessStartInfo();
                                         info.CreateNoWindow = false;
                                         info.UseShellExecute = false;
-                                        info.FileName = "Fenrora.Actualizador.exe";
+                                        // Mono busca un nombre sin carpeta en el PATH: el actualizador está junto al programa.
+                                        info.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fenrora.Actualizador.exe");
                                         var id = Process.GetCurrentProcess().Id;
                                         info.Arguments = " " + id.ToString() + sAgregadosProxy;
                                         Process.Start(info);
