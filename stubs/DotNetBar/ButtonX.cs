@@ -19,6 +19,8 @@ namespace DevComponents.DotNetBar
         {
             // Image and text side by side, as DotNetBar lays out a button that has both.
             TextImageRelation = TextImageRelation.ImageBeforeText;
+            // Every colour table the client uses paints the button's own background, not its parent's.
+            BackColor = SystemColors.Control;
         }
 
         public bool AutoExpandOnClick { get; set; }
