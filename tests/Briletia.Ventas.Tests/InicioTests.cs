@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Briletia.Ventas.Cliente.JALTATOR;
 using Briletia.Ventas.Cliente.JALTATOR.Controladores;
@@ -104,12 +105,17 @@ namespace Briletia.Ventas.Tests
             return Process.Start(info);
         }
 
-        /// <summary>Answers Yes (the default button) to the client's question titled "Actualización".</summary>
+        private static string Pregunta()
+        {
+            return Entorno.Ejecutar("xdotool", "search --name \"^Actualizaci.+n$\"").Split('\n')[0];
+        }
+
+        /// <summary>Answers Yes (the default button) to the client's question titled "Actualización", until it closes.</summary>
         private static void ResponderSi()
         {
             string ventana = "";
-            Assert.True(Entorno.Esperar(() => (ventana = Entorno.Ejecutar("xdotool", "search --name \"^Actualizaci.+n$\"").Split('\n')[0]) != "", 40000));
-            Entorno.Ejecutar("xdotool", "key --window " + ventana + " Return");
+            Assert.True(Entorno.Esperar(() => (ventana = Pregunta()) != "", 40000));
+            Assert.True(Entorno.Esperar(() => { Entorno.Ejecutar("xdotool", "key --window " + ventana + " Return"); Thread.Sleep(500); return Pregunta() == ""; }));
         }
 
         private static string VersionBase()
