@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using Briletia.Ventas.Cliente.JALTATOR;
 using Briletia.Ventas.Cliente.JALTATOR.Controladores;
@@ -219,6 +220,25 @@ namespace Briletia.Ventas.Tests
                 Assert.Equal("Inicio", Control<ucToolBar>(main, "ucToolBar1").Titulo);
                 Assert.IsType<Briletia.Ventas.Cliente.JALTATOR.Controles.MenuPrincipal>(Control<Panel>(main, "pnlContenido").Controls[0]);
             }
+        }
+
+        [Fact]
+        public void J04_UnNumeroConOtroCuitNoSeRegistra()
+        {
+            Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas ws = new Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas();
+
+            SoapException error = Assert.Throws<SoapException>(() => ws.RegistracionV2("C-1001", "20-11111111-2", "otro@example.com", "", "", 1, 0m, 0m, Globales.NombreEquipo));
+            Assert.Contains("no corresponden", Configuracion.GetExcepcionInfo(error));
+        }
+
+        [Fact]
+        public void J04_SinUnUnicoUsuarioElRegistroNoSeGuarda()
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add("Usuario");
+
+            Assert.False(DataHelper.CrearXmlRegistro(ds));
+            Assert.False(File.Exists("info.xml"));
         }
 
         [FactBaseDatos]
