@@ -283,7 +283,8 @@ namespace Briletia.Ventas.Tests
         public void J07_LaPaginaDeInicioMuestraContadoresAvisoBannerYEnlaces()
         {
             Directory.CreateDirectory(Path.Combine(datos, "www"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos", "www", "banner.png"), Path.Combine(datos, "www", "banner.png"));
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Imagenes", "banner.png"));
+            File.WriteAllBytes(Path.Combine(datos, "www", "banner.png"), Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg=="));
             Registrar("C-1001", "20-12345678-6", "cliente@example.com");
             using (SqlCeConnection cnn = new SqlCeConnection(DataHelper.ConnectionString()))
             {
