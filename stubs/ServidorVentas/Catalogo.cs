@@ -218,9 +218,7 @@ namespace ServidorVentas
         {
             if (Tabla("Articulo").Rows.Find(articuloID) == null)
                 throw new FallaSoap("Artículo inexistente: " + articuloID, null, "El artículo no existe.");
-            DataRow stock = Tabla("Stock").Rows.Find(articuloID);
-            int enStock = stock == null ? 0 : stock.Field<int>("Cantidad");
-            string resultado = enStock >= cantidad ? "ENTREGA INMEDIATA" : enStock > 0 ? "A CONFIRMAR" : "CONSULTAR EN 7 DÍAS";
+            string resultado = ResultadoDisponibilidad(articuloID, cantidad);
             int id = NuevoId("ConsultaDisponibilidad");
             Tabla("ConsultaDisponibilidad").Rows.Add(id, articuloID, cantidad, (object)clienteID ?? DBNull.Value, usuario["UsuarioID"], resultado, DateTime.Now);
             Base.AcceptChanges();
