@@ -200,6 +200,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Utiles {
                 dt.Rows.Add("Disk.TotalSize", drive.TotalSize / 1024 / 1024 / 1024 + " Gb");
                 dt.Rows.Add("Disk.Name", drive.Name);
 
+                // Mono has no WMI (NotImplementedException): there the memory rows are left out, the rest is kept.
+                try {
                 var comp = new System.Management.ManagementObjectSearcher();
                 comp.Query = new System.Management.ObjectQuery("Select * from Win32_OperatingSystem");
                 var compSet = comp.Get();
@@ -227,6 +229,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Utiles {
                     } else {
                         dt.Rows.Add("Memory.FreePhysicalMemory", Math.Round(freePhysicalMemory, 2) + " Mb");
                     }
+                }
+                } catch (NotImplementedException) {
                 }
 
                 return dt;
