@@ -516,13 +516,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                     // later step throws, the catch asks the user to finish by hand.
                     File.WriteAllBytes(AppDomain.CurrentDomain.BaseDirectory + @"\jaltatorNueva.sdf", datosBase);
 
-                    string rutaOriginal = AppDomain.CurrentDomain.BaseDirectory + @"\jaltator.sdf";
+                    string rutaOriginal = AppDomain.CurrentDomain.BaseDirectory + @"\JALTATOR.sdf";
                     if (File.Exists(rutaOriginal))
                         File.Delete(rutaOriginal);
 
-                    // The file system is not case-sensitive, so Jaltator.sdf here replaces the
-                    // deleted jaltator.sdf.
-                    File.Move(AppDomain.CurrentDomain.BaseDirectory + @"\jaltatorNueva.sdf", AppDomain.CurrentDomain.BaseDirectory + @"\Jaltator.sdf");
+                    // The names are written as the file is named (JALTATOR.sdf, as the connection
+                    // string has it): under Mono the file system is case-sensitive.
+                    File.Move(AppDomain.CurrentDomain.BaseDirectory + @"\jaltatorNueva.sdf", AppDomain.CurrentDomain.BaseDirectory + @"\JALTATOR.sdf");
                     if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + @"\info.xml"))
                         File.Delete(AppDomain.CurrentDomain.BaseDirectory + @"\info.xml");
 
