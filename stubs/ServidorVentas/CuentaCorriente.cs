@@ -1,5 +1,7 @@
 // Stand-in for the current-account operations of the remote services: the account movements of the clients, from which
-// the server answers each client's statement (balances and overdue items are worked out from these rows).
+// the server answers each client's statement (ObtenerCuentaCorriente: that client's movements by due date, each with what is
+// still owed; the client sums the balances and picks the overdue ones by Vencimiento). Only a client the user sees
+// (Almacen.ClientesDelUsuario) is answered; any other is a fault, which the client shows as "No se pudo descargar la cuenta...".
 //
 // Table (seed: Datos/CuentaCorriente.xml, merged into the store after Base.xml):
 //   CtaCteCliente    the columns of the client's local CtaCteCliente (Model/JALTATOR.sql) = Interfaces.CuentaCorriente:
