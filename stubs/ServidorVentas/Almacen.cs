@@ -29,7 +29,7 @@
 // client 302 "A-78" CUIT 20-12345678-6 (company 3, same CUIT as client 101), salesperson "V02" CUIT 20-25555666-7 (company 2).
 //
 // Helpers for the operations: Tabla, NuevoId, UsuarioDelToken (token check, SHOW_LOGIN fault), UsuarioPorId (older operations
-// that send usuarioID + email), EmpresasDelUsuario, ClientesDelUsuario, ParaCliente (a table in the client's columns),
+// that send usuarioID + email), EmpresasDelUsuario, ClientesDelUsuario, EmpresasParaCliente, ParaCliente (a table in the client's columns),
 // Parametros, Json (Newtonsoft, the shape the client deserializes), Empacar (Compression of byte[] answers).
 using System;
 using System.Collections.Generic;
@@ -116,6 +116,24 @@ namespace ServidorVentas
             foreach (DataRow uv in Tabla("UsuarioVendedor").AsEnumerable().Where(r => r.Field<int>("UsuarioID") == usuarioID))
                 ids.Add(Tabla("Vendedor").Rows.Find(uv["VendedorID"]).Field<int>("EmpresaID"));
             return Tabla("Empresa").AsEnumerable().Where(e => ids.Contains(e.Field<int>("EmpresaID"))).OrderBy(e => e.Field<int>("EmpresaID")).ToList();
+        }
+
+        /// <summary>
+        /// The user's companies as the client stores them: a customer's carry the discount and markup of its own client there
+        /// (the client's prices read them); a salesperson's keep the store's values.
+        /// </summary>
+        public DataTable EmpresasParaCliente(int usuarioID)
+        {
+            DataTable empresas = ParaCliente("Empresa", EmpresasDelUsuario(usuarioID));
+            if (!EsVendedor(usuarioID))
+                foreach (DataRow cliente in ClientesDelUsuario(usuarioID))
+                {
+                    DataRow empresa = empresas.AsEnumerable().First(e => e.Field<int>("EmpresaID") == cliente.Field<int>("EmpresaID"));
+                    empresa["Descuento"] = cliente["Descuento"];
+                    empresa["Incremento"] = cliente["Incremento"];
+                }
+            empresas.AcceptChanges();
+            return empresas;
         }
 
         /// <summary>A copy of the given rows of a table without the server's own columns, for an answer to the client.</summary>

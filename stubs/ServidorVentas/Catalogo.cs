@@ -194,7 +194,7 @@ namespace ServidorVentas
             foreach (string tabla in new[] { "Marca", "VehiculoMarca", "Rubro", "Moneda", "Estado", "TipoPedido", "PedidoOrigen", "VehiculoModelo" })
                 ds.Tables.Add(ParaCliente(tabla, Tabla(tabla).AsEnumerable()));
             ds.Tables.Add(Parametros());
-            ds.Tables.Add(ParaCliente("Empresa", EmpresasDelUsuario(usuarioID)));
+            ds.Tables.Add(EmpresasParaCliente(usuarioID));
             ds.Tables.Add(ParaCliente("Articulo", articulos, "Modificado"));
             ds.Tables.Add(ParaCliente("Cliente", ClientesDelUsuario(usuarioID), "VendedorID"));
             foreach (string tabla in new[] { "ArticuloNovedad", "ArticuloOferta", "ArticuloRubro", "VehiculoArticulo", "ArticuloClaveBusqueda", "ArticuloNumeroOriginal" })

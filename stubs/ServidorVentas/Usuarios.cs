@@ -25,7 +25,7 @@ namespace ServidorVentas
             Registrar("Ventas", "CambioClave", p => CambioClave(p.Texto("email"), p.Texto("claveactual"), p.Texto("clavenueva"), p.Texto("nombreEquipo")));
             Registrar("Ventas", "OlvideMiClave", p => OlvideMiClave(p.Texto("email"), p.Entero("usuarioID")));
             Registrar("Ventas", "InstalacionInfo", p => InstalacionInfo(p.Entero("usuarioID"), p.Texto("email"), p.Bytes("contenido"), p.Logico("registro")));
-            Registrar("Ventas2", "GetEmpresasDelUsuario", p => Json(ParaCliente("Empresa", EmpresasDelUsuario(UsuarioDelToken(p.Texto("token")).Field<int>("UsuarioID")))));
+            Registrar("Ventas2", "GetEmpresasDelUsuario", p => Json(EmpresasParaCliente(UsuarioDelToken(p.Texto("token")).Field<int>("UsuarioID"))));
         }
 
         /// <summary>The active companies, offered for a registration.</summary>
@@ -102,7 +102,7 @@ namespace ServidorVentas
             datos.Columns.Add("Vendedor", typeof(string));
             datos.Columns.Add("Mensaje", typeof(string));
             datos.Rows.Add(usuarioID, usuario["Email"], usuario["Nombre"], usuario["Apellido"], EsVendedor(usuarioID) ? "True" : "False", mensaje);
-            ds.Tables.Add(ParaCliente("Empresa", EmpresasDelUsuario(usuarioID)));
+            ds.Tables.Add(EmpresasParaCliente(usuarioID));
             ds.Tables.Add(ParaCliente("Cliente", ClientesDelUsuario(usuarioID), "VendedorID"));
             ds.Tables.Add(Parametros());
             ds.AcceptChanges();

@@ -258,6 +258,23 @@ namespace Briletia.Ventas.Tests
                 Assert.Equal(7.5m, db.Cliente.Find(101).Descuento);
                 Assert.Equal(7.5m, db.Empresa.Find(1).Descuento);
             }
+
+            // the next catalogue download (Actualización → "Descargar y Actualizar") keeps it: Productos prices with 7.5 % off
+            IniciarSesion("cliente123");
+            Globales.ResetFechaUltimaActualizacion();
+            ventana.Dispose();
+            Actualizar2 actualizar = Mostrar(new Actualizar2(), a => true);
+            using (new Dialogos().Boton(DialogResult.OK))
+            {
+                Pulsar(actualizar, "btnActualizar");
+                Assert.True(Entorno.Esperar(() => { Application.DoEvents(); return Control<Button>(actualizar, "btnActualizar").Enabled && !DataHelper.estaCargandoCatalogo; }));
+            }
+            ventana.Dispose();
+            Articulos productos = Mostrar(new Articulos(Briletia.Ventas.Cliente.JALTATOR.MetroWF.Main.INTERFAZ.PRODUCTOS), a => true);
+            Control<TextBox>(productos, "txtBuscar").Text = "FR-1001";
+            Pulsar(productos, "btnBuscar");
+            DataRowView fila = (DataRowView)Control<DataGridView>(productos, "dgvArticulos").Rows.Cast<DataGridViewRow>().Single().DataBoundItem;
+            Assert.Equal(11100m, Convert.ToDecimal(fila["PrecioConDescuento"]));
         }
 
         [FactBaseDatos]
