@@ -224,6 +224,36 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
+        public void J37_LasFechasBuscanDiasEnteros()
+        {
+            Ingresar(false);
+            // the pickers keep a time of day (10:00 here); orders sent early on the first day, late on the last one and the day after
+            DateTime hasta = DateTime.Today.AddDays(-1).AddHours(10), desde = hasta.AddDays(-2);
+            List<int> ordenes = new List<int>();
+            foreach (DateTime envio in new[] { desde.Date.AddHours(8), hasta.Date.AddHours(23), hasta.Date.AddDays(1).AddHours(8) })
+                using (BriletiaVentasDB db = EFUtiles.ContextoLocal())
+                {
+                    // as sent: the server's number and the time it was sent
+                    OrdenPagoLocal orden = db.OrdenPago.Find(OrdenLocal(101, 1000m));
+                    orden.OrdenPagoID_Externo = 90 + ordenes.Count;
+                    orden.FechaEnvio = envio;
+                    db.SaveChanges();
+                    ordenes.Add(orden.OrdenPagoID);
+                }
+            Pantalla.OrdenesPago pantalla = Mostrar(new Pantalla.OrdenesPago());
+            Campo<ucClientes>(pantalla, "ucClientes1").SeleccionarCliente(101);
+            DateTimePicker dtpDesde = Campo<DateTimePicker>(pantalla, "dtpFechaDesde"), dtpHasta = Campo<DateTimePicker>(pantalla, "dtpFechaHasta");
+            dtpDesde.Checked = dtpHasta.Checked = true;
+            dtpDesde.Value = desde;
+            dtpHasta.Value = hasta;
+
+            Campo<Button>(pantalla, "btnBuscar").PerformClick();
+
+            List<OrdenPagoDTO> encontradas = ((IEnumerable<OrdenPagoDTO>)Campo<DataGridView>(pantalla, "dgvOrdenesPago").DataSource).ToList();
+            Assert.Equal(new[] { ordenes[1], ordenes[0] }, encontradas.Select(o => o.OrdenPagoID));
+        }
+
+        [FactBaseDatos]
         public void J38_ObtenerOrdenesDePagoDelServidor()
         {
             Ingresar(false);

@@ -1143,20 +1143,23 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
         
 
         /// <summary>
-        /// Consulta las ordenes de pago locales del cliente, filtradas por fecha de envio.
+        /// Consulta las ordenes de pago locales del cliente, filtradas por fecha de envio en dias enteros
+        /// (la hora que traen los selectores de fecha no cuenta).
         /// Las ordenes aun no enviadas (sin fecha de envio) se incluyen siempre para poder enviarlas.
         /// </summary>
         /// <param name="MyView">Vista asociada con los datos del filtro</param>
         /// <returns>ActionResult</returns>
         public ActionResult Consultar(OrdenPagoConsultaView MyView)
         {
+            DateTime? desde = MyView.FechaDesde.HasValue ? MyView.FechaDesde.Value.Date : (DateTime?)null;
+            DateTime? hasta = MyView.FechaHasta.HasValue ? MyView.FechaHasta.Value.Date.AddDays(1) : (DateTime?)null;
             using (BriletiaVentasDB ctx = EFUtiles.ContextoLocal())
             {
                 List<OrdenPago> ordenes = ctx.OrdenPago.Include("Recibo")
                                              .Where(o => (o.ClienteID == MyView.ClienteID || MyView.ClienteID == null) &&
                                                          (o.FechaEnvio == null ||
-                                                          ((o.FechaEnvio >= MyView.FechaDesde || MyView.FechaDesde == null) &&
-                                                           (o.FechaEnvio <= MyView.FechaHasta || MyView.FechaHasta == null))))
+                                                          ((o.FechaEnvio >= desde || desde == null) &&
+                                                           (o.FechaEnvio < hasta || hasta == null))))
                                              .OrderByDescending(o => o.OrdenPagoID).ToList();
 
                 MyView.OrdenesPago = ordenes.Select(o => new OrdenPagoDTO()
