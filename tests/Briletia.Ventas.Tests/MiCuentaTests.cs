@@ -489,12 +489,20 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J66_DiagnosticoEnviadoAlRegistrarse()
         {
-            DataRow instalacion = servidor.Tabla("Instalacion").Rows.Cast<DataRow>().Single();
+            // an error logged, then a registration again (as client C-1001): its zip holds the day's error log
+            string error = "Error de prueba " + Guid.NewGuid();
+            Log.LogError("MiCuentaTests", new Exception(error));
+            string log = "Logs/" + DateTime.Now.ToString("yyyyMMdd") + ".log";
+            Registrar("C-1001", "20-12345678-6");
+
+            DataRow instalacion = servidor.Tabla("Instalacion").Rows.Cast<DataRow>().Last();
             Assert.Equal(Usuario["UsuarioID"], instalacion["UsuarioID"]);
             Assert.Equal(true, instalacion["Registro"]);
             byte[] zip = File.ReadAllBytes(Path.Combine(datos, (string)instalacion["Archivo"]));
             Assert.Equal("PK", Encoding.ASCII.GetString(zip, 0, 2));
             Assert.Contains(" Reg.xml", Encoding.UTF8.GetString(zip));
+            using (ICSharpCode.SharpZipLib.Zip.ZipFile archivo = new ICSharpCode.SharpZipLib.Zip.ZipFile(new MemoryStream(zip)))
+                Assert.Contains(error, new StreamReader(archivo.GetInputStream(archivo.GetEntry(log))).ReadToEnd());
             Assert.Empty(Directory.GetFiles(carpeta, "*.zip"));
         }
     }

@@ -40,7 +40,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Utiles
         {
             try
             {
-                string sRuta = AppDomain.CurrentDomain.BaseDirectory + "\\Logs\\";
+                string sRuta = AppDomain.CurrentDomain.BaseDirectory + "\\Logs\\ErrorLog\\";
                 if (!Directory.Exists(sRuta))
                 {
                     Directory.CreateDirectory(sRuta);
