@@ -32,7 +32,7 @@ namespace Briletia.Ventas.Tests
             servidor.Detener();
         }
 
-        /// <summary>The updater's files in a folder of their own, with its service URL pointed at the server of the test, beside AppPrueba.exe 1.0.0.0 running.</summary>
+        /// <summary>The updater's files in a folder of their own, with its service URL pointed at the server of the test, beside AppPrueba.exe 1.0.0.0 running (with the client's configuration).</summary>
         private void IniciarActualizador()
         {
             string origen = AppDomain.CurrentDomain.BaseDirectory;
@@ -46,7 +46,8 @@ namespace Briletia.Ventas.Tests
             xml.Save(config);
 
             Entorno.CompilarPrograma(Path.Combine(app, "AppPrueba.exe"), "1.0.0.0");
-            File.WriteAllText(Path.Combine(app, "AppPrueba.exe.config"), "<?xml version=\"1.0\"?><configuration><appSettings><add key=\"UltimaVersion\" value=\"1.0.0.0\" /></appSettings></configuration>");
+            // the client's own configuration, where the updater records the version it installs
+            File.Copy(Path.Combine(origen, "Briletia.Ventas.Cliente.JALTATOR.exe.config"), Path.Combine(app, "AppPrueba.exe.config"));
             aplicacion = Mono(Path.Combine(app, "AppPrueba.exe"), "");
             Assert.True(Entorno.Esperar(() => File.Exists(Path.Combine(app, "marca.txt"))));
             actualizador = Mono("Fenrora.Actualizador.exe", aplicacion.Id.ToString());
@@ -91,7 +92,7 @@ namespace Briletia.Ventas.Tests
             Assert.True(Entorno.Esperar(() => File.ReadAllText(Path.Combine(app, "marca.txt")).Contains("2.0.0.0 " + actualizador.Id)));
             Assert.Equal("2.0.0.0", Version(Path.Combine(app, "AppPrueba.exe")));
             Assert.Equal("1.0.0.0", Version(Path.Combine(app, "Version 1.0.0.0", "AppPrueba.exe")));
-            Assert.Contains("value=\"2.0.0.0\"", File.ReadAllText(Path.Combine(app, "AppPrueba.exe.config")));
+            Assert.Contains("key=\"UltimaVersion\" value=\"2.0.0.0\"", File.ReadAllText(Path.Combine(app, "AppPrueba.exe.config")));
         }
 
         [Fact]
