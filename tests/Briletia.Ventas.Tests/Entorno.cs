@@ -2,8 +2,11 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Microsoft.CSharp;
 using ServidorVentas;
@@ -51,6 +54,16 @@ namespace Briletia.Ventas.Tests
                 proceso.WaitForExit(esperaMs);
                 return salida.Trim();
             }
+        }
+
+        /// <summary>The strings a PDF file shows (the text operators of its pages, in order), joined with "|".</summary>
+        public static string TextoPdf(string archivo)
+        {
+            iTextSharp.text.pdf.PdfReader pdf = new iTextSharp.text.pdf.PdfReader(File.ReadAllBytes(archivo));
+            string contenido = "";
+            for (int pagina = 1; pagina <= pdf.NumberOfPages; pagina++)
+                contenido += Encoding.GetEncoding("ISO-8859-1").GetString(pdf.GetPageContent(pagina));
+            return string.Join("|", Regex.Matches(contenido, @"\((.*?)\)\s*Tj").Cast<Match>().Select(m => m.Groups[1].Value));
         }
 
         public static bool Esperar(Func<bool> condicion, int ms = 20000)

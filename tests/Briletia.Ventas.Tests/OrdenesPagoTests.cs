@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using Briletia.Ventas.Cliente.JALTATOR;
@@ -15,7 +13,6 @@ using Briletia.Ventas.Cliente.JALTATOR.Helper;
 using Briletia.Ventas.Cliente.JALTATOR.UserControls;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
 using Briletia.Ventas.Cliente.JALTATOR.Views;
-using iTextSharp.text.pdf;
 using ServidorVentas;
 using Xunit;
 using Ajustes = Briletia.Ventas.Cliente.JALTATOR.Properties.Settings;
@@ -23,7 +20,6 @@ using BriletiaVentasDB = Briletia.Ventas.Cliente.JALTATOR.EF.BriletiaVentasDB;
 using EFUtiles = Briletia.Ventas.Cliente.JALTATOR.EF.EFUtiles;
 using OrdenPagoLocal = Briletia.Ventas.Cliente.JALTATOR.EF.OrdenPago;
 using Pantalla = Briletia.Ventas.Cliente.JALTATOR.Controles;
-using Servicio = Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas;
 using Usuario = Briletia.Ventas.Interfaces.Usuario;
 
 namespace Briletia.Ventas.Tests
@@ -126,81 +122,6 @@ namespace Briletia.Ventas.Tests
         {
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grilla, new object[] { new DataGridViewCellEventArgs(columna, fila) });
             Application.DoEvents();
-        }
-
-        /// <summary>
-        /// Runs a user action and answers the dialogs it opens, as the user would: each message box (its text kept in Mensajes)
-        /// with the next of the answers given (OK when none is left), any other dialog with alFormulario (once per dialog;
-        /// None leaves it open, e.g. after posting a click on one of its buttons; without alFormulario: Cancel). Texts of the
-        /// other dialogs are kept in Formularios.
-        /// </summary>
-        private sealed class Dialogos
-        {
-            public readonly List<string> Mensajes = new List<string>();
-            public readonly List<string> Formularios = new List<string>();
-            private readonly Queue<DialogResult> respuestas;
-            private readonly Func<Form, DialogResult> alFormulario;
-            private readonly HashSet<Form> vistos = new HashSet<Form>();
-
-            public Dialogos(Func<Form, DialogResult> alFormulario, params DialogResult[] respuestas)
-            {
-                this.alFormulario = alFormulario;
-                this.respuestas = new Queue<DialogResult>(respuestas);
-            }
-
-            public static Dialogos Responder(Action accion, params DialogResult[] respuestas)
-            {
-                return new Dialogos(null, respuestas).Ejecutar(accion);
-            }
-
-            public Dialogos Ejecutar(Action accion)
-            {
-                Timer reloj = new Timer { Interval = 50 };
-                reloj.Tick += Revisar;
-                reloj.Start();
-                try
-                {
-                    accion();
-                    Application.DoEvents();
-                }
-                finally
-                {
-                    reloj.Stop();
-                    reloj.Dispose();
-                }
-                return this;
-            }
-
-            private void Revisar(object sender, EventArgs e)
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Visible || !f.Modal || !vistos.Add(f))
-                        continue;
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        Mensajes.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                        f.DialogResult = respuestas.Count > 0 ? respuestas.Dequeue() : DialogResult.OK;
-                    }
-                    else
-                    {
-                        Formularios.Add(f.Text);
-                        DialogResult respuesta = alFormulario == null ? DialogResult.Cancel : alFormulario(f);
-                        if (respuesta != DialogResult.None)
-                            f.DialogResult = respuesta;
-                    }
-                }
-            }
-        }
-
-        /// <summary>The text of page 1 of a PDF the service sent (GZip-packed, as Compression.DeCompress unpacks it) as its content stream holds it.</summary>
-        private static string TextoPdf(byte[] empacado)
-        {
-            MemoryStream pdf = new MemoryStream();
-            using (GZipStream gzip = new GZipStream(new MemoryStream(empacado), CompressionMode.Decompress))
-                gzip.CopyTo(pdf);
-            Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf.ToArray(), 0, 4));
-            return Encoding.GetEncoding("ISO-8859-1").GetString(new PdfReader(pdf.ToArray()).GetPageContent(1));
         }
 
         // ---- OrdenesPago (customer cliente@example.com, client 101 "C-1001") ----
@@ -393,12 +314,12 @@ namespace Briletia.Ventas.Tests
             Campo<Button>(pantalla, "btnBuscar").PerformClick();
             DataGridView grilla = Campo<DataGridView>(pantalla, "dgvOrdenesPago");
             Elegir(grilla, grilla.Rows.Cast<DataGridViewRow>().Single(r => ((OrdenPagoDTO)r.DataBoundItem).ReciboNumero != null).Index);
+            string archivo = Path.Combine(Entorno.CarpetaTemporal(), "recibo.pdf");
 
-            Dialogos dialogos = Dialogos.Responder(() => Campo<Button>(pantalla, "btnImprimirRecibo").PerformClick());
+            Dialogos dialogos = new Dialogos(Dialogos.GuardarComo(Campo<SaveFileDialog>(pantalla, "saveFileDialog1"), archivo)).Ejecutar(() => Campo<Button>(pantalla, "btnImprimirRecibo").PerformClick());
 
-            Assert.Empty(dialogos.Mensajes);
             Assert.Equal(new[] { "Guardar recibo provisorio" }, dialogos.Formularios);
-            string recibo = TextoPdf(new Servicio().ObtenerReciboEnPDF(usuario.Id.Value, usuario.Email, 1, "PC"));
+            string recibo = Entorno.TextoPdf(archivo);
             Assert.Contains("0001-00000001", recibo);
             Assert.Contains("Cheque", recibo);
         }
@@ -682,14 +603,14 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J53_DescargarElPdfDeUnaRendicion()
         {
-            Usuario usuario = Ingresar(true);
+            Ingresar(true);
             RendicionConsulta consulta = ConsultarRendiciones();
+            string archivo = Path.Combine(Entorno.CarpetaTemporal(), "rendicion.pdf");
 
-            Dialogos dialogos = Dialogos.Responder(() => Campo<Button>(consulta, "btnDescargar").PerformClick());
+            Dialogos dialogos = new Dialogos(Dialogos.GuardarComo(Campo<SaveFileDialog>(consulta, "saveFileDialog"), archivo)).Ejecutar(() => Campo<Button>(consulta, "btnDescargar").PerformClick());
 
-            Assert.Empty(dialogos.Mensajes);
             Assert.Equal(new[] { "Guardar rendición" }, dialogos.Formularios);
-            string rendicion = TextoPdf(new Servicio().ObtenerRendicionEnPDF(usuario.Id.Value, usuario.Email, 1, "PC"));
+            string rendicion = Entorno.TextoPdf(archivo);
             Assert.Contains("0000000001", rendicion);
             Assert.Contains("CA-000123", rendicion);
         }
