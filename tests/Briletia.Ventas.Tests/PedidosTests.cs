@@ -110,11 +110,12 @@ namespace Briletia.Ventas.Tests
             return servidor.Tabla("Pedido").AsEnumerable().SingleOrDefault(p => p.Field<string>("PedidoGUID") == guid.ToString());
         }
 
-        /// <summary>The download of "Descargar pedidos" with a client chosen (btnVolverAPedir_Click), below its closing message.</summary>
-        private static void DescargarPedidosDelCliente(int clienteID)
+        /// <summary>The orders screen after its "Descargar pedidos" (its closing message answered), with what it chooses: the first company and its client 101.</summary>
+        private Cliente.JALTATOR.Controles.Pedidos PedidosDescargados()
         {
-            string json = new Cliente.JALTATOR.Ventas.Ventas().DescargarPedidosPendientesV2(Globales.UsuarioLogueado.Token, clienteID, "", Globales.NombreEquipo, Globales.AppVersion);
-            DataHelper.SincronizarPedidos(new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<List<Pedido>>(json), false);
+            var pedidos = Mostrar(new Cliente.JALTATOR.Controles.Pedidos());
+            Dialogos.Responder(Campo<Button>(pedidos, "btnVolverAPedir").PerformClick);
+            return pedidos;
         }
 
         /// <summary>An availability query the server answered earlier (its id travels with the cart line).</summary>
@@ -293,16 +294,16 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(0, PedidoHelper.ItemsEnElCarro(null));
         }
 
-        /// <summary>The PDF written under the program's folder; opening it with the desktop may fail here.</summary>
-        private static string Pdf(string nombre, Action imprimir)
+        /// <summary>
+        /// The text of the PDF that a screen's print button writes under the program's folder. Mono then fails to open it with
+        /// the desktop, and the screen's error message is answered.
+        /// </summary>
+        private static string Pdf(string nombre, Control pantalla)
         {
             string archivo = Path.Combine(Application.StartupPath, "PDFs", nombre);
             File.Delete(archivo);
-            Record.Exception(imprimir);
-            Assert.True(File.Exists(archivo));
-            string contenido = File.ReadAllText(archivo);
-            Assert.StartsWith("%PDF", contenido);
-            return contenido;
+            Dialogos.Responder(Campo<Button>(pantalla, "btnImprimir").PerformClick);
+            return Entorno.TextoPdf(archivo);
         }
 
         [FactBaseDatos]
@@ -310,7 +311,11 @@ namespace Briletia.Ventas.Tests
         {
             PedidoHelper.AgregarAlCarro(1, 101, 101, 2);
 
-            Pdf("CAR_00000101.pdf", () => new PDFGenerator().MostrarCarrito(101));
+            string pdf = Pdf("CAR_00000101.pdf", CarritoDelCliente(101));
+
+            Assert.Contains("Cliente: C-1001 - Pérez Repuestos", pdf);
+            Assert.Contains("Unidades|Importe Total|1|" + string.Format("{0:N2}", 20520m), pdf);
+            Assert.Contains("|2|FR-1001|", pdf);
         }
 
         [FactBaseDatos]
@@ -345,17 +350,16 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J16_ElServidorNoGuardaPedidosDeUnClienteAjeno()
         {
-            string pedido = "{\"PedidoGUID\":\"" + Guid.NewGuid() + "\",\"ClienteID\":102,\"TipoPedidoID\":\"NOR\",\"CodigoOrigen\":\"App\",\"MonedaID\":1,\"PedidoItem\":[{\"ArticuloID\":102,\"Cantidad\":1}]}";
+            PedidoHelper.AgregarAlCarro(1, 101, 102, 10);
+            var carrito = CarritoDelCliente(101);
+            // the company took client 101 from the user after the last catalogue download
+            servidor.Tabla("UsuarioCliente").Rows.Remove(servidor.Tabla("UsuarioCliente").Rows.Find(new object[] { 1, 101 }));
 
-            var error = Assert.Throws<System.Web.Services.Protocols.SoapException>(() => new Cliente.JALTATOR.Ventas.Ventas().GrabarObtenerPedidoV3(Globales.UsuarioLogueado.Token, pedido, Globales.NombreEquipo, Globales.AppVersion));
+            Dialogos dialogos = Dialogos.Responder(Campo<Button>(carrito, "btnEnviar").PerformClick, DialogResult.Yes);
 
-            Assert.Equal("El cliente no está entre los suyos.", error.Detail.InnerText);
+            Assert.Equal(new[] { "¿Confirma que desea Pedir los Artículos del Carrito?", "Se produjo un error al intentar enviar el pedido. Error: El cliente no está entre los suyos." }, dialogos.Mensajes);
             Assert.Equal(6, servidor.Tabla("Pedido").Rows.Count);
-        }
-
-        private Cliente.JALTATOR.Controles.Pedidos PantallaPedidos()
-        {
-            return Mostrar(new Cliente.JALTATOR.Controles.Pedidos());
+            Assert.Equal("99", PedidoLocal().Estado);
         }
 
         private static List<PedidoDTO> Lista(DataGridView grilla)
@@ -366,9 +370,7 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J17_ListarLosPedidosDelClienteYLosDeCuentaCorriente()
         {
-            DescargarPedidosDelCliente(101);
-
-            var pedidos = PantallaPedidos();
+            var pedidos = PedidosDescargados();
 
             // The first company and its only client are chosen: the orders not finished.
             DataGridView grilla = Campo<DataGridView>(pedidos, "dgvPedido");
@@ -389,7 +391,7 @@ namespace Briletia.Ventas.Tests
             PedidoHelper.AgregarAlCarro(1, 101, 104, 2, 1);
             PedidoHelper.AgregarAlCarro(1, 101, 102, 10);
             PedidoHelper.ConfirmarCarrito(1, 101, "NOR", "", "App");
-            var pedidos = PantallaPedidos();
+            var pedidos = Mostrar(new Cliente.JALTATOR.Controles.Pedidos());
 
             Campo<DataGridView>(pedidos, "dgvPedido").Rows[0].Selected = true;
 
@@ -424,28 +426,27 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J20_DescargarLosPedidosDeUnClienteYLosDeCuentaCorriente()
         {
-            DescargarPedidosDelCliente(101);
+            var pantalla = PedidosDescargados();
 
-            List<PedidoDTO> pedidos = PedidoHelper.DevolverTodos();
-            Assert.Equal(new[] { "10", "20", "40", "40" }, pedidos.Select(p => p.EstadoCodigo));
-            Assert.Equal("Procesado", pedidos[1].Estado);
-            Assert.Equal(new Guid("3f2b8c1e-7a41-4c55-9d0e-1b6a2f4c8d01"), pedidos[1].PedidoGUID);
-            Assert.Equal(10 * 3325m + 8 * 2000m, pedidos[1].ImporteTotal);
-            Assert.Equal(DateTime.Today.AddDays(-10).AddHours(9.5), pedidos[1].Fecha);
+            PedidoDTO pedido = PedidoHelper.DevolverTodos()[1];
+            Assert.Equal("Procesado", pedido.Estado);
+            Assert.Equal(new Guid("3f2b8c1e-7a41-4c55-9d0e-1b6a2f4c8d01"), pedido.PedidoGUID);
+            Assert.Equal(10 * 3325m + 8 * 2000m, pedido.ImporteTotal);
+            Assert.Equal(DateTime.Today.AddDays(-10).AddHours(9.5), pedido.Fecha);
 
-            // Without a client: the orders in current account ("10"). The company processed order 2, so the local "10" becomes "20".
+            // Without a company, so without a client: the orders in current account ("10"). The company processed order 2,
+            // so the local "10" becomes "20".
             servidor.Tabla("Pedido").Rows.Find(2)["Estado"] = "20";
-            string json = new Cliente.JALTATOR.Ventas.Ventas().DescargarPedidosCuentaCorrienteV2(Globales.UsuarioLogueado.Token, Environment.MachineName, Cliente.JALTATOR.Utiles.Utils.VersionBriletia());
-            DataHelper.SincronizarPedidos(Newtonsoft.Json.JsonConvert.DeserializeObject<List<Pedido>>(json), true);
+            Campo<ComboBox>(pantalla, "cboEmpresa").SelectedIndex = 0;
+            Dialogos.Responder(Campo<Button>(pantalla, "btnVolverAPedir").PerformClick);
             Assert.Equal(new[] { "20", "20", "40", "40" }, PedidoHelper.DevolverTodos().Select(p => p.EstadoCodigo));
         }
 
         [FactBaseDatos]
         public void J21_BuscarLosPedidosQueTienenUnArticulo()
         {
-            DescargarPedidosDelCliente(101);
             DataHelper.CargarCatalogoV2();
-            var pedidos = PantallaPedidos();
+            var pedidos = PedidosDescargados();
             TextBox articulo = Campo<TextBox>(pedidos, "txtArticulo");
             DataGridView encontrados = Campo<DataGridView>(pedidos, "dgvArticulo");
 
@@ -462,17 +463,22 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J22_ImprimirUnPedidoEnPdf()
         {
-            DescargarPedidosDelCliente(101);
+            var pedidos = PedidosDescargados();
+            Campo<DataGridView>(pedidos, "dgvPedido").Rows[1].Selected = true;
             int pedidoID = PedidoHelper.DevolverTodos()[1].PedidoID;
 
-            Pdf("PED_" + pedidoID.ToString().PadLeft(8, '0') + ".pdf", () => new PDFGenerator().MostrarPedidoEnviado(PedidoHelper.PedidoCompleto(pedidoID)));
+            string pdf = Pdf("PED_" + pedidoID.ToString().PadLeft(8, '0') + ".pdf", pedidos);
+
+            Assert.Contains("Cliente: C-1001 - Pérez Repuestos", pdf);
+            Assert.Contains("|Procesado|2|" + string.Format("{0:N2}", 49250m), pdf);
+            Assert.Contains("|10|FI-2001|", pdf);
+            Assert.Contains("|8|BU-3001|", pdf);
         }
 
         [FactBaseDatos]
         public void J23_CopiarLosArticulosDelPedido()
         {
-            DescargarPedidosDelCliente(101);
-            var pedidos = PantallaPedidos();
+            var pedidos = PedidosDescargados();
             Campo<DataGridView>(pedidos, "dgvPedido").Rows[1].Selected = true;
 
             Campo<Button>(pedidos, "btnCopiar").PerformClick();
@@ -485,7 +491,7 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J24_DepurarLosPedidosViejosFinalizadosYLosQueNoSeEnviaron()
         {
-            DescargarPedidosDelCliente(101);
+            PedidosDescargados();
             PedidoHelper.AgregarAlCarro(1, 101, 101, 1);
             ServidorAlcanzable(false);
             Record.Exception(() => PedidoHelper.ConfirmarCarrito(1, 101, "NOR", "", "App"));
