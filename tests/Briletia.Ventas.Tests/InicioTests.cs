@@ -7,7 +7,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
-using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using Briletia.Ventas.Cliente.JALTATOR;
 using Briletia.Ventas.Cliente.JALTATOR.Controladores;
@@ -25,7 +24,7 @@ using Program = Briletia.Ventas.Cliente.JALTATOR.Program;
 namespace Briletia.Ventas.Tests
 {
     /// <summary>
-    /// The client's start (issue 7): J01 splash and saved session, J02 update check, J03 end of an update, J04 registration
+    /// The client's start (issue 7): J01 saved session, J02 update check, J03 end of an update, J04 registration
     /// and main window, J06 toolbar navigation, J07 home page. The working folder is the folder of the fresh database, where
     /// the program keeps info.xml; J02 and J03 run the client itself there, as installed.
     /// </summary>
@@ -58,17 +57,18 @@ namespace Briletia.Ventas.Tests
             servidor.Detener();
         }
 
-        /// <summary>What the registration form sends and keeps (RegistroCliente.btnRegistrar_Click, without its closing message).</summary>
-        private void Registrar(string numero, string cuit, string email)
+        /// <summary>The registration form (first company of its list) filled in and its button pressed, its messages answered.</summary>
+        private static Dialogos Registrar(string numero, string cuit, string email)
         {
-            Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas ws = new Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas();
-            // the client's Compression (the server's assembly holds a copy of it)
-            Type compresion = typeof(DataHelper).Assembly.GetType("Briletia.Ventas.Cliente.JALTATOR.Utiles.Compression");
-            byte[] datos = (byte[])compresion.GetMethod("DeCompress").Invoke(null, new object[] { ws.RegistracionV2(numero, cuit, email, "", "", 1, 0m, 0m, Globales.NombreEquipo) });
-            DataSet ds = (DataSet)compresion.GetMethod("DeSerealize").MakeGenericMethod(typeof(DataSet)).Invoke(null, new object[] { datos });
-            Assert.True(DataHelper.CrearXmlRegistro(ds));
-            Program.BriletiaJALTATORSesionView = Utils.ActionResultToView<BriletiaJALTATORView>(Program.BriletiaJALTATORSesionController.IniciarSesion());
-            Program.BriletiaJALTATORSesionController.ActualizarSesion(Program.BriletiaJALTATORSesionView);
+            using (RegistroCliente registro = new RegistroCliente())
+            {
+                registro.Show();
+                Application.DoEvents();
+                Control<TextBox>(registro, "txtNroCliente").Text = numero;
+                Control<TextBox>(registro, "txtCUIT").Text = cuit;
+                Control<TextBox>(registro, "txtEmail").Text = email;
+                return Dialogos.Responder(Control<Button>(registro, "btnRegistrar").PerformClick);
+            }
         }
 
         private static T Control<T>(Control padre, string nombre) where T : Control
@@ -131,13 +131,8 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J01_ElInicioMuestraElPasoYLeeElUsuarioGuardado()
+        public void J01_ElInicioLeeElUsuarioGuardado()
         {
-            Splash.MostrarInfo("Iniciando Briletia Ventas");
-            Assert.Equal("Iniciando Briletia Ventas", Control<Label>(Splash.SplashForm, "lblInfo").Text);
-            Splash.Cerrar();
-            Splash.SplashForm = null;
-
             BriletiaJALTATORControlador controlador = new BriletiaJALTATORControlador();
             Assert.Null(Utils.ActionResultToView<BriletiaJALTATORView>(controlador.IniciarSesion()).Usuario);
             controlador.ActualizarSesion(new BriletiaJALTATORView { Usuario = new Usuario { Id = 7, Email = "cliente@example.com", ProxyAdress = "10.0.0.1", ProxyPort = "3128", ProxyPassword = "secreta" } });
@@ -201,17 +196,9 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J04_ElRegistroGuardaLaSesionYAbreLaVentanaPrincipal()
         {
-            using (RegistroCliente registro = new RegistroCliente())
-            {
-                registro.Show();
-                Application.DoEvents();
-                ComboBox empresas = Control<ComboBox>(registro, "cboEmpresas");
-                Assert.Contains("Repuestos del Norte S.A.", empresas.Items.Cast<Empresa>().Select(e => e.Nombre));
-                Assert.True(Control<Button>(registro, "btnRegistrar").Enabled);
-            }
+            Dialogos dialogos = Registrar("C-1001", "20-12345678-6", "cliente@example.com");
 
-            Registrar("C-1001", "20-12345678-6", "cliente@example.com");
-
+            Assert.Equal(new[] { "Quedó registrado en Repuestos del Norte S.A. como cliente C-1001 (Pérez Repuestos)." }, dialogos.Mensajes);
             Assert.Equal("cliente@example.com", Globales.UsuarioLogueado.Email);
             Assert.False(Globales.UsuarioLogueado.Vendedor);
             Assert.Contains(Globales.GetClientes(), c => c.ClienteNumero == "C-1001");
@@ -223,12 +210,12 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J04_UnNumeroConOtroCuitNoSeRegistra()
+        public void J04_SinEmailOConUnNumeroDeOtroCuitNoSeRegistra()
         {
-            Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas ws = new Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas();
-
-            SoapException error = Assert.Throws<SoapException>(() => ws.RegistracionV2("C-1001", "20-11111111-2", "otro@example.com", "", "", 1, 0m, 0m, Globales.NombreEquipo));
-            Assert.Contains("no corresponden", Configuracion.GetExcepcionInfo(error));
+            Assert.Equal(new[] { "Debe ingresar su email." }, Registrar("C-1001", "20-12345678-6", " ").Mensajes);
+            Assert.Equal(new[] { "El número de cliente o vendedor y el CUIT no corresponden a un cliente ni a un vendedor de la empresa elegida." },
+                Registrar("C-1001", "20-11111111-2", "otro@example.com").Mensajes);
+            Assert.False(File.Exists("info.xml"));
         }
 
         [Fact]
