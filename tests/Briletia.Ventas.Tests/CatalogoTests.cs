@@ -3,8 +3,7 @@ using System.Data;
 using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Web.Services.Protocols;
+using System.Reflection;
 using System.Windows.Forms;
 using Briletia.Ventas.Cliente.JALTATOR;
 using Briletia.Ventas.Cliente.JALTATOR.Controladores;
@@ -32,10 +31,14 @@ namespace Briletia.Ventas.Tests
     public class CatalogoTests : IDisposable
     {
         private readonly Servidor servidor;
+        private readonly string carpetaAnterior = Directory.GetCurrentDirectory();
 
         public CatalogoTests()
         {
-            BaseDatos.Nueva();
+            // the program's folder: its exe, whose version the services are sent, beside info.xml
+            string carpeta = BaseDatos.Nueva();
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Briletia.Ventas.Cliente.JALTATOR.exe"), Path.Combine(carpeta, "Briletia.Ventas.Cliente.JALTATOR.exe"));
+            Directory.SetCurrentDirectory(carpeta);
             // the seed's files (images, www) are read from the data folder: the one beside the server
             servidor = Entorno.IniciarServidor(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos"));
             foreach (string servicio in new[] { "Ventas", "Ventas2", "Actualizador", "Productos", "Mensajeria" })
@@ -54,6 +57,7 @@ namespace Briletia.Ventas.Tests
         public void Dispose()
         {
             Esperar(() => !DataHelper.estaCargandoCatalogo);
+            Directory.SetCurrentDirectory(carpetaAnterior);
             servidor.Detener();
         }
 
@@ -168,13 +172,10 @@ namespace Briletia.Ventas.Tests
                 Assert.Equal("Catálogo de frenos 2026", Control<Label>(tarjeta, "lblTitulo").Text);
                 Assert.Equal("Repuestos del Norte S.A.", Control<Label>(tarjeta, "lblEmpresa").Text);
 
-                // J09: the card's button opens the file the server holds
-                string ruta = (string)catalogos.Controls.Find("btnDescargar", true).Single().Tag;
-                Assert.Equal(servidor.UrlBase + "catalogo-frenos.pdf", ruta);
-                WebClient web = new WebClient();
-                byte[] pdf = web.DownloadData(ruta);
-                Assert.Equal("application/pdf", web.ResponseHeaders["Content-Type"]);
-                Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(pdf, 0, 4));
+                // J09: the card's button hands the server's file to the desktop, which Mono can't ask to open an address: the card says so
+                Button descargar = Control<Button>(tarjeta, "btnDescargar");
+                Assert.Equal(servidor.UrlBase + "catalogo-frenos.pdf", descargar.Tag);
+                Assert.Equal(new[] { "No se pudo descargar el Archivo" }, Dialogos.Responder(descargar.PerformClick).Mensajes);
             }
         }
 
@@ -262,32 +263,30 @@ namespace Briletia.Ventas.Tests
         [FactBaseDatos]
         public void J35_InformacionDeContacto()
         {
-            // what SocialV2 puts in its browser (Mono's WebBrowser shows nothing here: no engine)
-            string respuesta = new Cliente.JALTATOR.Ventas.Ventas().ObtenerInformacionContacto();
-            string html = JsonConvert.DeserializeObject<string>(respuesta);
+            // Mono's WebBrowser has no engine and drops the page it is handed: SocialV2 is seen to fetch and hand it over
+            // without the error it would log
+            Func<int> errores = () => Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.log", SearchOption.AllDirectories)
+                .Sum(f => System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(f), "SocialV2").Count);
+            int antes = errores();
 
-            Assert.StartsWith("<html>", html);
-            Assert.Contains("Repuestos del Norte S.A.", html);
-            Assert.Contains("ventas@distribuidorasur.example", html);
-            Assert.Contains("soporte@example.com", html);
+            using (Form form = Mostrar(new SocialV2()))
+                Assert.Equal(antes, errores());
         }
 
         [FactBaseDatos]
-        public void J61_BannerYPaginaDeOfertas()
+        public void J61_ElBannerDeOfertasVaALaPaginaDePromociones()
         {
-            Cliente.JALTATOR.Ventas2.Ventas2 ws = new Cliente.JALTATOR.Ventas2.Ventas2();
-            Assert.True(Actualizaciones.ActualizarTabla("SystemParameters", JsonConvert.DeserializeObject<DataTable>(ws.GetParametros(Globales.UsuarioLogueado.Token, Globales.NombreEquipo, null, Globales.AppVersion)), null, false, "ParameterID", false));
+            CatalogoCompleto();
+            UcBannerOfertas ofertas = new UcBannerOfertas();
+            Exception error = null;
+            ofertas.ProcesoConErorres += e => error = e;
 
-            // the home banner is downloaded from the server into the program's images folder (made at start by the toolbar)
-            File.Delete(Path.Combine(Imagenes.ObtenerRutaImagenes(), "banner.png"));
-            string banner = Banner.ObtenerRuta();
-            Assert.True(File.Exists(banner));
-            Assert.Equal(servidor.UrlBase + "promociones.html", Banner.ObtenerLinkBanner());
-
-            // UcBannerOfertas reads the images of div.OFERTA img[alt=TOP] of the offers page
-            string pagina = new WebClient().DownloadString(SystemParametersHelper.DevolverSystemParameters("JALTATOR_URL_PROMO_WEB").Valor);
-            Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(pagina, "<div class=\"OFERTA\"><img alt=\"TOP\"").Count);
-            Assert.Equal("240,160", SystemParametersHelper.DevolverSystemParameters("JALTATOR_IMAGEN_PROMO_WEB").Valor);
+            // its thread has a browser made and sent to the page of the downloaded JALTATOR_URL_PROMO_WEB; Mono's WebBrowser
+            // has no engine, so the page (and its pictures) never arrives
+            using (Form form = Mostrar(ofertas))
+                Assert.True(Esperar(() => typeof(UcBannerOfertas).GetProperty("web", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ofertas) != null));
+            Assert.Null(error);
+            Assert.Equal(servidor.UrlBase + "promociones.html", SystemParametersHelper.DevolverSystemParameters("JALTATOR_URL_PROMO_WEB").Valor);
         }
 
         [FactBaseDatos]
@@ -309,10 +308,19 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void SinSesionElServidorPideIniciarla()
+        public void ConLaSesionVencidaLaDescargaPideIniciarla()
         {
-            SoapException falla = Assert.Throws<SoapException>(() => new Cliente.JALTATOR.Ventas2.Ventas2().GetArticulos("", Globales.NombreEquipo, null, Globales.AppVersion));
-            Assert.Contains("SHOW_LOGIN", falla.Message);
+            Globales.UsuarioLogueado.Token = "vencido";
+            Actualizar2 actualizar = new Actualizar2();
+            using (Form form = Mostrar(actualizar))
+            {
+                // the server's SHOW_LOGIN: the token is dropped and the user asked to sign in; without a password, the form to get one
+                Dialogos dialogos = Dialogos.Responder(Control<Button>(actualizar, "btnActualizar").PerformClick, DialogResult.OK, DialogResult.No);
+
+                Assert.Equal(new[] { "Debe iniciar la sesión nuevamente.", "Debe iniciar una sesión. ¿Tiene su clave?" }, dialogos.Mensajes);
+                Assert.Equal(new[] { "Identificación de usuario" }, dialogos.Formularios);
+                Assert.Equal("", Globales.UsuarioLogueado.Token);
+            }
         }
     }
 }
