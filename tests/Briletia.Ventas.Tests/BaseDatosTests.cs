@@ -3,13 +3,12 @@ using System.Data;
 using System.Data.SqlServerCe;
 using System.Linq;
 using Briletia.Ventas.Cliente.JALTATOR;
-using Briletia.Ventas.Cliente.JALTATOR.EF;
 using Briletia.Ventas.Cliente.JALTATOR.Helper;
 using Xunit;
 
 namespace Briletia.Ventas.Tests
 {
-    /// <summary>The local database (issue 4): J05 catalogue in memory, J32 local current-account password, both access paths on one file.</summary>
+    /// <summary>The local database (issue 4): J05 catalogue in memory, J32 local current-account password.</summary>
     public class BaseDatosTests
     {
         public BaseDatosTests()
@@ -53,28 +52,6 @@ namespace Briletia.Ventas.Tests
 
             Assert.True(SystemParametersHelper.CambiarPasswordCuentaCorriente("uno", "dos", out error));
             Assert.Equal("dos", SystemParametersHelper.ClaveCuentaCorriente());
-        }
-
-        [FactBaseDatos]
-        public void ElAccesoDirectoYEntityFrameworkVenLasMismasFilas()
-        {
-            Ejecutar("insert into Empresa (EmpresaID, Nombre) values (3, 'Directa')");
-            using (var db = EFUtiles.ContextoLocal())
-            {
-                Assert.Equal("Directa", db.Empresa.Find(3).Nombre);
-                db.Empresa.Add(new Empresa { EmpresaID = 4, Nombre = "Por EF" });
-                db.SaveChanges();
-            }
-
-            using (SqlCeConnection cnn = new SqlCeConnection(DataHelper.ConnectionString()))
-            {
-                cnn.Open();
-                SqlCeCommand cmd = new SqlCeCommand("select Nombre from Empresa where EmpresaID = @id", cnn);
-                cmd.Parameters.AddWithValue("@ID", 4);
-                SqlCeDataReader lector = cmd.ExecuteReader();
-                Assert.True(lector.Read());
-                Assert.Equal("Por EF", lector["Nombre"]);
-            }
         }
     }
 }

@@ -6,7 +6,7 @@ using Ajustes = Briletia.Ventas.Cliente.JALTATOR.Properties.Settings;
 
 namespace Briletia.Ventas.Tests
 {
-    /// <summary>The client's services against the server stand-in (issue 5): J67 connection check, J02 update check.</summary>
+    /// <summary>The client's services against the server stand-in (issue 5): J67 connection check (J02, the update check at the start, is run in InicioTests).</summary>
     public class ServiciosTests : System.IDisposable
     {
         private readonly string datos = Path.Combine(Entorno.CarpetaTemporal(), "datos");
@@ -31,18 +31,6 @@ namespace Briletia.Ventas.Tests
             string mensaje;
             Assert.True(Diagnostico.CheckConnections(out mensaje));
             Assert.Equal("", mensaje);
-        }
-
-        [Fact]
-        public void J02_HayActualizacionSoloConUnaVersionMasNueva()
-        {
-            string release = Path.Combine(datos, "Releases", "AppPrueba");
-            Directory.CreateDirectory(release);
-            Entorno.CompilarPrograma(Path.Combine(release, "AppPrueba.exe"), "1.2.0.0");
-            var actualizador = new Briletia.Ventas.Cliente.JALTATOR.Actualizador.Actualizador();
-
-            Assert.True(actualizador.HayActualizacion("1.1.0.0", "AppPrueba"));
-            Assert.False(actualizador.HayActualizacion("1.2.0.0", "AppPrueba"));
         }
     }
 }
