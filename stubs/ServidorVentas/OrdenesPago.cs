@@ -25,6 +25,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Briletia.Ventas.Cliente.JALTATOR.Utiles;
@@ -264,6 +265,8 @@ namespace ServidorVentas
         private static readonly Font Titulo = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 14);
         private static readonly Font Negrita = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 9);
         private static readonly Font Normal = FontFactory.GetFont(FontFactory.HELVETICA, 9);
+        /// <summary>Amounts and dates of the documents are written the Argentine way, whatever the culture the server runs in.</summary>
+        private static readonly CultureInfo Formato = CultureInfo.GetCultureInfo("es-AR");
 
         /// <summary>A PDF document written with iTextSharp (A4), as bytes.</summary>
         private static byte[] Pdf(Action<Document> contenido)
@@ -292,7 +295,7 @@ namespace ServidorVentas
                 tabla.AddCell(new PdfPCell(new Phrase(t, Negrita)) { GrayFill = 0.9f });
             foreach (object[] fila in filas)
                 foreach (object celda in fila)
-                    tabla.AddCell(new PdfPCell(new Phrase(celda is decimal ? ((decimal)celda).ToString("N2") : celda is DateTime ? ((DateTime)celda).ToString("dd/MM/yyyy") : Convert.ToString(celda), Normal))
+                    tabla.AddCell(new PdfPCell(new Phrase(celda is decimal ? ((decimal)celda).ToString("N2", Formato) : celda is DateTime ? ((DateTime)celda).ToString("dd/MM/yyyy", Formato) : Convert.ToString(celda, Formato), Normal))
                     { HorizontalAlignment = celda is decimal ? Element.ALIGN_RIGHT : Element.ALIGN_LEFT });
             return tabla;
         }
@@ -331,8 +334,8 @@ namespace ServidorVentas
             {
                 doc.Add(Parrafo(empresa.Field<string>("Nombre"), Titulo));
                 doc.Add(Parrafo("Recibo provisorio N° " + NumeroRecibo(recibo), Titulo));
-                doc.Add(Parrafo("Fecha: " + recibo.Field<DateTime>("FechaEmision").ToString("dd/MM/yyyy") + "    Orden de pago N° " + id
-                    + " enviada el " + orden.Field<DateTime>("FechaEnvio").ToString("dd/MM/yyyy") + " por " + orden.Field<string>("UsuarioEnvio"), Normal));
+                doc.Add(Parrafo("Fecha: " + recibo.Field<DateTime>("FechaEmision").ToString("dd/MM/yyyy", Formato) + "    Orden de pago N° " + id
+                    + " enviada el " + orden.Field<DateTime>("FechaEnvio").ToString("dd/MM/yyyy", Formato) + " por " + orden.Field<string>("UsuarioEnvio"), Normal));
                 doc.Add(Parrafo("Cliente: " + cliente.Field<string>("Codigo") + " - " + cliente.Field<string>("RazonSocial") + "    CUIT " + cliente.Field<string>("CUIT"), Normal));
                 doc.Add(Parrafo("Comprobantes cancelados", Negrita));
                 doc.Add(TablaPdf(new[] { "Comprobante", "Número", "Fecha", "Descuento %", "Importe" },
@@ -341,8 +344,8 @@ namespace ServidorVentas
                 doc.Add(TablaPdf(new[] { "Valor", "Banco", "Número", "Fecha", "Nota", "Importe" },
                     Hijas("ValorOrdenPago", id).Select(v => new object[] { NombreValor(v.Field<string>("Tipo")), v.Field<string>("Banco"), v.Field<string>("Numero"), v["Fecha"] == DBNull.Value ? null : (object)v.Field<DateTime>("Fecha"), v.Field<string>("Nota"), v.Field<decimal>("Importe") })));
                 decimal imputado = detalles.Sum(d => d.Field<decimal>("Importe"));
-                doc.Add(Parrafo("Total imputado: " + imputado.ToString("N2") + "    Descuento: " + orden.Field<decimal>("Descuento").ToString("N2")
-                    + "    Total recibido: " + recibo.Field<decimal>("Importe").ToString("N2"), Negrita));
+                doc.Add(Parrafo("Total imputado: " + imputado.ToString("N2", Formato) + "    Descuento: " + orden.Field<decimal>("Descuento").ToString("N2", Formato)
+                    + "    Total recibido: " + recibo.Field<decimal>("Importe").ToString("N2", Formato), Negrita));
                 if (!string.IsNullOrEmpty(orden.Field<string>("Nota")))
                     doc.Add(Parrafo("Nota: " + orden.Field<string>("Nota"), Normal));
                 doc.Add(Parrafo("Emitido por " + emisor.Field<string>("Nombre") + " " + emisor.Field<string>("Apellido") + ". Recibo provisorio: no válido como comprobante fiscal.", Normal));

@@ -181,7 +181,7 @@ namespace ServidorVentas
             {
                 doc.Add(Parrafo(Tabla("Empresa").Rows.Find(rendicion["EmpresaID"]).Field<string>("Nombre"), Titulo));
                 doc.Add(Parrafo("Rendición N° " + rendicion.Field<int>("RendicionID").ToString("0000000000"), Titulo));
-                doc.Add(Parrafo("Fecha: " + rendicion.Field<DateTime>("Fecha").ToString("dd/MM/yyyy") + "    Vendedor: " + usuario.Field<string>("Nombre") + " " + usuario.Field<string>("Apellido")
+                doc.Add(Parrafo("Fecha: " + rendicion.Field<DateTime>("Fecha").ToString("dd/MM/yyyy", Formato) + "    Vendedor: " + usuario.Field<string>("Nombre") + " " + usuario.Field<string>("Apellido")
                     + " (" + usuario.Field<string>("Email") + ")    Despacho: " + rendicion.Field<string>("Despacho"), Normal));
                 doc.Add(Parrafo("Recibos", Negrita));
                 doc.Add(TablaPdf(new[] { "Recibo", "Fecha", "Cliente", "Orden de pago", "Importe" }, recibos.Select(r =>
@@ -195,10 +195,10 @@ namespace ServidorVentas
                 doc.Add(Parrafo("Depósitos informados", Negrita));
                 doc.Add(TablaPdf(new[] { "Banco", "Número", "Fecha", "Nota", "Importe" },
                     depositos.Select(v => new object[] { v.Field<string>("Banco"), v.Field<string>("Numero"), v.Field<DateTime>("Fecha"), v.Field<string>("Nota"), v.Field<decimal>("Importe") })));
-                doc.Add(Parrafo("Total recibos: " + recibos.Sum(r => r.Field<decimal>("Importe")).ToString("N2") + "    Valores: " + valores.Sum(v => v.Field<decimal>("Importe")).ToString("N2")
-                    + "    Depósitos: " + depositos.Sum(v => v.Field<decimal>("Importe")).ToString("N2"), Negrita));
-                doc.Add(Parrafo("Efectivo a rendir: " + rendicion.Field<decimal>("Efectivo").ToString("N2") + "    Retención a cuenta: " + rendicion.Field<decimal>("RetencionACuenta").ToString("N2")
-                    + "    Total rendido: " + TotalRendido(rendicion).ToString("N2"), Negrita));
+                doc.Add(Parrafo("Total recibos: " + recibos.Sum(r => r.Field<decimal>("Importe")).ToString("N2", Formato) + "    Valores: " + valores.Sum(v => v.Field<decimal>("Importe")).ToString("N2", Formato)
+                    + "    Depósitos: " + depositos.Sum(v => v.Field<decimal>("Importe")).ToString("N2", Formato), Negrita));
+                doc.Add(Parrafo("Efectivo a rendir: " + rendicion.Field<decimal>("Efectivo").ToString("N2", Formato) + "    Retención a cuenta: " + rendicion.Field<decimal>("RetencionACuenta").ToString("N2", Formato)
+                    + "    Total rendido: " + TotalRendido(rendicion).ToString("N2", Formato), Negrita));
             });
         }
     }
