@@ -40,5 +40,21 @@ namespace Briletia.Ventas.Tests
             Assert.Equal("", ayuda.Text);
             Assert.Equal(50, numero.Valor);
         }
+
+        /// <summary>In es-AR (LANG=es_AR.UTF-8) either decimal key types the comma, and "12,5" reads as twelve and a half.</summary>
+        [Fact]
+        public void J63_ComaDecimalDeEsAR()
+        {
+            ucNumero numero = new ucNumero { CantidadDecimales = 2, Simbolo = ucNumero.SIMBOLO.Porcentaje };
+            KeyPressEventArgs punto = new KeyPressEventArgs('.');
+
+            Invocar(numero, "OnKeyPress", punto);
+            Assert.Equal(',', punto.KeyChar);
+
+            numero.Text = "12,5";
+            Invocar(numero, "OnLeave", EventArgs.Empty);
+            Assert.Equal(12.5, numero.Valor);
+            Assert.Equal("12,50 %", numero.Text);
+        }
     }
 }

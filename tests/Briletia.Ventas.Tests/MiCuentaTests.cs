@@ -250,7 +250,7 @@ namespace Briletia.Ventas.Tests
         {
             MiCuenta cuenta = MostrarMiCuenta();
 
-            Assert.True(EditarDescuento(cuenta, 101, "7.5"));
+            Assert.True(EditarDescuento(cuenta, 101, 7.5m.ToString()));
 
             Assert.Equal(7.5m, (decimal)servidor.Tabla("Cliente").Rows.Find(101)["Descuento"]);
             using (var db = EFUtiles.ContextoLocal())
@@ -442,7 +442,7 @@ namespace Briletia.Ventas.Tests
             DataGridView grilla = Control<DataGridView>(pantalla, "dgvCtaCte");
             List<Briletia.Ventas.Interfaces.CuentaCorriente> comprobantes = (List<Briletia.Ventas.Interfaces.CuentaCorriente>)grilla.DataSource;
             Assert.Equal(new[] { "0001-00000087", "0001-00001201", "0001-00001245", "0001-00001302" }, comprobantes.Select(c => c.Numero).OrderBy(n => n));
-            Assert.Equal("Saldo: " + 137650.50m.ToString("N2"), Control<Label>(pantalla, "lblSaldo").Text);
+            Assert.Equal("Saldo: 137.650,50", Control<Label>(pantalla, "lblSaldo").Text); // the amount read back, in es-AR
 
             Control<ComboBox>(pantalla, "cboMostrar").SelectedIndex = 2;
             comprobantes = (List<Briletia.Ventas.Interfaces.CuentaCorriente>)grilla.DataSource;
