@@ -5,6 +5,10 @@
 -- assigns are declared int (read back as Int32); keys that the database assigns are
 -- integer PRIMARY KEY AUTOINCREMENT. No FOREIGN KEY constraints: the sync deletes and refills
 -- parent tables on their own.
+-- Decimal columns are declared numeric_real(18,4): a type name holding REAL gives them SQLite's REAL
+-- affinity, so a discount of 5 is kept as 5.0 and (100 - Descuento)/100 divides as decimals, as numeric
+-- columns did in SQL Server Compact (NUMERIC affinity would keep the integer 5 and divide to 0). The
+-- replacement maps numeric_real to Decimal on every connection, so both paths read System.Decimal.
 BEGIN TRANSACTION;
 CREATE TABLE [Articulo] (
   [ArticuloID] int NOT NULL PRIMARY KEY,
@@ -13,8 +17,8 @@ CREATE TABLE [Articulo] (
   [MarcaID] int,
   [Descripcion] nvarchar(300) COLLATE NOCASE,
   [Codigo] nvarchar(50) COLLATE NOCASE,
-  [PrecioMinorista] numeric(18,4),
-  [PrecioMayorista] numeric(18,4),
+  [PrecioMinorista] numeric_real(18,4),
+  [PrecioMayorista] numeric_real(18,4),
   [UnidadxBulto] int,
   [Nota] ntext COLLATE NOCASE,
   [MonedaID] int,
@@ -22,7 +26,7 @@ CREATE TABLE [Articulo] (
   [FechaBaja] datetime,
   [Imagen] nvarchar(255) COLLATE NOCASE,
   [CodigoFabricante] nvarchar(50) COLLATE NOCASE,
-  [IVA] numeric(18,4) NOT NULL
+  [IVA] numeric_real(18,4) NOT NULL
 );
 CREATE TABLE [ArticuloClaveBusqueda] (
   [ArticuloClaveBusquedaID] int NOT NULL PRIMARY KEY,
@@ -37,7 +41,7 @@ CREATE TABLE [ArticuloNovedad] (
   [FechaDesde] datetime,
   [FechaHasta] datetime,
   [Nota] ntext COLLATE NOCASE,
-  [Precio] numeric(18,4)
+  [Precio] numeric_real(18,4)
 );
 CREATE TABLE [ArticuloNumeroOriginal] (
   [ArticuloNumeroOriginalID] int NOT NULL PRIMARY KEY,
@@ -50,11 +54,11 @@ CREATE TABLE [ArticuloOferta] (
   [FechaDesde] datetime,
   [FechaHasta] datetime,
   [Nota] ntext COLLATE NOCASE,
-  [Precio] numeric(18,4),
+  [Precio] numeric_real(18,4),
   [Tipo] nvarchar(50) COLLATE NOCASE,
   [CantidadMinima] int,
   [StockOferta] int,
-  [PorcentajeDescuento] numeric(18,4)
+  [PorcentajeDescuento] numeric_real(18,4)
 );
 CREATE TABLE [ArticuloRubro] (
   [ArticuloRubroID] int NOT NULL PRIMARY KEY,
@@ -74,17 +78,17 @@ CREATE TABLE [Cliente] (
   [ClienteID] int NOT NULL PRIMARY KEY,
   [Codigo] nvarchar(50) COLLATE NOCASE,
   [RazonSocial] nvarchar(100) COLLATE NOCASE,
-  [Descuento] numeric(18,4),
-  [Incremento] numeric(18,4),
+  [Descuento] numeric_real(18,4),
+  [Incremento] numeric_real(18,4),
   [ListaPrecio] nvarchar(50) COLLATE NOCASE,
   [TipoClienteID] int,
   [EmpresaID] int,
   [CUIT] nvarchar(100) COLLATE NOCASE,
   [FechaBaja] datetime,
-  [DescuentoMaximo] numeric(18,4),
-  [DescuentoPagoAdicional] numeric(18,4),
+  [DescuentoMaximo] numeric_real(18,4),
+  [DescuentoPagoAdicional] numeric_real(18,4),
   [ListaID] nvarchar(2) COLLATE NOCASE,
-  [LimiteCredito] numeric(18,4) NOT NULL,
+  [LimiteCredito] numeric_real(18,4) NOT NULL,
   [Provincia] nvarchar(50) COLLATE NOCASE,
   [Localidad] nvarchar(50) COLLATE NOCASE,
   [Direccion] nvarchar(150) COLLATE NOCASE,
@@ -97,9 +101,9 @@ CREATE TABLE [CtaCteCliente] (
   [EmpresaID] int,
   [TipoComprobante] nvarchar(4) COLLATE NOCASE,
   [Numero] nvarchar(15) COLLATE NOCASE,
-  [Total] numeric(18,4),
-  [Saldo] numeric(18,4),
-  [Descuento] numeric(18,4),
+  [Total] numeric_real(18,4),
+  [Saldo] numeric_real(18,4),
+  [Descuento] numeric_real(18,4),
   [Vencimiento] datetime,
   [Nota] nvarchar(400) COLLATE NOCASE,
   [CodigoComprobante] nvarchar(10) COLLATE NOCASE
@@ -114,10 +118,10 @@ CREATE TABLE [Empresa] (
   [Nombre] nvarchar(255) COLLATE NOCASE,
   [Activa] nvarchar(255) COLLATE NOCASE,
   [RutaImagenes] nvarchar(255) COLLATE NOCASE,
-  [Descuento] numeric(18,4),
-  [Incremento] numeric(18,4),
-  [DescuentoPagoCliente] numeric(18,4),
-  [DescuentoPagoVendedor] numeric(18,4),
+  [Descuento] numeric_real(18,4),
+  [Incremento] numeric_real(18,4),
+  [DescuentoPagoCliente] numeric_real(18,4),
+  [DescuentoPagoVendedor] numeric_real(18,4),
   [ComprobantesSinDescuento] nvarchar(255) COLLATE NOCASE
 );
 CREATE TABLE [Estado] (
@@ -140,13 +144,13 @@ CREATE TABLE [Moneda] (
   [MonedaID] int NOT NULL PRIMARY KEY,
   [Codigo] nvarchar(255) COLLATE NOCASE,
   [Descripcion] nvarchar(255) COLLATE NOCASE,
-  [Cotizacion] numeric(18,4)
+  [Cotizacion] numeric_real(18,4)
 );
 CREATE TABLE [OrdenPago] (
   [OrdenPagoID] integer NOT NULL PRIMARY KEY AUTOINCREMENT,
   [ClienteID] int NOT NULL,
-  [ImporteAPagar] numeric(18,4) NOT NULL,
-  [Descuento] numeric(18,4) NOT NULL,
+  [ImporteAPagar] numeric_real(18,4) NOT NULL,
+  [Descuento] numeric_real(18,4) NOT NULL,
   [Nota] nvarchar(255) COLLATE NOCASE,
   [OrdenPagoID_Externo] int,
   [Estado] nvarchar(255) COLLATE NOCASE,
@@ -156,13 +160,13 @@ CREATE TABLE [OrdenPago] (
 CREATE TABLE [OrdenPagoDetalle] (
   [OrdenPagoDetalleID] integer NOT NULL PRIMARY KEY AUTOINCREMENT,
   [OrdenPagoID] int NOT NULL,
-  [Importe] numeric(18,4) NOT NULL,
+  [Importe] numeric_real(18,4) NOT NULL,
   [Numero] nvarchar(255) COLLATE NOCASE,
   [TipoComprobante] nvarchar(255) COLLATE NOCASE,
   [CodigoComprobante] nvarchar(255) COLLATE NOCASE,
   [Fecha] datetime NOT NULL,
-  [TotalComprobante] numeric(18,4),
-  [Descuento] numeric(18,4)
+  [TotalComprobante] numeric_real(18,4),
+  [Descuento] numeric_real(18,4)
 );
 CREATE TABLE [Pedido] (
   [PedidoID] integer NOT NULL PRIMARY KEY AUTOINCREMENT,
@@ -188,7 +192,7 @@ CREATE TABLE [PedidoItem] (
   [Cantidad] int,
   [CantidadEntregada] int,
   [Nota] nvarchar(255) COLLATE NOCASE,
-  [Precio] numeric(18,4),
+  [Precio] numeric_real(18,4),
   [ConsultaDisponibilidadID] int
 );
 CREATE TABLE [PedidoOrigen] (
@@ -199,7 +203,7 @@ CREATE TABLE [PedidoOrigen] (
 CREATE TABLE [Recibo] (
   [ReciboID] integer NOT NULL PRIMARY KEY AUTOINCREMENT,
   [Numero] int NOT NULL,
-  [Importe] numeric(18,4) NOT NULL,
+  [Importe] numeric_real(18,4) NOT NULL,
   [FechaEmision] datetime NOT NULL,
   [UsuarioID_Emision] int NOT NULL,
   [OrdenPagoID] int NOT NULL,
@@ -228,7 +232,7 @@ CREATE TABLE [TipoPedido] (
 CREATE TABLE [ValorOrdenPago] (
   [ValorOrdenPagoID] integer NOT NULL PRIMARY KEY AUTOINCREMENT,
   [OrdenPagoID] int NOT NULL,
-  [Importe] numeric(18,4) NOT NULL,
+  [Importe] numeric_real(18,4) NOT NULL,
   [Numero] nvarchar(255) COLLATE NOCASE,
   [Fecha] datetime,
   [Tipo] nvarchar(255) COLLATE NOCASE,

@@ -1,7 +1,8 @@
 // Small stand-in for SQL Server Compact over SQLite (System.Data.SQLite 1.0.115.5).
 // Turns a SQL Server Compact connection string into the one SQLite opens, for the raw path
 // (SqlCeConnection, SqlCeEngine) and for Entity Framework (ConfiguracionEF) alike, so both
-// open the same file with the same options.
+// open the same file with the same options and read the same types.
+using System.Data.SQLite;
 using System.IO;
 using System.Text;
 
@@ -63,6 +64,14 @@ namespace System.Data.SqlServerCe
                     resultado.Append(opciones[i, 1]).Append(';');
             }
             return resultado.ToString();
+        }
+
+        // The decimal columns of the schema are declared numeric_real (Model/JALTATOR.sql): each
+        // connection reads them as Decimal, as SQL Server Compact read numeric.
+        internal static void TiposDecimales(SQLiteConnection conexion)
+        {
+            conexion.Flags |= SQLiteConnectionFlags.UseConnectionTypes;
+            conexion.AddTypeMapping("numeric_real", DbType.Decimal, false);
         }
 
         // One absolute path with '/' for the file: |DataDirectory| and relative paths are taken from

@@ -3,7 +3,7 @@
 // <entityFramework codeConfigurationType="System.Data.SqlServerCe.ConfiguracionEF, System.Data.SqlServerCe">).
 // The SQLite connection of the netstandard build names no provider factory, so a resolver gives it;
 // and each store connection that Entity Framework opens goes through the same connection string
-// rules as SqlCeConnection, so both paths open one file with the same options.
+// rules and decimal types as SqlCeConnection, so both paths open one file with the same options.
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Core.Common;
@@ -42,7 +42,10 @@ namespace System.Data.SqlServerCe
             public void Opening(DbConnection connection, DbConnectionInterceptionContext interceptionContext)
             {
                 if (connection is SQLiteConnection)
+                {
                     connection.ConnectionString = CadenaConexion.Normalizar(connection.ConnectionString);
+                    CadenaConexion.TiposDecimales((SQLiteConnection)connection);
+                }
             }
 
             public void Opened(DbConnection connection, DbConnectionInterceptionContext interceptionContext) { }

@@ -2,7 +2,8 @@
 // SqlCeCommand: runs its text on SQLite after mending what only SQL Server Compact accepted:
 // DELETE without FROM, INFORMATION_SCHEMA.Columns, parameter names written in another case.
 // A reader is read whole before it is handed back, so the command (and the file) is free again
-// while the caller still reads it, as SQL Server Compact allowed.
+// while the caller still reads it, as SQL Server Compact allowed. A column without declared type
+// (an expression) is typed from all its rows, not from the first one as System.Data.SQLite does.
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Text;
@@ -55,8 +56,37 @@ namespace System.Data.SqlServerCe
         public SqlCeDataReader ExecuteReader()
         {
             var tabla = new DataTable();
-            new SQLiteDataAdapter(Preparar()).Fill(tabla);
+            Llenar(tabla);
             return new SqlCeDataReader(tabla);
+        }
+
+        // The rows of the text in the table. A real number in a column without declared type (such
+        // as COALESCE(AO.Precio,0)) makes the column decimal: here only numeric columns hold real
+        // numbers, and SQL Server Compact typed an expression on them numeric on every row.
+        internal int Llenar(DataTable tabla)
+        {
+            using (SQLiteDataReader lector = Preparar().ExecuteReader())
+            {
+                var tipos = new Type[lector.FieldCount];
+                for (int i = 0; i < tipos.Length; i++)
+                    tipos[i] = lector.GetFieldType(i);
+                var filas = new List<object[]>();
+                while (lector.Read())
+                {
+                    var valores = new object[tipos.Length];
+                    lector.GetValues(valores);
+                    filas.Add(valores);
+                }
+                for (int i = 0; i < tipos.Length; i++)
+                {
+                    if (lector.GetDataTypeName(i) == "" && filas.Exists(f => f[i] is double))
+                        tipos[i] = typeof(decimal);
+                    tabla.Columns.Add(lector.GetName(i), tipos[i]);
+                }
+                foreach (object[] valores in filas)
+                    tabla.LoadDataRow(valores, true);
+                return filas.Count;
+            }
         }
 
         public void Dispose()

@@ -11,6 +11,7 @@ namespace System.Data.SqlServerCe
         public SqlCeConnection(string connectionString)
         {
             conexion = new SQLiteConnection(CadenaConexion.Normalizar(connectionString));
+            CadenaConexion.TiposDecimales(conexion);
         }
 
         public ConnectionState State

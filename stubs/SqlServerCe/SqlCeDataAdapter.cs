@@ -1,6 +1,5 @@
 // Small stand-in for SQL Server Compact over SQLite (System.Data.SQLite 1.0.115.5).
 // SqlCeDataAdapter: fills a DataSet or DataTable with what the SqlCeCommand reads from SQLite.
-using System.Data.SQLite;
 
 namespace System.Data.SqlServerCe
 {
@@ -15,12 +14,12 @@ namespace System.Data.SqlServerCe
 
         public int Fill(DataSet dataSet)
         {
-            return new SQLiteDataAdapter(comando.Preparar()).Fill(dataSet);
+            return comando.Llenar(dataSet.Tables.Add("Table"));
         }
 
         public int Fill(DataTable dataTable)
         {
-            return new SQLiteDataAdapter(comando.Preparar()).Fill(dataTable);
+            return comando.Llenar(dataTable);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using Briletia.Ventas.Cliente.JALTATOR;
 using Briletia.Ventas.Cliente.JALTATOR.EF;
 using Briletia.Ventas.Cliente.JALTATOR.Helper;
+using Briletia.Ventas.DB.DataHelper;
 using Xunit;
 
 namespace Briletia.Ventas.Tests
@@ -38,6 +39,20 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(87.5m, Convert.ToDecimal(fila["PrecioConDescuento"]));
             Assert.Equal(96.25m, Convert.ToDecimal(fila["PrecioVentaSinIva"]));
             Assert.Equal(116.4625m, Convert.ToDecimal(fila["PrecioVentaConIva"]));
+        }
+
+        [FactBaseDatos]
+        public void J05_OfertaConDecimalesTrasUnArticuloSinOferta()
+        {
+            Ejecutar("insert into Empresa (EmpresaID, Nombre, Descuento, Incremento) values (1, 'Empresa', 5, 0)");
+            Ejecutar("insert into Articulo (ArticuloID, EmpresaID, Codigo, Descripcion, PrecioMinorista, IVA, UnidadxBulto) values (7, 1, 'A7', 'Filtro', 100, 21, 1)");
+            Ejecutar("insert into Articulo (ArticuloID, EmpresaID, Codigo, Descripcion, PrecioMinorista, IVA, UnidadxBulto) values (8, 1, 'A8', 'Bujía', 100, 21, 1)");
+            Ejecutar("insert into ArticuloOferta (ArticuloOfertaID, ArticuloID, Tipo, FechaDesde, FechaHasta, Precio) values (1, 8, 'Oferta', '2000-01-01', '2100-01-01', 87.5)");
+            DataHelper.ArticulosCompleto = null;
+
+            // the Ofertas browser: the first catalogue row (article 7) has no offer
+            DataRowView oferta = ArticuloHelper.BuscarOfertasV2("", null, null, null, true, false).Cast<DataRowView>().Single();
+            Assert.Equal(87.5m, oferta["PrecioConDescuento"]);
         }
 
         [FactBaseDatos]
