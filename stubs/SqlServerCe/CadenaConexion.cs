@@ -20,15 +20,17 @@ namespace System.Data.SqlServerCe
             "autoshrink threshold", "default lock escalation", "default lock timeout", "enlist"
         };
 
-        // Added unless the string names them: WAL lets readers and the one writer work side by side,
+        // Added unless the string names them: a rollback journal deleted at each commit leaves
+        // nothing beside the file (a WAL file outlives a file swapped in under the same name, and
+        // SQLite replays it into the new one), a connection waits up to 30 s for another's lock,
         // text GUIDs compare the same from both paths, and a missing file is an error as it was.
         private static readonly string[,] opciones =
         {
-            { "journal mode", "Journal Mode=Wal" },
+            { "journal mode", "Journal Mode=Delete" },
             { "synchronous", "Synchronous=Normal" },
             { "binaryguid", "BinaryGUID=False" },
             { "failifmissing", "FailIfMissing=True" },
-            { "default timeout", "Default Timeout=30" }
+            { "busytimeout", "BusyTimeout=30000" }
         };
 
         internal static string Normalizar(string cadena)

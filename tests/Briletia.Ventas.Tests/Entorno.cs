@@ -36,7 +36,13 @@ namespace Briletia.Ventas.Tests
         {
             string codigo = "using System; using System.IO; [assembly: System.Reflection.AssemblyFileVersion(\"" + version + "\")]\n" +
                 "class P { static void Main(string[] a) { File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, \"marca.txt\"), \"" + version + " \" + string.Join(\" \", a) + \"\\n\"); System.Threading.Thread.Sleep(a.Length == 0 ? 120000 : 1000); } }";
-            CompilerParameters parametros = new CompilerParameters { GenerateExecutable = true, OutputAssembly = archivo };
+            Compilar(archivo, codigo);
+        }
+
+        /// <summary>Compiles a small program from its code, with the given references.</summary>
+        public static void Compilar(string archivo, string codigo, params string[] referencias)
+        {
+            CompilerParameters parametros = new CompilerParameters(referencias) { GenerateExecutable = true, OutputAssembly = archivo };
             CompilerResults resultado = new CSharpCodeProvider().CompileAssemblyFromSource(parametros, codigo);
             if (resultado.Errors.HasErrors)
                 throw new InvalidOperationException(resultado.Errors[0].ToString());

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -48,8 +49,7 @@ namespace Briletia.Ventas.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Briletia.Ventas.Cliente.JALTATOR.exe"), Path.Combine(carpeta, "Briletia.Ventas.Cliente.JALTATOR.exe"));
             Directory.SetCurrentDirectory(carpeta);
             servidor = Entorno.IniciarServidor(datos);
-            foreach (string servicio in new[] { "Ventas", "Ventas2", "Actualizador", "Productos", "Mensajeria" })
-                Ajustes.Default["Briletia_Ventas_Cliente_JALTATOR_" + servicio + "_" + servicio] = servidor.UrlBase + "ws/" + servicio + ".asmx";
+            Apuntar(servidor.UrlBase);
             Program.BriletiaJALTATORSesionView = new BriletiaJALTATORView();
             Globales.UsuarioLogueado = null;
             ucClientes.CLIENTES = null;
@@ -68,6 +68,19 @@ namespace Briletia.Ventas.Tests
             inesperados.Dispose();
         }
 
+        private static void Apuntar(string urlBase)
+        {
+            foreach (string servicio in new[] { "Ventas", "Ventas2", "Actualizador", "Productos", "Mensajeria" })
+                Ajustes.Default["Briletia_Ventas_Cliente_JALTATOR_" + servicio + "_" + servicio] = urlBase + "ws/" + servicio + ".asmx";
+        }
+
+        /// <summary>The session saved in info.xml, as the program starts with it.</summary>
+        private static void CargarSesion()
+        {
+            Program.BriletiaJALTATORSesionView = Utils.ActionResultToView<BriletiaJALTATORView>(Program.BriletiaJALTATORSesionController.IniciarSesion());
+            Program.BriletiaJALTATORSesionController.ActualizarSesion(Program.BriletiaJALTATORSesionView);
+        }
+
         /// <summary>What the registration form sends and keeps (RegistroCliente.btnRegistrar_Click, without its closing message).</summary>
         private void Registrar(string numero, string cuit)
         {
@@ -77,8 +90,7 @@ namespace Briletia.Ventas.Tests
             byte[] xml = (byte[])compresion.GetMethod("DeCompress").Invoke(null, new object[] { paquete });
             DataSet ds = (DataSet)compresion.GetMethod("DeSerealize").MakeGenericMethod(typeof(DataSet)).Invoke(null, new object[] { xml });
             Assert.True(DataHelper.CrearXmlRegistro(ds));
-            Program.BriletiaJALTATORSesionView = Utils.ActionResultToView<BriletiaJALTATORView>(Program.BriletiaJALTATORSesionController.IniciarSesion());
-            Program.BriletiaJALTATORSesionController.ActualizarSesion(Program.BriletiaJALTATORSesionView);
+            CargarSesion();
         }
 
         /// <summary>What the server login form does (LoginServidor.btnAceptar_Click): the token in the session.</summary>
@@ -378,18 +390,44 @@ namespace Briletia.Ventas.Tests
             Assert.Null(Info().Element("ProxyAdress"));
         }
 
-        [FactBaseDatos]
-        public void J31_LaBaseNuevaDelServidorEsUnaBaseVacia()
+        /// <summary>
+        /// J31 in a program of its own started in the program's folder (the button swaps the database beside the program
+        /// and ends the process): Mi Cuenta on the saved session, "Eliminar suscripción" answered Yes.
+        /// </summary>
+        public static void EliminarSuscripcion(string urlBase)
         {
-            // What the button writes in place of JALTATOR.sdf before the program exits (btnEliminarSuscripcion_Click)
-            byte[] baseNueva = new ServicioVentas().ObtenerUltimaBase();
-            string otra = Entorno.CarpetaTemporal();
-            File.WriteAllBytes(Path.Combine(otra, "JALTATOR.sdf"), baseNueva);
-            AppDomain.CurrentDomain.SetData("DataDirectory", otra);
+            Apuntar(urlBase);
+            CargarSesion();
+            MiCuenta cuenta = new MiCuenta { Dock = DockStyle.Fill };
+            new Form { Width = 1100, Height = 700, Controls = { cuenta } }.Show();
+            Entorno.Esperar(() => { Application.DoEvents(); return Control<Button>(cuenta, "btnAgregarEmpresa").Enabled; });
+            new Dialogos().Boton(DialogResult.Yes);
+            Pulsar(cuenta, "btnEliminarSuscripcion");
+        }
 
+        [FactBaseDatos]
+        public void J31_EliminarSuscripcionDejaUnaBaseNueva()
+        {
+            string error;
+            Assert.True(SystemParametersHelper.CambiarPasswordCuentaCorriente("", "clave1", out error));
+            string programa = Path.Combine(carpeta, "EliminarSuscripcion.exe");
+            Entorno.Compilar(programa, "class P { static void Main() { Briletia.Ventas.Tests.MiCuentaTests.EliminarSuscripcion(\"" + servidor.UrlBase + "\"); } }", typeof(MiCuentaTests).Assembly.Location);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Briletia.Ventas.Cliente.JALTATOR.exe.config"), programa + ".config");
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + programa + "\"") { UseShellExecute = false, WorkingDirectory = carpeta };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            info.EnvironmentVariables["MONO_PATH"] = AppDomain.CurrentDomain.BaseDirectory;
+            using (Process proceso = Process.Start(info))
+            {
+                Assert.True(proceso.WaitForExit(60000));
+                Assert.Equal(0, proceso.ExitCode);
+            }
+
+            // a new connection on the swapped file: none of the old rows, nothing of the old file beside it
+            Assert.False(File.Exists("info.xml"));
+            Assert.Equal("9", SystemParametersHelper.DevolverSystemParameters("SLAX_DBVERSION").Valor);
             Assert.Empty(Globales.GetClientes());
             Assert.Equal("", SystemParametersHelper.ClaveCuentaCorriente());
-            Assert.Equal("9", SystemParametersHelper.DevolverSystemParameters("SLAX_DBVERSION").Valor);
+            Assert.Equal(new[] { "JALTATOR.sdf" }, Directory.GetFiles(carpeta, "JALTATOR.sdf*").Select(Path.GetFileName));
         }
 
         [FactBaseDatos]
