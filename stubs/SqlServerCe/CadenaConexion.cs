@@ -10,16 +10,6 @@ namespace System.Data.SqlServerCe
 {
     internal static class CadenaConexion
     {
-        // Keys that only SQL Server Compact knows (an "ssce:" prefix is dropped first). Every key
-        // holding "password" goes too: the SQLite library here refuses any Password part.
-        private static readonly string[] clavesCompact =
-        {
-            "pwd", "max database size", "max buffer size", "persist security info", "mode", "file mode",
-            "temp path", "temp file directory", "temp file max size", "encrypt", "encrypt database",
-            "encryption mode", "locale identifier", "lcid", "case sensitive", "flush interval",
-            "autoshrink threshold", "default lock escalation", "default lock timeout", "enlist"
-        };
-
         // Added unless the string names them: a rollback journal deleted at each commit leaves
         // nothing beside the file (a WAL file outlives a file swapped in under the same name, and
         // SQLite replays it into the new one), a connection waits up to 30 s for another's lock,
@@ -48,15 +38,8 @@ namespace System.Data.SqlServerCe
                 string clave = parte.Substring(0, igual).Trim();
                 string valor = parte.Substring(igual + 1).Trim();
                 string nombre = clave.ToLowerInvariant();
-                if (nombre.StartsWith("ssce:"))
-                    nombre = nombre.Substring(5).Trim();
-                if (nombre.Contains("password") || Array.IndexOf(clavesCompact, nombre) >= 0)
-                    continue;
-                if (nombre == "data source" || nombre == "datasource")
-                {
-                    clave = "Data Source";
+                if (nombre == "data source")
                     valor = RutaArchivo(valor);
-                }
                 resultado.Append(clave).Append('=').Append(valor).Append(';');
                 claves.Append(nombre).Append(';');
             }
