@@ -16,7 +16,6 @@ namespace ServidorVentas
     {
         private void RegistrarActualizador()
         {
-            Registrar("Actualizador", "ProbarConexion", p => "OK");
             Registrar("Actualizador", "GetVersionActual", p => VersionActual(p.Texto("aplicacion")));
             Registrar("Actualizador", "GetZipUltimaVersion", p => ZipUltimaVersion(p.Texto("aplicacion")));
             Registrar("Actualizador", "HayActualizacion", p => HayActualizacion(p.Texto("version"), p.Texto("aplicacion")));
