@@ -1,7 +1,8 @@
 // Small stand-in for SQL Server Compact over SQLite (System.Data.SQLite 1.0.115.5).
 // Turns a SQL Server Compact connection string into the one SQLite opens, for the raw path
 // (SqlCeConnection, SqlCeEngine) and for Entity Framework (ConfiguracionEF) alike, so both
-// open the same file with the same options.
+// open the same file with the same options and read the same types.
+using System.Data.SQLite;
 using System.IO;
 using System.Text;
 
@@ -9,25 +10,17 @@ namespace System.Data.SqlServerCe
 {
     internal static class CadenaConexion
     {
-        // Keys that only SQL Server Compact knows (an "ssce:" prefix is dropped first). Every key
-        // holding "password" goes too: the SQLite library here refuses any Password part.
-        private static readonly string[] clavesCompact =
-        {
-            "pwd", "max database size", "max buffer size", "persist security info", "mode", "file mode",
-            "temp path", "temp file directory", "temp file max size", "encrypt", "encrypt database",
-            "encryption mode", "locale identifier", "lcid", "case sensitive", "flush interval",
-            "autoshrink threshold", "default lock escalation", "default lock timeout", "enlist"
-        };
-
-        // Added unless the string names them: WAL lets readers and the one writer work side by side,
+        // Added unless the string names them: a rollback journal deleted at each commit leaves
+        // nothing beside the file (a WAL file outlives a file swapped in under the same name, and
+        // SQLite replays it into the new one), a connection waits up to 30 s for another's lock,
         // text GUIDs compare the same from both paths, and a missing file is an error as it was.
         private static readonly string[,] opciones =
         {
-            { "journal mode", "Journal Mode=Wal" },
+            { "journal mode", "Journal Mode=Delete" },
             { "synchronous", "Synchronous=Normal" },
             { "binaryguid", "BinaryGUID=False" },
             { "failifmissing", "FailIfMissing=True" },
-            { "default timeout", "Default Timeout=30" }
+            { "busytimeout", "BusyTimeout=30000" }
         };
 
         internal static string Normalizar(string cadena)
@@ -45,15 +38,8 @@ namespace System.Data.SqlServerCe
                 string clave = parte.Substring(0, igual).Trim();
                 string valor = parte.Substring(igual + 1).Trim();
                 string nombre = clave.ToLowerInvariant();
-                if (nombre.StartsWith("ssce:"))
-                    nombre = nombre.Substring(5).Trim();
-                if (nombre.Contains("password") || Array.IndexOf(clavesCompact, nombre) >= 0)
-                    continue;
-                if (nombre == "data source" || nombre == "datasource")
-                {
-                    clave = "Data Source";
+                if (nombre == "data source")
                     valor = RutaArchivo(valor);
-                }
                 resultado.Append(clave).Append('=').Append(valor).Append(';');
                 claves.Append(nombre).Append(';');
             }
@@ -63,6 +49,14 @@ namespace System.Data.SqlServerCe
                     resultado.Append(opciones[i, 1]).Append(';');
             }
             return resultado.ToString();
+        }
+
+        // The decimal columns of the schema are declared numeric_real (Model/JALTATOR.sql): each
+        // connection reads them as Decimal, as SQL Server Compact read numeric.
+        internal static void TiposDecimales(SQLiteConnection conexion)
+        {
+            conexion.Flags |= SQLiteConnectionFlags.UseConnectionTypes;
+            conexion.AddTypeMapping("numeric_real", DbType.Decimal, false);
         }
 
         // One absolute path with '/' for the file: |DataDirectory| and relative paths are taken from
