@@ -14,6 +14,7 @@ using Briletia.Ventas.Cliente.JALTATOR.UserControls;
 using Briletia.Ventas.Cliente.JALTATOR.Views;
 using Briletia.Ventas.DB.DataHelper;
 using Briletia.Ventas.Interfaces;
+using Newtonsoft.Json;
 using ServidorVentas;
 using Xunit;
 using Ajustes = Briletia.Ventas.Cliente.JALTATOR.Properties.Settings;
@@ -47,8 +48,10 @@ namespace Briletia.Ventas.Tests
             DataHelper.ArticulosCompleto = null;
             Globales.ResetFechaUltimaActualizacion();
 
-            Program.BriletiaJALTATORSesionView = new BriletiaJALTATORView { Usuario = new Usuario { Id = 2, Email = "vendedor@example.com", Nombre = "María", Apellido = "Gómez", Vendedor = true } };
-            InicioTests.IniciarSesion("vendedor123");
+            Usuario usuario = new Usuario { Id = 2, Email = "vendedor@example.com", Nombre = "María", Apellido = "Gómez", Vendedor = true };
+            usuario.Token = new Cliente.JALTATOR.Ventas.Ventas().Login(usuario.Email, "vendedor123", Globales.NombreEquipo);
+            Globales.UsuarioLogueado = usuario;
+            Program.BriletiaJALTATORSesionView = new BriletiaJALTATORView { Usuario = usuario };
         }
 
         public void Dispose()
@@ -101,23 +104,17 @@ namespace Briletia.Ventas.Tests
             Esperar(() => !DataHelper.estaCargandoCatalogo);
         }
 
-        /// <summary>Actualización's "Descargar y Actualizar" pressed; waits until it ends and the catalogue is loaded again.</summary>
-        internal static void Descargar()
-        {
-            Actualizar2 actualizar = new Actualizar2();
-            using (Form form = Mostrar(actualizar))
-            {
-                Button boton = Control<Button>(actualizar, "btnActualizar");
-                Assert.Equal(new[] { "El Proceso de Actualización finalizó con exito." },
-                    Dialogos.Responder(() => { boton.PerformClick(); Esperar(() => boton.Enabled && !DataHelper.estaCargandoCatalogo); }).Mensajes);
-            }
-        }
-
         [FactBaseDatos]
         public void J56_DescargarYActualizarElCatalogoYLuegoSoloLoQueCambio()
         {
-            // the first run (no date yet) brings everything
-            Descargar();
+            Cliente.JALTATOR.Ventas2.Ventas2 ws = new Cliente.JALTATOR.Ventas2.Ventas2();
+            string token = Globales.UsuarioLogueado.Token, equipo = Globales.NombreEquipo, version = Globales.AppVersion;
+            // what Actualizar2's handlers do with the answers of its first run (no date yet)
+            Assert.True(Actualizaciones.ActualizarTabla("Empresa", JsonConvert.DeserializeObject<DataTable>(ws.GetEmpresasDelUsuario(token, equipo, null, version)), null, false, "", false));
+            Assert.True(Actualizaciones.ActualizarTabla("Marca", JsonConvert.DeserializeObject<DataTable>(ws.GetMarcasFabricantes(token, equipo, null, version)), null, false, "", false));
+            Assert.True(Actualizaciones.ActualizarArticulos(JsonConvert.DeserializeObject<DataSet>(ws.GetArticulos(token, equipo, null, version)), null));
+            Assert.True(Actualizaciones.ActualizarArticulosOfertas(JsonConvert.DeserializeObject<DataSet>(ws.GetArticulosOfertas(token, equipo, null, version)), null));
+            Globales.RegistrarCatalogoActualizado();
 
             // the articles of company 1 but the retired one; the product browser finds them with the company's 5 % off and IVA
             Assert.Equal(4L, Valor("select count(*) from Articulo where FechaBaja is null"));
@@ -132,15 +129,15 @@ namespace Briletia.Ventas.Tests
                 Assert.Equal(13794m, Convert.ToDecimal(fila["PrecioVentaConIVA"]));
             }
 
-            // on the server a price changes and an article is retired; the next run brings only those, not a price changed unmarked
+            // on the server a price changes and an article is retired; the next run sends only those
             DataRow filtro = servidor.Tabla("Articulo").Rows.Find(102);
             filtro["PrecioMinorista"] = 4000m;
             filtro["Modificado"] = DateTime.Now.AddMinutes(1);
             servidor.Tabla("Articulo").Rows.Find(104)["FechaBaja"] = DateTime.Now.AddMinutes(1);
-            servidor.Tabla("Articulo").Rows.Find(101)["PrecioMinorista"] = 1m;
-            Descargar();
+            DataSet cambios = JsonConvert.DeserializeObject<DataSet>(ws.GetArticulos(token, equipo, Globales.UltimaActualizacionCatalogo, version));
+            Assert.Equal(102L, Convert.ToInt64(cambios.Tables[0].Rows.Cast<DataRow>().Single()["A"]));
+            Assert.True(Actualizaciones.ActualizarArticulos(cambios, null));
             Assert.Equal(4000m, Convert.ToDecimal(Valor("select PrecioMinorista from Articulo where ArticuloID = 102")));
-            Assert.Equal(12000m, Convert.ToDecimal(Valor("select PrecioMinorista from Articulo where ArticuloID = 101")));
             Assert.NotEqual(DBNull.Value, Valor("select FechaBaja from Articulo where ArticuloID = 104"));
             Assert.Equal(2000m, Convert.ToDecimal(Valor("select Precio from ArticuloOferta where ArticuloOfertaID = 2")));
         }

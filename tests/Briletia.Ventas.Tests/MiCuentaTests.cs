@@ -22,6 +22,7 @@ using ServidorVentas;
 using Xunit;
 using Ajustes = Briletia.Ventas.Cliente.JALTATOR.Properties.Settings;
 using Program = Briletia.Ventas.Cliente.JALTATOR.Program;
+using ServicioVentas = Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas;
 
 namespace Briletia.Ventas.Tests
 {
@@ -53,7 +54,7 @@ namespace Briletia.Ventas.Tests
             Globales.UsuarioLogueado = null;
             ucClientes.CLIENTES = null;
             inesperados = new Dialogos();
-            InicioTests.Registrar("C-1001", "20-12345678-6", Email);
+            Registrar("C-1001", "20-12345678-6");
         }
 
         public void Dispose()
@@ -77,6 +78,25 @@ namespace Briletia.Ventas.Tests
         private static void CargarSesion()
         {
             Program.BriletiaJALTATORSesionView = Utils.ActionResultToView<BriletiaJALTATORView>(Program.BriletiaJALTATORSesionController.IniciarSesion());
+            Program.BriletiaJALTATORSesionController.ActualizarSesion(Program.BriletiaJALTATORSesionView);
+        }
+
+        /// <summary>What the registration form sends and keeps (RegistroCliente.btnRegistrar_Click, without its closing message).</summary>
+        private void Registrar(string numero, string cuit)
+        {
+            // the client's Compression (the server's assembly holds a copy of it)
+            Type compresion = typeof(DataHelper).Assembly.GetType("Briletia.Ventas.Cliente.JALTATOR.Utiles.Compression");
+            byte[] paquete = new ServicioVentas().RegistracionV2(numero, cuit, Email, "Juan", "Pérez", 1, 5m, 0m, Globales.NombreEquipo);
+            byte[] xml = (byte[])compresion.GetMethod("DeCompress").Invoke(null, new object[] { paquete });
+            DataSet ds = (DataSet)compresion.GetMethod("DeSerealize").MakeGenericMethod(typeof(DataSet)).Invoke(null, new object[] { xml });
+            Assert.True(DataHelper.CrearXmlRegistro(ds));
+            CargarSesion();
+        }
+
+        /// <summary>What the server login form does (LoginServidor.btnAceptar_Click): the token in the session.</summary>
+        private void IniciarSesion(string clave)
+        {
+            Program.BriletiaJALTATORSesionView.Usuario.Token = new ServicioVentas().Login(Email, clave, Globales.NombreEquipo);
             Program.BriletiaJALTATORSesionController.ActualizarSesion(Program.BriletiaJALTATORSesionView);
         }
 
@@ -156,7 +176,7 @@ namespace Briletia.Ventas.Tests
             private void Atender(object sender, EventArgs e)
             {
                 Form arriba = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (activos != this || arriba == null || arriba == atendida || Tests.Dialogos.Ejecutando)
+                if (activos != this || arriba == null || arriba == atendida)
                     return;
                 atendida = arriba;
                 FieldInfo texto = arriba.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -252,10 +272,16 @@ namespace Briletia.Ventas.Tests
             }
 
             // the next catalogue download (Actualización → "Descargar y Actualizar") keeps it: Productos prices with 7.5 % off
-            InicioTests.IniciarSesion("cliente123");
+            IniciarSesion("cliente123");
             Globales.ResetFechaUltimaActualizacion();
             ventana.Dispose();
-            CatalogoTests.Descargar();
+            Actualizar2 actualizar = Mostrar(new Actualizar2(), a => true);
+            using (new Dialogos().Boton(DialogResult.OK))
+            {
+                Pulsar(actualizar, "btnActualizar");
+                Assert.True(Entorno.Esperar(() => { Application.DoEvents(); return Control<Button>(actualizar, "btnActualizar").Enabled && !DataHelper.estaCargandoCatalogo; }));
+            }
+            ventana.Dispose();
             Articulos productos = Mostrar(new Articulos(Briletia.Ventas.Cliente.JALTATOR.MetroWF.Main.INTERFAZ.PRODUCTOS), a => true);
             Control<TextBox>(productos, "txtBuscar").Text = "FR-1001";
             Pulsar(productos, "btnBuscar");
@@ -289,7 +315,7 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(Email, correo["Email"]);
             Assert.Contains("cliente123", (string)correo["Texto"]);
 
-            InicioTests.IniciarSesion("cliente123");
+            IniciarSesion("cliente123");
             using (Dialogos dialogos = new Dialogos().Luego(f => CambiarClave(f, "cliente123", "nueva456", "nueva456")).Boton(DialogResult.OK))
             {
                 Pulsar(cuenta, "btnGestionClave");
@@ -313,7 +339,7 @@ namespace Briletia.Ventas.Tests
         public void J28_ConLaClaveActualEquivocadaNoSeCambia()
         {
             MiCuenta cuenta = MostrarMiCuenta();
-            InicioTests.IniciarSesion("cliente123");
+            IniciarSesion("cliente123");
             string token = Program.BriletiaJALTATORSesionView.Usuario.Token;
 
             using (Dialogos dialogos = new Dialogos().Luego(f => CambiarClave(f, "otra", "nueva456", "nueva456")).Boton(DialogResult.OK).Luego(f => Pulsar(f, "btnCancelar")))
@@ -329,7 +355,7 @@ namespace Briletia.Ventas.Tests
         public void J29_OlvideMiClave()
         {
             MiCuenta cuenta = MostrarMiCuenta();
-            InicioTests.IniciarSesion("cliente123");
+            IniciarSesion("cliente123");
 
             using (Dialogos dialogos = new Dialogos().Boton(DialogResult.OK).Boton(DialogResult.OK))
             {
@@ -505,7 +531,7 @@ namespace Briletia.Ventas.Tests
             string error = "Error de prueba " + Guid.NewGuid();
             Log.LogError("MiCuentaTests", new Exception(error));
             string log = "Logs/" + DateTime.Now.ToString("yyyyMMdd") + ".log";
-            InicioTests.Registrar("C-1001", "20-12345678-6", Email);
+            Registrar("C-1001", "20-12345678-6");
 
             DataRow instalacion = servidor.Tabla("Instalacion").Rows.Cast<DataRow>().Last();
             Assert.Equal(Usuario["UsuarioID"], instalacion["UsuarioID"]);

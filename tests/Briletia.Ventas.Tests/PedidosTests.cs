@@ -31,17 +31,16 @@ namespace Briletia.Ventas.Tests
     {
         private readonly Servidor servidor;
         private readonly List<Form> formularios = new List<Form>();
-        private readonly string carpetaAnterior = Directory.GetCurrentDirectory();
 
         public PedidosTests()
         {
-            // the program's folder: its exe, whose version the services are sent, beside info.xml
-            Directory.SetCurrentDirectory(BaseDatos.Nueva());
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Briletia.Ventas.Cliente.JALTATOR.exe"), "Briletia.Ventas.Cliente.JALTATOR.exe");
+            BaseDatos.Nueva();
             servidor = Entorno.IniciarServidor(Path.Combine(Entorno.CarpetaTemporal(), "datos"));
             Ajustes.Default["Briletia_Ventas_Cliente_JALTATOR_Ventas_Ventas"] = servidor.UrlBase + "ws/Ventas.asmx";
-            Programa.BriletiaJALTATORSesionView = new BriletiaJALTATORView { Usuario = new Usuario { Id = 1, Email = "cliente@example.com", Nombre = "Juan", Apellido = "Pérez", Vendedor = false } };
-            InicioTests.IniciarSesion("cliente123");
+            Usuario usuario = new Usuario { Id = 1, Email = "cliente@example.com", Nombre = "Juan", Apellido = "Pérez", Vendedor = false };
+            usuario.Token = new Cliente.JALTATOR.Ventas.Ventas().Login(usuario.Email, "cliente123", Globales.NombreEquipo);
+            Globales.UsuarioLogueado = usuario;
+            Programa.BriletiaJALTATORSesionView = new BriletiaJALTATORView { Usuario = usuario };
             Globales.ClientesPedidos = null;
             ucClientes.CLIENTES = null;
             CatalogoLocal();
@@ -51,7 +50,6 @@ namespace Briletia.Ventas.Tests
         {
             foreach (Form f in formularios)
                 f.Dispose();
-            Directory.SetCurrentDirectory(carpetaAnterior);
             servidor.Detener();
         }
 
