@@ -19,6 +19,8 @@ namespace Briletia.Ventas.Tests
         private readonly Queue<DialogResult> respuestas;
         private readonly Func<Form, DialogResult> alFormulario;
         private readonly HashSet<Form> vistos = new HashSet<Form>();
+        /// <summary>While an action runs: its dialogs are left to this class (MiCuentaTests' own answerer stands aside).</summary>
+        public static bool Ejecutando { get; private set; }
 
         public Dialogos(Func<Form, DialogResult> alFormulario, params DialogResult[] respuestas)
         {
@@ -47,6 +49,7 @@ namespace Briletia.Ventas.Tests
             Timer reloj = new Timer { Interval = 50 };
             reloj.Tick += Revisar;
             reloj.Start();
+            Ejecutando = true;
             try
             {
                 accion();
@@ -54,6 +57,7 @@ namespace Briletia.Ventas.Tests
             }
             finally
             {
+                Ejecutando = false;
                 reloj.Stop();
                 reloj.Dispose();
             }

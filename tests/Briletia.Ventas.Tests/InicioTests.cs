@@ -58,7 +58,7 @@ namespace Briletia.Ventas.Tests
         }
 
         /// <summary>The registration form (first company of its list) filled in and its button pressed, its messages answered.</summary>
-        private static Dialogos Registrar(string numero, string cuit, string email)
+        internal static Dialogos Registrar(string numero, string cuit, string email)
         {
             using (RegistroCliente registro = new RegistroCliente())
             {
@@ -68,6 +68,17 @@ namespace Briletia.Ventas.Tests
                 Control<TextBox>(registro, "txtCUIT").Text = cuit;
                 Control<TextBox>(registro, "txtEmail").Text = email;
                 return Dialogos.Responder(Control<Button>(registro, "btnRegistrar").PerformClick);
+            }
+        }
+
+        /// <summary>The server login form (Base opens it when the session has no token): the password typed and Aceptar pressed.</summary>
+        internal static void IniciarSesion(string clave)
+        {
+            using (LoginServidor login = new LoginServidor())
+            {
+                login.Show();
+                Control<TextBox>(login, "txtClave").Text = clave;
+                Assert.Empty(Dialogos.Responder(Control<Button>(login, "btnAceptar").PerformClick).Mensajes);
             }
         }
 

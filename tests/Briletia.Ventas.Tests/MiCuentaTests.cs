@@ -22,7 +22,6 @@ using ServidorVentas;
 using Xunit;
 using Ajustes = Briletia.Ventas.Cliente.JALTATOR.Properties.Settings;
 using Program = Briletia.Ventas.Cliente.JALTATOR.Program;
-using ServicioVentas = Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas;
 
 namespace Briletia.Ventas.Tests
 {
@@ -54,7 +53,7 @@ namespace Briletia.Ventas.Tests
             Globales.UsuarioLogueado = null;
             ucClientes.CLIENTES = null;
             inesperados = new Dialogos();
-            Registrar("C-1001", "20-12345678-6");
+            InicioTests.Registrar("C-1001", "20-12345678-6", Email);
         }
 
         public void Dispose()
@@ -78,25 +77,6 @@ namespace Briletia.Ventas.Tests
         private static void CargarSesion()
         {
             Program.BriletiaJALTATORSesionView = Utils.ActionResultToView<BriletiaJALTATORView>(Program.BriletiaJALTATORSesionController.IniciarSesion());
-            Program.BriletiaJALTATORSesionController.ActualizarSesion(Program.BriletiaJALTATORSesionView);
-        }
-
-        /// <summary>What the registration form sends and keeps (RegistroCliente.btnRegistrar_Click, without its closing message).</summary>
-        private void Registrar(string numero, string cuit)
-        {
-            // the client's Compression (the server's assembly holds a copy of it)
-            Type compresion = typeof(DataHelper).Assembly.GetType("Briletia.Ventas.Cliente.JALTATOR.Utiles.Compression");
-            byte[] paquete = new ServicioVentas().RegistracionV2(numero, cuit, Email, "Juan", "Pérez", 1, 5m, 0m, Globales.NombreEquipo);
-            byte[] xml = (byte[])compresion.GetMethod("DeCompress").Invoke(null, new object[] { paquete });
-            DataSet ds = (DataSet)compresion.GetMethod("DeSerealize").MakeGenericMethod(typeof(DataSet)).Invoke(null, new object[] { xml });
-            Assert.True(DataHelper.CrearXmlRegistro(ds));
-            CargarSesion();
-        }
-
-        /// <summary>What the server login form does (LoginServidor.btnAceptar_Click): the token in the session.</summary>
-        private void IniciarSesion(string clave)
-        {
-            Program.BriletiaJALTATORSesionView.Usuario.Token = new ServicioVentas().Login(Email, clave, Globales.NombreEquipo);
             Program.BriletiaJALTATORSesionController.ActualizarSesion(Program.BriletiaJALTATORSesionView);
         }
 
@@ -176,7 +156,7 @@ namespace Briletia.Ventas.Tests
             private void Atender(object sender, EventArgs e)
             {
                 Form arriba = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (activos != this || arriba == null || arriba == atendida)
+                if (activos != this || arriba == null || arriba == atendida || Tests.Dialogos.Ejecutando)
                     return;
                 atendida = arriba;
                 FieldInfo texto = arriba.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -272,7 +252,7 @@ namespace Briletia.Ventas.Tests
             }
 
             // the next catalogue download (Actualización → "Descargar y Actualizar") keeps it: Productos prices with 7.5 % off
-            IniciarSesion("cliente123");
+            InicioTests.IniciarSesion("cliente123");
             Globales.ResetFechaUltimaActualizacion();
             ventana.Dispose();
             Actualizar2 actualizar = Mostrar(new Actualizar2(), a => true);
@@ -315,7 +295,7 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(Email, correo["Email"]);
             Assert.Contains("cliente123", (string)correo["Texto"]);
 
-            IniciarSesion("cliente123");
+            InicioTests.IniciarSesion("cliente123");
             using (Dialogos dialogos = new Dialogos().Luego(f => CambiarClave(f, "cliente123", "nueva456", "nueva456")).Boton(DialogResult.OK))
             {
                 Pulsar(cuenta, "btnGestionClave");
@@ -339,7 +319,7 @@ namespace Briletia.Ventas.Tests
         public void J28_ConLaClaveActualEquivocadaNoSeCambia()
         {
             MiCuenta cuenta = MostrarMiCuenta();
-            IniciarSesion("cliente123");
+            InicioTests.IniciarSesion("cliente123");
             string token = Program.BriletiaJALTATORSesionView.Usuario.Token;
 
             using (Dialogos dialogos = new Dialogos().Luego(f => CambiarClave(f, "otra", "nueva456", "nueva456")).Boton(DialogResult.OK).Luego(f => Pulsar(f, "btnCancelar")))
@@ -355,7 +335,7 @@ namespace Briletia.Ventas.Tests
         public void J29_OlvideMiClave()
         {
             MiCuenta cuenta = MostrarMiCuenta();
-            IniciarSesion("cliente123");
+            InicioTests.IniciarSesion("cliente123");
 
             using (Dialogos dialogos = new Dialogos().Boton(DialogResult.OK).Boton(DialogResult.OK))
             {
@@ -531,7 +511,7 @@ namespace Briletia.Ventas.Tests
             string error = "Error de prueba " + Guid.NewGuid();
             Log.LogError("MiCuentaTests", new Exception(error));
             string log = "Logs/" + DateTime.Now.ToString("yyyyMMdd") + ".log";
-            Registrar("C-1001", "20-12345678-6");
+            InicioTests.Registrar("C-1001", "20-12345678-6", Email);
 
             DataRow instalacion = servidor.Tabla("Instalacion").Rows.Cast<DataRow>().Last();
             Assert.Equal(Usuario["UsuarioID"], instalacion["UsuarioID"]);
