@@ -480,6 +480,29 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(38000m, orden.ImporteAPagar);
         }
 
+        [FactBaseDatos]
+        public void J47_LasFechasBuscanDiasEnteros()
+        {
+            Ingresar(true);
+            Pantalla.Rendicion pantalla = Mostrar(new Pantalla.Rendicion());
+            Campo<Button>(pantalla, "btnBuscar").PerformClick();
+            DateTime envio = Campo<OrdenPagoPendientesView>(pantalla, "View").OrdenesPagoPendientesFiltradas.Single().FechaEnvio.Value;
+            DateTimePicker dtpDesde = Campo<DateTimePicker>(pantalla, "dtpFechaDesde"), dtpHasta = Campo<DateTimePicker>(pantalla, "dtpFechaHasta");
+            dtpDesde.Checked = dtpHasta.Checked = true;
+
+            // the pickers keep a time of day: later than the sending on the Desde day, earlier on the Hasta day
+            dtpDesde.Value = envio.AddHours(1);
+            dtpHasta.Value = envio.AddHours(-1);
+            Campo<Button>(pantalla, "btnBuscar").PerformClick();
+            Assert.Equal(1, Campo<DataGridView>(pantalla, "dgvOrdenesPago").RowCount);
+
+            // sent the day after Hasta
+            dtpDesde.Value = envio.AddDays(-1);
+            dtpHasta.Value = envio.AddDays(-1).Date.AddHours(23);
+            Campo<Button>(pantalla, "btnBuscar").PerformClick();
+            Assert.Equal(0, Campo<DataGridView>(pantalla, "dgvOrdenesPago").RowCount);
+        }
+
         private Dialogos VerOrdenParaAprobar(Pantalla.Rendicion pantalla, string boton, params DialogResult[] respuestas)
         {
             Campo<Button>(pantalla, "btnBuscar").PerformClick();

@@ -256,6 +256,31 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
+        public void J12_EnterConfirmaLaCantidadYLaGrillaSigueUsable()
+        {
+            PedidoHelper.AgregarAlCarro(1, 101, 101, 2);
+            PedidoHelper.AgregarAlCarro(1, 101, 103, 4);
+            var carrito = CarritoDelCliente(101);
+            DataGridView grilla = Campo<DataGridView>(carrito, "dgvArticulos");
+            grilla.CurrentCell = grilla.Rows[0].Cells[Campo<DataGridViewColumn>(carrito, "colCantidad").Index];
+            grilla.BeginEdit(true);
+            grilla.EditingControl.Text = "3";
+
+            // the Enter key as the editing box receives it, handed on to the grid
+            Message enter = Message.Create(grilla.EditingControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            grilla.EditingControl.PreProcessMessage(ref enter);
+            Application.DoEvents();
+
+            Assert.Equal(3, PedidoHelper.GetCarroCompra(1, 101, 101, 0).Cantidad);
+            Assert.Equal(2, grilla.RowCount);
+            Assert.Equal(3, ((CarroCompraItemDTO)grilla.Rows[0].DataBoundItem).Cantidad);
+            // FR-1001 3 x 10260 and BU-3001 4 x 2375, as J10 prices them
+            Assert.Equal(Importe(30780 + 9500), Campo<Label>(carrito, "lblTotalNetoSinIVA").Text);
+            Assert.True(EditarCantidad(carrito, "1"));
+            Assert.Equal(1, PedidoHelper.GetCarroCompra(1, 101, 101, 0).Cantidad);
+        }
+
+        [FactBaseDatos]
         public void J12_UnaCantidadCeroOQueNoCompletaElBultoNoSeGuarda()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 103, 4);

@@ -1089,8 +1089,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                                                                 (p, c) => new { p = p, c = c })
                                                .Where(a =>
                                                    (a.p.ClienteID == MyView.ClienteID || MyView.ClienteID == null) &&
-                                                   (a.p.FechaEnvio >= MyView.FechaDesde || MyView.FechaDesde == null) &&
-                                                   (a.p.FechaEnvio <= MyView.FechaHasta || MyView.FechaHasta == null) &&
+                                                   (MyView.FechaDesde == null || a.p.FechaEnvio >= MyView.FechaDesde.Value.Date) &&
+                                                   (MyView.FechaHasta == null || a.p.FechaEnvio < MyView.FechaHasta.Value.Date.AddDays(1)) &&
                                                    (a.c.EmpresaID == MyView.EmpresaID || MyView.EmpresaID == null))
                                                .Select(a => new OrdenPagoDTO()
                                                {

@@ -467,19 +467,23 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         private void dgvArticulos_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            try
+            // The reload replaces the grid's rows, so it runs once the grid has finished with the key that ended the edit (Enter moves to the next row).
+            this.BeginInvoke(new MethodInvoker(() =>
             {
-                this.Cursor = Cursors.WaitCursor;
-                CargarPedidos();
-                CalcularTotales();
-                this.Cursor = Cursors.Default;
-            }
-            catch (Exception ex)
-            {
-                this.Cursor = Cursors.Default;
-                MessageBox.Show("Se produjo el siguiente error: " + ex.Message, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Log.LogError(this.Name + ".dgvArticulos_CellEndEdit()", ex);
-            }
+                try
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    CargarPedidos();
+                    CalcularTotales();
+                    this.Cursor = Cursors.Default;
+                }
+                catch (Exception ex)
+                {
+                    this.Cursor = Cursors.Default;
+                    MessageBox.Show("Se produjo el siguiente error: " + ex.Message, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Log.LogError(this.Name + ".dgvArticulos_CellEndEdit()", ex);
+                }
+            }));
         }
 
 
