@@ -86,7 +86,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
 				var precios = new ArticuloPrecioView()
 				{
 					PrecioLista = articulo.PrecioMinorista.GetValueOrDefault(),
-					PrecioCompra = articulo.PrecioMinorista.GetValueOrDefault() * (1 - (articulo.Empresa.Descuento.GetValueOrDefault() / 100)),
+					PrecioCompra = articulo.PrecioMinorista.GetValueOrDefault() * (1 - (descuento / 100)),
 
 					//valores precargados según lista de precio
 					PrecioOferta = articulo.PrecioMinorista.GetValueOrDefault()
