@@ -162,7 +162,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                         {
                             cmd.Parameters["@ArticuloID"].Value = drv["ArticuloID"];
                             cmd.Parameters["@PrecioMinorista"].Value = drv["PrecioMinorista"];
-                            cmd.Parameters["@PrecioMayorista"].Value = drv["PrecioMinorista"];
+                            cmd.Parameters["@PrecioMayorista"].Value = drv["PrecioMayorista"];
                             cmd.Parameters["@IVA"].Value = drv["IVA"];
                             cmd.ExecuteNonQuery();
                         }
@@ -568,10 +568,11 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                 // into the DataSet.
                 data = Compression.DeCompress(data);
 
-                // The new DataSet replaces the one passed to the constructor, but
-                // ActualizacionCompleta is not recomputed. It keeps the value that was derived
-                // from the constructor's DataSet.
+                // The new DataSet replaces the one passed to the constructor, and
+                // ActualizacionCompleta is recomputed from it with the same rule as in the
+                // constructor.
                 DataSource = Compression.DeSerealize<DataSet>(data);
+                ActualizacionCompleta = !(DataSource != null && DataSource.Tables.Contains("Articulo") && DataSource.Tables["Articulo"].Select("EmpresaID = 0").Length > 0);
                 ultima = "Catalogo descomprimido";
 
                 // Reference tables such as brands, categories, companies and currencies are merged
