@@ -593,6 +593,20 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(string.Format("{0:C}", 20000m), Campo<Label>(detalle, "lblDepositos").Text);
             Assert.Equal(string.Format("{0:C}", 3750m), Campo<Label>(detalle, "lblEfectivo").Text);
             Assert.True(Campo<Button>(detalle, "btnInformarDeposito").Visible);
+
+            // Another deposit informed from here keeps the ticked one and its total.
+            new Dialogos(deposito =>
+            {
+                Campo<ucNumero>(deposito, "ucImporte").Text = "1000";
+                Campo<ucNumero>(deposito, "ucBanco").Text = "007";
+                Campo<TextBox>(deposito, "txtNumero").Text = "DEP-3";
+                deposito.BeginInvoke(new MethodInvoker(() => Campo<Button>(deposito, "btnAceptar").PerformClick()));
+                return DialogResult.None;
+            }).Ejecutar(() => Campo<Button>(detalle, "btnInformarDeposito").PerformClick());
+
+            Assert.Equal(2, vista.DepositosInformados.Count);
+            Assert.Equal(string.Format("{0:C}", 20000m), Campo<Label>(detalle, "lblDepositos").Text);
+            Assert.Equal(string.Format("{0:C}", 3750m), Campo<Label>(detalle, "lblEfectivo").Text);
         }
 
         [FactBaseDatos]

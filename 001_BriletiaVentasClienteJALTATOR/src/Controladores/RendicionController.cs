@@ -70,10 +70,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
             // Recibos sin rendir
             json = servicio.ObtenerRecibosSinRendir(usuario.Id.Value, usuario.Email);
             List<Recibo> recibos = JsonConvert.DeserializeObject<List<Recibo>>(json);
-            // Receipts are filtered to the company client-side and sorted by issue date. The
-            // filter reads r.OrdenPago.Cliente without a null check, while the projection below
-            // does check for null.
-            MyView.RecibosSinRendir = recibos.Where(r => r.OrdenPago.Cliente.EmpresaID == MyView.EmpresaID).OrderBy(r => r.FechaEmision).Select(r => new ReciboDTO
+            // Receipts are filtered to the company client-side and sorted by issue date. Receipts
+            // without a payment order or client are left out by the filter.
+            MyView.RecibosSinRendir = recibos.Where(r => r.OrdenPago != null && r.OrdenPago.Cliente != null && r.OrdenPago.Cliente.EmpresaID == MyView.EmpresaID).OrderBy(r => r.FechaEmision).Select(r => new ReciboDTO
                 {
                     FechaEmision = r.FechaEmision,
                     Importe = r.Importe,
@@ -143,8 +142,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
             MyView.TotalDepositosInformadosSeleccionados = 0;
 
             // Restores the selection by ValorOrdenPagoID, so deposits that no longer come back
-            // from the service simply drop out of the selection. The selected total is left at
-            // zero and is not recomputed here.
+            // from the service simply drop out of the selection. The selected total is then
+            // recomputed from the restored selection.
             foreach (DepositoInformadoDTO deposito in MyView.DepositosInformados)
             {
                 if (SeleccionarDepositosInformados.Contains(deposito.ValorOrdenPagoID))
@@ -152,6 +151,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                     deposito.Rendir = true;
                 }
             }
+            MyView.TotalDepositosInformadosSeleccionados = MyView.DepositosInformados.Where(d => d.Rendir).Select(d => d.Importe).Sum();
 
             return Recalcular(MyView);
         }
