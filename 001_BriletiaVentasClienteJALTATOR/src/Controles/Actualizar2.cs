@@ -272,6 +272,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 // that row as "Error...".
                 this.Cursor = System.Windows.Forms.Cursors.Default;
                 Log.LogError(Name, ex);
+                btnActualizar.Enabled = true;
 
                 MessageBox.Show(Configuracion.GetExcepcionInfo(ex), "Descarga", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // SHOW_LOGIN in the SOAP message makes this clear the session token and run the
@@ -290,6 +291,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             }
             catch (Exception ex)
             {
+                btnActualizar.Enabled = true;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -360,6 +362,12 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
         CambiarEstadoItem("Clientes", "Procesando...", e.Result.Length);
         string f = e.Result;
         DataSet ds = JsonConvert.DeserializeObject<DataSet>(f);
+        if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Columns.Count == 0)
+        {
+            CambiarEstadoItem("Clientes", "Finalizado...", e.Result.Length);
+            AnalizarAvance();
+            return;
+        }
         ds.Tables[0].Columns["A"].ColumnName = "ClienteID";
         ds.Tables[0].Columns["B"].ColumnName = "Codigo";
         ds.Tables[0].Columns["C"].ColumnName = "RazonSocial";
@@ -819,9 +827,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
         /// </summary>
         void bwClientes_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // If DoWork threw, reading e.Result raises the stored exception instead of returning
-            // false.
-            if ((bool)e.Result)
+            // If DoWork threw, the exception is in e.Error and e.Result is not read.
+            if (e.Error == null && (bool)e.Result)
             {
                 // The bytes value is 0, so the size written when the download finished stays in
                 // the Bytes column.
@@ -862,7 +869,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         void bwArticulos_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result)
+            if (e.Error == null && (bool)e.Result)
             {
                 CambiarEstadoItem("Artículos", "Finalizado...", 0);
             }
@@ -896,7 +903,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         void bwOriginales_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result)
+            if (e.Error == null && (bool)e.Result)
             {
                 CambiarEstadoItem("Números originales de artículos (Números de búsqueda)", "Finalizado...", 0);
             }
@@ -930,7 +937,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         void bwClavesBusqueda_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result)
+            if (e.Error == null && (bool)e.Result)
             {
                 CambiarEstadoItem("Claves de artículos (Tags de búsqueda)", "Finalizado...", 0);
             }
@@ -964,7 +971,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         void bwOfertas_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result)
+            if (e.Error == null && (bool)e.Result)
             {
                 CambiarEstadoItem("Ofertas", "Finalizado...", 0);
             }
@@ -999,7 +1006,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         void bwNovedades_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result)
+            if (e.Error == null && (bool)e.Result)
             {
                 CambiarEstadoItem("Nuevos Lanzamientos (Novedades)", "Finalizado...", 0);
             }
@@ -1033,7 +1040,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         void bwArticulosModelos_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result)
+            if (e.Error == null && (bool)e.Result)
             {
                 CambiarEstadoItem("Relación con Modelos", "Finalizado...", 0);
             }
@@ -1067,7 +1074,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         void bwArticulosRubros_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result)
+            if (e.Error == null && (bool)e.Result)
             {
                 CambiarEstadoItem("Relación con rubros", "Finalizado...", 0);
             }
@@ -1178,6 +1185,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             int contador1 = 0;
             int contador2 = 0;
             int contador3 = 0;
+            int contador4 = 0;
 
             foreach (ListViewItem item in lstProceso.Items)
             {
@@ -1192,11 +1200,11 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                     case "Finalizado...":
                         contador3 = contador3 + 1;
                         break;
-                    // A failed item counts as finished, so the run completes and shows the success
-                    // message even if some items ended in "Error...". For example, 17 finished
-                    // plus 1 error gives 18.
+                    // A failed item is counted apart, so the run completes but the catalogue is
+                    // not recorded as updated when some items ended in "Error...". For example,
+                    // 17 finished plus 1 error gives 18.
                     case "Error...":
-                        contador3 = contador3 + 1;
+                        contador4 = contador4 + 1;
                         break;
                     default:
                         break;
@@ -1205,7 +1213,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
             // The test is for exactly 18. With more rows in the list, the total could pass 18
             // without ever equalling it, and the completion block would not run.
-            if (contador3 == 18)
+            if (contador3 + contador4 == 18)
             {
                 lblAvance.Text = ("Finalizado");
 
@@ -1216,7 +1224,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 // is swallowed, so the success message still appears.
                 try
                 {
-                    Briletia.Ventas.Cliente.JALTATOR.Helper.Globales.RegistrarCatalogoActualizado();
+                    if (contador4 == 0)
+                        Briletia.Ventas.Cliente.JALTATOR.Helper.Globales.RegistrarCatalogoActualizado();
                     Briletia.Ventas.Cliente.JALTATOR.Helper.Globales.ResetProductoActivos();
                     Briletia.Ventas.Cliente.JALTATOR.Helper.Globales.ResetProductoNuevos();
                     Briletia.Ventas.Cliente.JALTATOR.Helper.Globales.ResetProductoEnOferta();
@@ -1227,7 +1236,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 }
                 catch { }
 
-                MessageBox.Show("El Proceso de Actualización finalizó con exito.", "Actualización del Catálogo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(contador4 == 0 ? "El Proceso de Actualización finalizó con exito." : "El Proceso de Actualización finalizó con errores.", "Actualización del Catálogo", MessageBoxButtons.OK, contador4 == 0 ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
             }
             else
             {
