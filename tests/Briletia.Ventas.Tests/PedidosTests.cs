@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -209,6 +210,21 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(2, Campo<DataGridView>(carrito, "dgvArticulos").RowCount);
             Assert.Equal("", codigo.Text);
             Assert.False(Campo<Button>(carrito, "btnAddItem").Enabled);
+
+            // An article whose units per pack are not set is taken as one unit per pack.
+            using (SqlCeConnection cnn = new SqlCeConnection(DataHelper.ConnectionString()))
+            {
+                cnn.Open();
+                new SqlCeCommand("update Articulo set UnidadxBulto = null where ArticuloID = 104", cnn).ExecuteNonQuery();
+            }
+            codigo.Text = "AM-4001";
+            Evento(codigo, "OnLeave", EventArgs.Empty);
+            Campo<NumericUpDown>(carrito, "numCantidad").Value = 3;
+            Dialogos dialogos = Dialogos.Responder(() => Campo<Button>(carrito, "btnAddItem").PerformClick());
+
+            Assert.Empty(dialogos.Mensajes);
+            Assert.Equal(3, PedidoHelper.GetCarroCompra(1, 101, 104, 0).Cantidad);
+            Assert.Equal(3, Campo<DataGridView>(carrito, "dgvArticulos").RowCount);
         }
 
         [FactBaseDatos]

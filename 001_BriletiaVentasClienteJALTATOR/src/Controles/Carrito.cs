@@ -259,12 +259,12 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                     }
 
                     // Compruebo si la cantidad ingresada es compatible con la unidad x bulto
-                    int unidRestantexBulto = Convert.ToInt32((articulo.UnidadxBulto).Value);
+                    int unidRestantexBulto = Convert.ToInt32(articulo.UnidadxBulto.GetValueOrDefault(1));
                     int resto = 0;
                     // Same round-up as CantidadAjustada: 213 with 5 per pack has remainder 3, so
-                    // the quantity becomes 213 + 5 - 3 = 215. UnidadxBulto is read with .Value, so
-                    // an article without units per pack throws here, and a value of zero makes
-                    // DivRem throw; both end in the catch below.
+                    // the quantity becomes 213 + 5 - 3 = 215. An article without units per pack
+                    // is taken as 1, as in the lookup, and a value of zero makes DivRem throw,
+                    // which ends in the catch below.
                     Math.DivRem(cantidadIngresada, unidRestantexBulto, out resto);  // 213/5 = val = 42; resto 3
 
                     if (resto != 0)
@@ -614,9 +614,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
 
         private void CargarPedidos()
         {
-            // A null SelectedValue is not equal to 0 in a lifted comparison, so a null client
-            // takes this branch and .Value throws; only an explicit 0 clears the grid.
-            if (ucClientes1.SelectedValue != 0)
+            // Only a client that is set and not 0 loads its cart; a null or 0 client clears the
+            // grid.
+            if (ucClientes1.SelectedValue.HasValue && ucClientes1.SelectedValue != 0)
             {
                 // si estoy viendo un pedido, muestro los items del pedido 
                 List<CarroCompraItemDTO> lista = PedidoHelper.Carrito((int)Globales.UsuarioLogueado.Id, ucClientes1.SelectedValue.Value);
@@ -1027,7 +1027,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
         {
             // A right-click moves the current cell to the clicked row first, so the context menu's
             // Quitar acts on that row and not on the previously selected one.
-            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {                
                 dgvArticulos.CurrentCell = dgvArticulos.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 dgvArticulos.Rows[e.RowIndex].Selected = true;

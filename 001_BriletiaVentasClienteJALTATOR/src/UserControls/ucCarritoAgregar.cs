@@ -61,7 +61,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
                 // the quantity changes. The -= before += keeps at most one subscription across
                 // repeated loads.
                 this.numCantidad.ValueChanged -= new System.EventHandler(this.numCantidad_ValueChanged);
-                unixbultoSeleccionada = oArticulo.UnidadxBulto.Value;
+                unixbultoSeleccionada = oArticulo.UnidadxBulto.GetValueOrDefault(1);
                 numCantidad.Increment = unixbultoSeleccionada;
                 // Minimum is set before Value because NumericUpDown throws when Value falls
                 // outside Minimum..Maximum. The minimum is one whole pack.

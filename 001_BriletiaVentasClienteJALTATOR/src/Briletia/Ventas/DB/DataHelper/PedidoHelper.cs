@@ -77,7 +77,7 @@ namespace Briletia.Ventas.DB.DataHelper
                             itemDTO.PrecioLista = (decimal) item.Articulo.PrecioMinorista;
                             itemDTO.CarroCompraID = item.CarroCompraID;
                             itemDTO.ClienteCodigo = cliente.Codigo;
-                            itemDTO.UxB = (int) item.Articulo.UnidadxBulto;
+                            itemDTO.UxB = item.Articulo.UnidadxBulto.GetValueOrDefault(1);
                             itemDTO.ConsultaDisponibilidadID = item.ConsultaDisponibilidadID;
 
 
