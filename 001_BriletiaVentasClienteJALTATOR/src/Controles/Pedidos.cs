@@ -520,9 +520,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             }
             catch (Exception ex)
             {
-                lblConsultandoDisponibilidad.Visible = false;
-                picCargandoDisponibilidad.Visible = false;
                 Log.LogError(Name + ".bgConsultarDisponibilidad_DoWork()", ex);
+                SetDisponibilidad(null, 0);
             }
 
         }
