@@ -83,7 +83,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR
                     cnn = new SqlCeConnection(DataHelper.ConnectionString());
                     cnn.Open();
                     string strInsert = "INSERT INTO CtaCteCLIENTE (CtaCteClienteID, Fecha, ClienteID, EmpresaID, TipoComprobante, Numero, Total, Saldo, Descuento, Vencimiento, Nota, CodigoComprobante) VALUES (@CtaCteClienteID, @Fecha, @ClienteID, @EmpresaID, @TipoComprobante, @Numero, @Total, @Saldo, @Descuento, @Vencimiento, @Nota, @CodigoComprobante);";
-                    string strUpdate = "update cliente set CtaCteClienteID = @CtaCteClienteID , Fecha = @Fecha, ClienteID = @ClienteID, EmpresaID = @EmpresaID, TipoComprobante = @TipoComprobante, Numero = @Numero, Total = @Total, Saldo = @Saldo, Descuento = @Descuento, Vencimiento = @Vencimiento, Nota = @Nota, CodigoComprobante = @CodigoComprobante where CtaCteClienteID = @CtaCteClienteID";
+                    string strUpdate = "update CtaCteCliente set CtaCteClienteID = @CtaCteClienteID , Fecha = @Fecha, ClienteID = @ClienteID, EmpresaID = @EmpresaID, TipoComprobante = @TipoComprobante, Numero = @Numero, Total = @Total, Saldo = @Saldo, Descuento = @Descuento, Vencimiento = @Vencimiento, Nota = @Nota, CodigoComprobante = @CodigoComprobante where CtaCteClienteID = @CtaCteClienteID";
                     
                     // The delete runs before the existing IDs are read.
                     SqlCeCommand cmdI = new SqlCeCommand("delete CtaCteCliente ", cnn);
