@@ -145,6 +145,11 @@ namespace Fenrora.Actualizador.DB
             {
                 sqlCommand.CommandText = "UPDATE SYSTEMPARAMETERS SET VALOR='" + version.ToString() + "' WHERE CODIGO='SLAX_DBVERSION'";
             }
+            else
+            {
+                sqlCommand.CommandText = "INSERT INTO SYSTEMPARAMETERS (PARAMETERID, CODIGO, VALOR) SELECT COALESCE(MAX(PARAMETERID), 0) + 1, 'SLAX_DBVERSION', @VALOR FROM SYSTEMPARAMETERS";
+                sqlCommand.Parameters.AddWithValue("@VALOR", version.ToString());
+            }
             sqlCommand.ExecuteNonQuery();
             sqlConnection.Close();
             sqlConnection.Dispose();
