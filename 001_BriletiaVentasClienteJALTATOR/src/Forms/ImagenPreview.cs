@@ -120,8 +120,11 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
                     this.CONEXION_OK = false;
                     // Clearing Tag keeps the same path from matching in RefreshImageOnline, so it
                     // is requested again once the service returns.
-                    this.picImagen.ImageLocation = "";
-                    this.picImagen.Tag = "";
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        this.picImagen.ImageLocation = "";
+                        this.picImagen.Tag = "";
+                    });
                     this.SetLabelSinConexion(true);
                 }
 
@@ -144,8 +147,17 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
                         try
                         {
                             image = new System.IO.MemoryStream(imageBuffer);
-                            this.picImagen.Image = System.Drawing.Image.FromStream(image);
-                            this.picImagen.Tag = this.WORK_ARGUMENT.ImagePath;
+                            System.Drawing.Image bitmap;
+                            using (System.Drawing.Image decoded = System.Drawing.Image.FromStream(image))
+                            {
+                                bitmap = new System.Drawing.Bitmap(decoded);
+                            }
+                            string imagePath = this.WORK_ARGUMENT.ImagePath;
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                this.picImagen.Image = bitmap;
+                                this.picImagen.Tag = imagePath;
+                            });
                             isError = false;
                         }
                         catch (Exception exImage)
@@ -163,8 +175,11 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
 
                 if (isError)
                 {
-                    this.picImagen.Image = Properties.Resources.errorImage;
-                    this.picImagen.Tag = "";
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        this.picImagen.Image = Properties.Resources.errorImage;
+                        this.picImagen.Tag = "";
+                    });
                 }
             }
         }
