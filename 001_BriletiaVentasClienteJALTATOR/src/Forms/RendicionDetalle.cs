@@ -204,10 +204,18 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
         {
             // The control holds a double and the view holds a decimal. MostrarTotales then
             // rewrites the box with the amount the controller kept.
-            this.View = Utils.ActionResultToView<RendicionView>(this.Controller.ModificarRetencionACuenta((decimal)ucAdelanto.Valor, this.View));
+            try
+            {
+                this.View = Utils.ActionResultToView<RendicionView>(this.Controller.ModificarRetencionACuenta((decimal)ucAdelanto.Valor, this.View));
 
-            this.ucAdelanto.TextAlign = HorizontalAlignment.Right;
-            this.MostrarTotales();
+                this.ucAdelanto.TextAlign = HorizontalAlignment.Right;
+                this.MostrarTotales();
+            }
+            catch (Exception ex)
+            {
+                Briletia.Ventas.Cliente.JALTATOR.Utiles.Log.LogError(this.Name + ".ucAdelanto_Leave()", ex);
+                MessageBox.Show("Se produjo un error al intentar calcular la rendición.", "Briletia Ventas", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void ucAdelanto_Enter(object sender, EventArgs e)
