@@ -78,7 +78,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Forms
                     else
                     {
                         result = MessageBox.Show("Atencion! Va a modificar el cliente con el que está trabajando. ¿Está Seguro?", "Cambio Cliente", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                        if (result == DialogResult.Yes)
+                        if (result == DialogResult.Yes && ucClientes1.SelectedValue.HasValue && Convert.ToInt32(ucClientes1.SelectedValue.Value) != 0)
                         {
                             // Lo borra
                             Globales.ClientesPedidos.RemoveAll(cp => cp.EmpresaID == Convert.ToInt32(cboEmpresas.SelectedValue));
