@@ -296,7 +296,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
                         ConCatalogo = new SqlCeConnection(DataHelper.ConnectionString());
                         ConCatalogo.Open();
 
-                        string SQLUpdate = "UPDATE SystemParameters set Codigo = @Codigo, DESCRIPCION = @DESCRIPCION, Valor = @Valor WHERE ParameterID = @ParameterID";
+                        string SQLUpdate = "UPDATE SystemParameters set ParameterID = @ParameterID, DESCRIPCION = @DESCRIPCION, Valor = @Valor WHERE Codigo = @Codigo";
                         string SQLInsert = "INSERT INTO SystemParameters (ParameterID, Codigo, DESCRIPCION, Valor) VALUES (@ParameterID, @Codigo, @DESCRIPCION, @Valor)";
 
                         SqlCeCommand cmd = new SqlCeCommand("", ConCatalogo);

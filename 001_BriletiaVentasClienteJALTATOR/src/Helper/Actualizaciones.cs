@@ -1123,7 +1123,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                         conn = new SqlCeConnection(DataHelper.ConnectionString());
                         conn.Open();
 
-                        string strUpdate = "UPDATE SystemParameters set Codigo = @Codigo, DESCRIPCION = @DESCRIPCION, Valor = @Valor WHERE ParameterID = @ParameterID";
+                        string strUpdate = "UPDATE SystemParameters set ParameterID = @ParameterID, DESCRIPCION = @DESCRIPCION, Valor = @Valor WHERE Codigo = @Codigo";
                         string strInsert = "INSERT INTO SystemParameters (ParameterID, Codigo, DESCRIPCION, Valor) VALUES (@ParameterID, @Codigo, @DESCRIPCION, @Valor)";
 
                         SqlCeCommand cmd = new SqlCeCommand("", conn);
