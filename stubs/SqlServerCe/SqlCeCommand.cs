@@ -32,6 +32,12 @@ namespace System.Data.SqlServerCe
             Connection = connection;
         }
 
+        // SQLite runs every command of the connection in the transaction that is open on it.
+        public SqlCeCommand(string commandText, SqlCeConnection connection, SqlCeTransaction transaction)
+            : this(commandText, connection)
+        {
+        }
+
         public SqlCeConnection Connection { get; set; }
 
         public string CommandText { get; set; }

@@ -34,6 +34,11 @@ namespace System.Data.SqlServerCe
             conexion.Dispose();
         }
 
+        public SqlCeTransaction BeginTransaction()
+        {
+            return new SqlCeTransaction(conexion.BeginTransaction());
+        }
+
         public SqlCeCommand CreateCommand()
         {
             return new SqlCeCommand(null, this);

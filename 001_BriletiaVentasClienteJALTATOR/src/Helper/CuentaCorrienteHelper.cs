@@ -119,17 +119,18 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
 
                 conn = new SqlCeConnection(DataHelper.ConnectionString());
                 conn.Open();
+                SqlCeTransaction transaccion = conn.BeginTransaction();
 
                 var queryString = "INSERT INTO CtaCteCLIENTE (CtaCteClienteID, Fecha, ClienteID, EmpresaID, TipoComprobante, Numero, Total, Saldo, Descuento, Vencimiento, Nota, CodigoComprobante) VALUES (@CtaCteClienteID, @Fecha, @ClienteID, @EmpresaID, @TipoComprobante, @Numero, @Total, @Saldo, @Descuento, @Vencimiento, @Nota, @CodigoComprobante);";
                 // Rows are removed by the requested clienteID, but each inserted row takes
                 // ClienteID from the server data; the two must agree for the next refresh to clear
                 // them.
-                SqlCeCommand command = new SqlCeCommand("delete CtaCteCliente where clienteID=@ClienteID", conn);
+                SqlCeCommand command = new SqlCeCommand("delete CtaCteCliente where clienteID=@ClienteID", conn, transaccion);
                 command.Parameters.Add("@ClienteID", SqlDbType.Int).Value = clienteID;
                 command.ExecuteNonQuery();
 
 
-                command = new SqlCeCommand(queryString, conn);
+                command = new SqlCeCommand(queryString, conn, transaccion);
                 // Parameters are declared once with fixed types and sizes and then prepared, so
                 // each row only swaps values. Text longer than the sizes declared here would not
                 // fit.
@@ -169,6 +170,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
 
 
 
+                transaccion.Commit();
                 command.Dispose();
                 conn.Close();
             }
