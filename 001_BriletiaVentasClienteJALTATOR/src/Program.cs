@@ -149,7 +149,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR
                                 Splash.MostrarInfo("Buscando actualizaciones...");
                                 bool forzarActualizacion = Briletia.Ventas.Cliente.JALTATOR.Utiles.Diagnostico.SeNecesitaForzarActualizacion();
                                 string EntryPoint = System.Reflection.Assembly.GetExecutingAssembly().ManifestModule.Name;
-                                FileVersionInfo fileInfo = FileVersionInfo.GetVersionInfo(EntryPoint);
+                                FileVersionInfo fileInfo = FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location);
                                 actualizador.Proxy = BriletiaJALTATORControlador.ObtenerProxy(BriletiaJALTATORSesionView);
                                 if (forzarActualizacion || actualizador.HayActualizacion(fileInfo.FileVersion, EntryPoint.Substring(0, EntryPoint.Length - 4)))
                                 {

@@ -19,7 +19,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
         {
             get
             {
-                string fullExePath = System.Reflection.Assembly.GetExecutingAssembly().ManifestModule.Name;
+                string fullExePath = System.Reflection.Assembly.GetExecutingAssembly().Location;
                 return System.Diagnostics.FileVersionInfo.GetVersionInfo(fullExePath).FileVersion;
             }
         }

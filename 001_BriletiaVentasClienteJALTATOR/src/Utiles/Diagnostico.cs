@@ -138,7 +138,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Utiles {
                 if (ultimaActualizacionCatalogo != null) dt.Rows.Add("Catalogo.LastUpdate", String.Format("{0:dd/MM/yyyy HH:mm:ss}", ultimaActualizacionCatalogo.Value));
                 dt.Rows.Add("Info.Exists", File.Exists(dir.FullName + "//info.xml"));
 
-                dt.Rows.Add("App.Version", FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().ManifestModule.Name).FileVersion);
+                dt.Rows.Add("App.Version", FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).FileVersion);
                 dt.Rows.Add("App.FullPath", dir.FullName);
 
                 var count = 0;

@@ -179,10 +179,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Utiles {
 		/// Returns the Application Version.
 		/// </summary>
 		public static string VersionBriletia() {
-			// Returns an empty string instead of throwing when the version cannot be read. The
-			// manifest module name is resolved against the current directory.
+			// Returns an empty string instead of throwing when the version cannot be read.
 			try {
-				var filePath = System.Reflection.Assembly.GetExecutingAssembly().ManifestModule.Name;
+				var filePath = System.Reflection.Assembly.GetExecutingAssembly().Location;
 				var currentProcess = System.Diagnostics.FileVersionInfo.GetVersionInfo(filePath);
 				return  currentProcess.FileVersion;
 			} catch {

@@ -69,7 +69,7 @@ namespace Fenrora.Actualizador.DB
         private void ObtenerActualizacion()
         {
             string listEntryAssemblyName = Assembly.GetExecutingAssembly().ManifestModule.Name;
-            FileVersionInfo processorVersion = FileVersionInfo.GetVersionInfo(listEntryAssemblyName);
+            FileVersionInfo processorVersion = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
             //Obtengo version actual de la base de datos
             this.ObtenerVersionActual();
             Briletia.Ventas.Cliente.JALTATOR.Actualizador.Actualizador actualizador = new Briletia.Ventas.Cliente.JALTATOR.Actualizador.Actualizador();
