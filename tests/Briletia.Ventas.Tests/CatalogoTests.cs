@@ -234,6 +234,15 @@ namespace Briletia.Ventas.Tests
                 Assert.Equal(@"Imagenes\1\FR-1001.png", pic.Tag);
                 Assert.Equal(240, pic.Image.Width);
                 Assert.Contains(imagen.Controls.Find("lblDescripcion", true), c => c.Text == "FR-1001 - Pastillas de freno delanteras");
+                imagen.Size = new System.Drawing.Size(520, 430);
+                imagen.Close();
+            }
+            // The window opens again with the size it was closed with.
+            using (ImagenPreview imagen = new ImagenPreview(101, null))
+            {
+                imagen.Show();
+                Assert.Equal(new System.Drawing.Size(520, 430), imagen.Size);
+                imagen.Close();
             }
 
             ArticuloViewDetalle detalle = new ArticuloControlador().ObtenerDetalle(101);

@@ -71,7 +71,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
                     }
                 }
             }
-            catch { custom = null; }
+            catch { }
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
             if (custom != null)
             {
                 var lines = custom.Select(kvp => kvp.Key + "=" + kvp.Value).ToArray();
-                File.WriteAllLines("custom-" + generalOuser + ".ini", lines);
+                File.WriteAllLines("custom-" + generalOuser + ".ini", lines, Encoding.UTF8);
             }
         }
 
