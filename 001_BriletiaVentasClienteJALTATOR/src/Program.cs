@@ -112,8 +112,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR
 
                     if (System.IO.File.Exists(sFileActualizadorNuevo))
                     {
-                        FileVersionInfo fileVersionActual = System.Diagnostics.FileVersionInfo.GetVersionInfo("Fenrora.Actualizador.exe");
-                        FileVersionInfo fileVersionNuevo = System.Diagnostics.FileVersionInfo.GetVersionInfo("Fenrora.Actualizador.New.exe");
+                        FileVersionInfo fileVersionActual = System.Diagnostics.FileVersionInfo.GetVersionInfo(sFileActualizadorActual);
+                        FileVersionInfo fileVersionNuevo = System.Diagnostics.FileVersionInfo.GetVersionInfo(sFileActualizadorNuevo);
 
                         if (fileVersionActual.FileVersion != fileVersionNuevo.FileVersion)
                         {
