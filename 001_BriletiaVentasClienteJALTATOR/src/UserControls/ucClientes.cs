@@ -23,7 +23,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
         /// discarded.
         /// </summary>
         public LogErrorDelegate LogErrorMethod;
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         [Description("True para que en caso que al cargar el combo haya solo un cliente, este quede seleccionado")]
         [Category("Configuracion")]
         [Browsable(true)]
