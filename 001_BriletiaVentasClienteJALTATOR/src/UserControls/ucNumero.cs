@@ -199,7 +199,13 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
                 // Padding runs after formatting, so any thousands separators or symbols count
                 // toward MaxLength; with MaxLength 6, "42" becomes "000042".
                 if (_completarCerosAIzquierda && !string.IsNullOrEmpty(this.Text) && this.MaxLength > 0)
-                    this.Text = this.Text.PadLeft(this.MaxLength, '0');
+                {
+                    string neg = NumberFormatInfo.CurrentInfo.NegativeSign;
+                    if (this.Text.StartsWith(neg))
+                        this.Text = neg + this.Text.Substring(neg.Length).PadLeft(this.MaxLength - neg.Length, '0');
+                    else
+                        this.Text = this.Text.PadLeft(this.MaxLength, '0');
+                }
             }
             else
                 this.Focus();
@@ -403,6 +409,12 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
                 else if (_simbolo == SIMBOLO.Porcentaje)
                 {
                     string txt = this.Text.Replace(NumberFormatInfo.CurrentInfo.PercentSymbol, "").Trim();
+                    if(!string.IsNullOrEmpty(txt))
+                        ret = Int32.Parse(txt, NumberStyles.Number);
+                }
+                else if (_simbolo == SIMBOLO.Personalizado)
+                {
+                    string txt = string.IsNullOrEmpty(_simboloPersonalizado) ? this.Text : this.Text.Replace(_simboloPersonalizado, "").Trim();
                     if(!string.IsNullOrEmpty(txt))
                         ret = Int32.Parse(txt, NumberStyles.Number);
                 }
