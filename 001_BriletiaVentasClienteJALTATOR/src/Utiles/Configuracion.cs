@@ -69,7 +69,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Utiles
             if (ex.GetType().ToString() == "System.Web.Services.Protocols.SoapException")
             {
                 SoapException smpex = (SoapException)ex;
-                if (!string.IsNullOrEmpty(smpex.Detail.InnerText))
+                if (smpex.Detail != null && !string.IsNullOrEmpty(smpex.Detail.InnerText))
                 {
                     sInfo = smpex.Detail.InnerText;
                 }
