@@ -20,8 +20,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Utiles {
 
         /// <summary>
         /// Builds the same text as CopyToClipboard but with repeated string concatenation, so it is
-        /// slower on large grids. It sorts the indices only for the data rows, so the headers
-        /// follow the order given while the values follow ascending order.
+        /// slower on large grids. It sorts the indices, so both the headers and the values follow
+        /// ascending column order.
         /// </summary>
         public static void CopyToClipboard_Lento(DataGridView grid, List<int> listaIndices) {
             try {
@@ -61,6 +61,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Utiles {
                     }
                 } else {
                     //Los header texts
+                    listaIndices = listaIndices.OrderBy(i => i).ToList();
                     short e = 0;
                     foreach(var indice in listaIndices) {
                         var i = (short)indice;
