@@ -87,13 +87,14 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Views {
         /// </summary>
         public string ImagenRutaLocal {
             // Returns an empty string unless both the name and the folder are set. A doubled
-            // backslash from a folder that already ends in "\" is reduced to one. This would also
-            // collapse a leading "\\" in a UNC path.
+            // backslash from a folder that already ends in "\" is reduced to one. A leading "\\"
+            // of a UNC path is kept.
             get {
                 string result = "";
                 if(!string.IsNullOrEmpty(ImagenNombre) && !string.IsNullOrEmpty(ImagenDirectorioLocal)) {
                     result = ImagenDirectorioLocal + "\\" + ImagenNombre;
-                    result = result.Replace(@"\\", @"\");
+                    string prefijo = ImagenDirectorioLocal.StartsWith(@"\\") ? @"\" : "";
+                    result = prefijo + result.Replace(@"\\", @"\");
                 }
 
                 return result;
