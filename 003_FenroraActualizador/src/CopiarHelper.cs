@@ -72,7 +72,8 @@ namespace Fenrora.Actualizador
                             CompareFileVersions(file.FullName, sDestino + file.Name) == FileComparison.Newer)
                         {
                             FileInfo fi = new FileInfo(sDestino + file.Name);
-                            File.Copy(fi.FullName, Backup + file.Name, true);
+                            if (!string.IsNullOrEmpty(Backup))
+                                File.Copy(fi.FullName, Backup + file.Name, true);
 
                             WriteLog(string.Format(msgUpdate, file.Name, fi.LastWriteTime.ToString(), file.LastWriteTime.ToString()));
                             File.Copy(file.FullName, sDestino + file.Name, true);
@@ -142,12 +143,18 @@ namespace Fenrora.Actualizador
                             CompareFileVersions(file.FullName, sDestino + file.Name) == FileComparison.Newer)
                         {
                             FileInfo fi = new FileInfo(sDestino + file.Name);
-                            File.Copy(fi.FullName, Backup + _subfolder + "\\" + file.Name, true);
+                            if (!string.IsNullOrEmpty(Backup))
+                                File.Copy(fi.FullName, Backup + _subfolder + "\\" + file.Name, true);
 
                             WriteLog(string.Format(msgUpdate, file.Name, fi.LastWriteTime.ToString(), file.LastWriteTime.ToString()));
                             File.Copy(file.FullName, sDestino + file.Name, true);
                         }
                     }
+                }
+
+                foreach (DirectoryInfo sub in dirInfo.GetDirectories())
+                {
+                    CopySubfolder(_subfolder + "\\" + sub.Name);
                 }
 
             }
