@@ -96,6 +96,8 @@ namespace Fenrora.Actualizador
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                progressBar1.Invoke(new MethodInvoker(delegate() { progressBar1.Visible = false; this.Height = 180; btnCancelar.Enabled = true; btnCancelar.Text = "&Cerrar"; btnProcesar.Enabled = false; }));
+                return;
             }
 
             #region Descarga y actualiza los archivos del servidor
@@ -144,13 +146,13 @@ namespace Fenrora.Actualizador
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.Load(ubicacionActual + "\\" + appName + ".config");
 
-                    foreach (XmlElement xmlItem in xmlDoc.DocumentElement)
+                    foreach (XmlNode xmlItem in xmlDoc.DocumentElement)
                     {
                         if (xmlItem.Name.Equals("appSettings"))
                         {
                             foreach (XmlNode node in xmlItem.ChildNodes)
                             {
-                                if (node.Attributes != null && node.Attributes[0].Value.Equals("UltimaVersion"))
+                                if (node.Attributes != null && node.Attributes.Count > 1 && node.Attributes[0].Value.Equals("UltimaVersion"))
                                 {
                                     node.Attributes[1].Value = versionServidor;
                                     isVersionUpdated = true;
@@ -181,6 +183,7 @@ namespace Fenrora.Actualizador
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                progressBar1.Invoke(new MethodInvoker(delegate() { progressBar1.Visible = false; this.Height = 180; btnCancelar.Enabled = true; btnCancelar.Text = "&Cerrar"; btnProcesar.Enabled = false; }));
             }
             #endregion
         }
