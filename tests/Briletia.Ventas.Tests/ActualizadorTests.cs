@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Briletia.Ventas.Tests
 {
-    /// <summary>The updater (003): J68 start, J69 download and install, J70 CopiarHelper.</summary>
+    /// <summary>The updater (003): its start, the download and install, CopiarHelper.</summary>
     public class ActualizadorTests : IDisposable
     {
         private readonly string raiz = Entorno.CarpetaTemporal();
@@ -71,7 +71,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J68_ConUnProcesoTomaSuNombreYLoCierra()
+        public void ConUnProcesoTomaSuNombreYLoCierra()
         {
             IniciarActualizador();
 
@@ -80,7 +80,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J69_ProcesarDescargaInstalaYReiniciaLaAplicacion()
+        public void ProcesarDescargaInstalaYReiniciaLaAplicacion()
         {
             string release = Path.Combine(raiz, "datos", "Releases", "AppPrueba");
             Directory.CreateDirectory(release);
@@ -96,7 +96,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J70_CopiarHelperReemplazaSoloLoMasNuevoYGuardaLoAnterior()
+        public void CopiarHelperReemplazaSoloLoMasNuevoYGuardaLoAnterior()
         {
             string origen = Path.Combine(raiz, "origen"), destino = Path.Combine(raiz, "destino"), backup = Path.Combine(raiz, "backup");
             Directory.CreateDirectory(origen);

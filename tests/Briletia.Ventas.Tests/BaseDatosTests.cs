@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Briletia.Ventas.Tests
 {
-    /// <summary>The local database (issue 4): J05 catalogue in memory, J32 local current-account password.</summary>
+    /// <summary>The local database: the catalogue in memory, the local current-account password.</summary>
     public class BaseDatosTests
     {
         public BaseDatosTests()
@@ -27,7 +27,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J05_CatalogoEnMemoriaConPreciosConDescuento()
+        public void CatalogoEnMemoriaConPreciosConDescuento()
         {
             Ejecutar("insert into Empresa (EmpresaID, Nombre, Descuento, Incremento) values (1, 'Empresa', 12.5, 10)");
             Ejecutar("insert into Articulo (ArticuloID, EmpresaID, Codigo, Descripcion, PrecioMinorista, IVA) values (7, 1, 'A7', 'Filtro', 100, 21)");
@@ -41,7 +41,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J05_OfertaConDecimalesTrasUnArticuloSinOferta()
+        public void OfertaConDecimalesTrasUnArticuloSinOferta()
         {
             Ejecutar("insert into Empresa (EmpresaID, Nombre, Descuento, Incremento) values (1, 'Empresa', 5, 0)");
             Ejecutar("insert into Articulo (ArticuloID, EmpresaID, Codigo, Descripcion, PrecioMinorista, IVA, UnidadxBulto) values (7, 1, 'A7', 'Filtro', 100, 21, 1)");
@@ -55,7 +55,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J32_ClaveLocalDeCuentaCorriente()
+        public void ClaveLocalDeCuentaCorriente()
         {
             string error;
             Assert.True(SystemParametersHelper.CambiarPasswordCuentaCorriente("", "uno", out error));

@@ -24,9 +24,9 @@ using Utils = Briletia.Ventas.Cliente.JALTATOR.Utiles.Utils;
 namespace Briletia.Ventas.Tests
 {
     /// <summary>
-    /// The catalogue jobs (issue 8) against the server stand-in and its seed (Datos/Catalogo.xml), each on a fresh local database,
-    /// as the salesperson of company 1 (vendedor@example.com): J56 and J57 catalogue download, J08/J09 digital catalogues, J58/J59
-    /// ordering an article, J64 image and detail, J55 sales targets, J35 contact, J61 banner.
+    /// The catalogue against the server stand-in and its seed (Datos/Catalogo.xml), each on a fresh local database,
+    /// as the salesperson of company 1 (vendedor@example.com): catalogue download, digital catalogues,
+    /// ordering an article, image and detail, sales targets, contact, banner.
     /// </summary>
     public class CatalogoTests : IDisposable
     {
@@ -105,7 +105,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J56_DescargarYActualizarElCatalogoYLuegoSoloLoQueCambio()
+        public void DescargarYActualizarElCatalogoYLuegoSoloLoQueCambio()
         {
             Cliente.JALTATOR.Ventas2.Ventas2 ws = new Cliente.JALTATOR.Ventas2.Ventas2();
             string token = Globales.UsuarioLogueado.Token, equipo = Globales.NombreEquipo, version = Globales.AppVersion;
@@ -143,7 +143,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J57_ActualizacionCompletaDelCatalogo()
+        public void ActualizacionCompletaDelCatalogo()
         {
             string avance = "";
             Assert.True(new Catalogo(null).ActualizarCatalogo(m => avance += m + "\n"));
@@ -162,7 +162,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J08_J09_ListarYDescargarLosCatalogosDigitales()
+        public void ListarYDescargarLosCatalogosDigitales()
         {
             Catalogos catalogos = new Catalogos();
             using (Form form = Mostrar(catalogos))
@@ -172,7 +172,7 @@ namespace Briletia.Ventas.Tests
                 Assert.Equal("Catálogo de frenos 2026", Control<Label>(tarjeta, "lblTitulo").Text);
                 Assert.Equal("Repuestos del Norte S.A.", Control<Label>(tarjeta, "lblEmpresa").Text);
 
-                // J09: the card's button hands the server's file to the desktop, which Mono can't ask to open an address: the card says so
+                // the card's button hands the server's file to the desktop, which Mono can't ask to open an address: the card says so
                 Button descargar = Control<Button>(tarjeta, "btnDescargar");
                 Assert.Equal(servidor.UrlBase + "catalogo-frenos.pdf", descargar.Tag);
                 Assert.Equal(new[] { "No se pudo descargar el Archivo" }, Dialogos.Responder(descargar.PerformClick).Mensajes);
@@ -180,7 +180,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J58_PedirUnArticuloEnOfertaAlCarrito()
+        public void PedirUnArticuloEnOfertaAlCarrito()
         {
             CatalogoCompleto();
             ucCarritoAgregar pedir = new ucCarritoAgregar();
@@ -199,7 +199,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J59_ConsultarDisponibilidadSegunElStock()
+        public void ConsultarDisponibilidadSegunElStock()
         {
             CatalogoCompleto();
             ucCarritoAgregar pedir = new ucCarritoAgregar();
@@ -223,7 +223,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J64_ImagenYDetalleDelArticulo()
+        public void ImagenYDetalleDelArticulo()
         {
             CatalogoCompleto();
             using (ImagenPreview imagen = new ImagenPreview(101, null))
@@ -251,7 +251,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J55_ObjetivosDeVentaDelVendedor()
+        public void ObjetivosDeVentaDelVendedor()
         {
             Program.BriletiaJALTATORSesionView = Utils.ActionResultToView<BriletiaJALTATORView>(Program.BriletiaJALTATORSesionController.ObtenerObjetivosVenta(Program.BriletiaJALTATORSesionView));
             Assert.Equal(2, Program.BriletiaJALTATORSesionView.ObjetivosVenta.Count);
@@ -270,7 +270,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J35_InformacionDeContacto()
+        public void InformacionDeContacto()
         {
             // Mono's WebBrowser has no engine and drops the page it is handed: SocialV2 is seen to fetch and hand it over
             // without the error it would log
@@ -283,7 +283,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J61_ElBannerDeOfertasVaALaPaginaDePromociones()
+        public void ElBannerDeOfertasVaALaPaginaDePromociones()
         {
             CatalogoCompleto();
             UcBannerOfertas ofertas = new UcBannerOfertas();

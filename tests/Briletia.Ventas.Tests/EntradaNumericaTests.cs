@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Briletia.Ventas.Tests
 {
-    /// <summary>J63: the validated numeric entry (ucNumero) used for amounts, discounts and quantities.</summary>
+    /// <summary>The validated numeric entry (ucNumero) used for amounts, discounts and quantities.</summary>
     public class EntradaNumericaTests
     {
         private static void Invocar(Control control, string metodo, EventArgs e)
@@ -16,7 +16,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J63_SoloAdmiteNumerosDentroDeSusLimites()
+        public void SoloAdmiteNumerosDentroDeSusLimites()
         {
             ToolStripStatusLabel ayuda = new ToolStripStatusLabel();
             ucNumero numero = new ucNumero { MayorValorAdmitido = 100, CantidadDecimales = 2, Simbolo = ucNumero.SIMBOLO.SinFormato, Ayuda = ayuda };
@@ -43,7 +43,7 @@ namespace Briletia.Ventas.Tests
 
         /// <summary>In es-AR (LANG=es_AR.UTF-8) either decimal key types the comma, and "12,5" reads as twelve and a half.</summary>
         [Fact]
-        public void J63_ComaDecimalDeEsAR()
+        public void ComaDecimalDeEsAR()
         {
             ucNumero numero = new ucNumero { CantidadDecimales = 2, Simbolo = ucNumero.SIMBOLO.Porcentaje };
             KeyPressEventArgs punto = new KeyPressEventArgs('.');

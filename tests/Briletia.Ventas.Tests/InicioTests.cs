@@ -24,9 +24,9 @@ using Program = Briletia.Ventas.Cliente.JALTATOR.Program;
 namespace Briletia.Ventas.Tests
 {
     /// <summary>
-    /// The client's start (issue 7): J01 saved session, J02 update check, J03 end of an update, J04 registration
-    /// and main window, J06 toolbar navigation, J07 home page. The working folder is the folder of the fresh database, where
-    /// the program keeps info.xml; J02 and J03 run the client itself there, as installed.
+    /// The client's start: saved session, update check, end of an update, registration
+    /// and main window, toolbar navigation, home page. The working folder is the folder of the fresh database, where
+    /// the program keeps info.xml; the update check and the end of an update run the client itself there, as installed.
     /// </summary>
     public class InicioTests : IDisposable
     {
@@ -142,7 +142,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J01_ElInicioLeeElUsuarioGuardado()
+        public void ElInicioLeeElUsuarioGuardado()
         {
             BriletiaJALTATORControlador controlador = new BriletiaJALTATORControlador();
             Assert.Null(Utils.ActionResultToView<BriletiaJALTATORView>(controlador.IniciarSesion()).Usuario);
@@ -156,7 +156,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J01_UnInfoXmlDanadoLlevaAlRegistro()
+        public void UnInfoXmlDanadoLlevaAlRegistro()
         {
             File.WriteAllText("info.xml", "<Usuario><Id>siete");
 
@@ -164,7 +164,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J02_ConUnaVersionNuevaEnElServidorIniciaElActualizadorConSuProceso()
+        public void ConUnaVersionNuevaEnElServidorIniciaElActualizadorConSuProceso()
         {
             string release = Path.Combine(datos, "Releases", "Briletia.Ventas.Cliente.JALTATOR");
             Directory.CreateDirectory(release);
@@ -181,7 +181,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J03_TrasActualizarCierraElActualizadorActualizaLaBaseYCambiaElActualizador()
+        public void TrasActualizarCierraElActualizadorActualizaLaBaseYCambiaElActualizador()
         {
             Directory.CreateDirectory(Path.Combine(datos, "Scripts"));
             File.WriteAllText(Path.Combine(datos, "Scripts", "Briletia.Ventas.Cliente.JALTATOR.json"),
@@ -205,7 +205,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J04_ElRegistroGuardaLaSesionYAbreLaVentanaPrincipal()
+        public void ElRegistroGuardaLaSesionYAbreLaVentanaPrincipal()
         {
             Dialogos dialogos = Registrar("C-1001", "20-12345678-6", "cliente@example.com");
 
@@ -221,7 +221,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J04_SinEmailOConUnNumeroDeOtroCuitNoSeRegistra()
+        public void SinEmailOConUnNumeroDeOtroCuitNoSeRegistra()
         {
             Assert.Equal(new[] { "Debe ingresar su email." }, Registrar("C-1001", "20-12345678-6", " ").Mensajes);
             Assert.Equal(new[] { "El número de cliente o vendedor y el CUIT no corresponden a un cliente ni a un vendedor de la empresa elegida." },
@@ -230,7 +230,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [Fact]
-        public void J04_SinUnUnicoUsuarioElRegistroNoSeGuarda()
+        public void SinUnUnicoUsuarioElRegistroNoSeGuarda()
         {
             DataSet ds = new DataSet();
             ds.Tables.Add("Usuario");
@@ -240,7 +240,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J06_CadaEntradaDeLaBarraAbreSuPantalla()
+        public void CadaEntradaDeLaBarraAbreSuPantalla()
         {
             Registrar("V01", "27-23456789-1", "vendedor@example.com");
             MethodInfo clic = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -278,7 +278,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J07_LaPaginaDeInicioMuestraContadoresAvisoBannerYEnlaces()
+        public void LaPaginaDeInicioMuestraContadoresAvisoBannerYEnlaces()
         {
             Directory.CreateDirectory(Path.Combine(datos, "www"));
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Imagenes", "banner.png"));

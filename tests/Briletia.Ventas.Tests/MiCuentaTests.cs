@@ -26,8 +26,8 @@ using Program = Briletia.Ventas.Cliente.JALTATOR.Program;
 namespace Briletia.Ventas.Tests
 {
     /// <summary>
-    /// The account (issue 10): J25-J31 and J33 on the "Mi Cuenta" screen, J34 the current account, J66 the diagnostics sent at
-    /// registration (J32 is in BaseDatosTests). Each test registers cliente@example.com (client C-1001 of company 1; the seed
+    /// The account: the "Mi Cuenta" screen, the current account, the diagnostics sent at
+    /// registration (the local password is in BaseDatosTests). Each test registers cliente@example.com (client C-1001 of company 1; the seed
     /// also gives it client 201 of company 2) on a fresh database, whose folder is the program's (its exe and info.xml).
     /// The dialogs and message boxes the screen opens are answered by Dialogos.
     /// </summary>
@@ -178,7 +178,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J25_MisDatosYMisRegistraciones()
+        public void MisDatosYMisRegistraciones()
         {
             MiCuenta cuenta = MostrarMiCuenta();
 
@@ -190,7 +190,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J26_RegistrarseComoClienteDeOtraEmpresa()
+        public void RegistrarseComoClienteDeOtraEmpresa()
         {
             MiCuenta cuenta = MostrarMiCuenta();
             Control<ComboBox>(cuenta, "cboEmpresas").SelectedValue = "3";
@@ -209,7 +209,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J26_SinNumeroDeClienteNoSeRegistra()
+        public void SinNumeroDeClienteNoSeRegistra()
         {
             MiCuenta cuenta = MostrarMiCuenta();
             Control<ComboBox>(cuenta, "cboEmpresas").SelectedValue = "3";
@@ -238,7 +238,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J27_DescuentoEditadoEnLaGrilla()
+        public void DescuentoEditadoEnLaGrilla()
         {
             MiCuenta cuenta = MostrarMiCuenta();
 
@@ -270,7 +270,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J27_UnDescuentoMayorQueCienNoSeAcepta()
+        public void UnDescuentoMayorQueCienNoSeAcepta()
         {
             MiCuenta cuenta = MostrarMiCuenta();
 
@@ -282,7 +282,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J28_ObtenerYCambiarLaClaveDelServicio()
+        public void ObtenerYCambiarLaClaveDelServicio()
         {
             MiCuenta cuenta = MostrarMiCuenta();
             int correos = servidor.Tabla("Correo").Rows.Count;
@@ -316,7 +316,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J28_ConLaClaveActualEquivocadaNoSeCambia()
+        public void ConLaClaveActualEquivocadaNoSeCambia()
         {
             MiCuenta cuenta = MostrarMiCuenta();
             InicioTests.IniciarSesion("cliente123");
@@ -332,7 +332,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J29_OlvideMiClave()
+        public void OlvideMiClave()
         {
             MiCuenta cuenta = MostrarMiCuenta();
             InicioTests.IniciarSesion("cliente123");
@@ -359,7 +359,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J30_ProxyGuardadoEnInfoXml()
+        public void ProxyGuardadoEnInfoXml()
         {
             MiCuenta cuenta = MostrarMiCuenta();
             using (new Dialogos().Luego(f => ConfigurarProxy(f, "proxy.example", "3128", "usuario", "secreto")))
@@ -376,7 +376,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J30_UnPuertoQueNoEsNumeroNoSeGuarda()
+        public void UnPuertoQueNoEsNumeroNoSeGuarda()
         {
             MiCuenta cuenta = MostrarMiCuenta();
             using (Dialogos dialogos = new Dialogos().Luego(f => ConfigurarProxy(f, "proxy.example", "31x", "", "")).Boton(DialogResult.OK).Luego(f => Pulsar(f, "btnCancelar")))
@@ -388,7 +388,7 @@ namespace Briletia.Ventas.Tests
         }
 
         /// <summary>
-        /// J31 in a program of its own started in the program's folder (the button swaps the database beside the program
+        /// "Eliminar suscripción" in a program of its own started in the program's folder (the button swaps the database beside the program
         /// and ends the process): Mi Cuenta on the saved session, "Eliminar suscripción" answered Yes.
         /// </summary>
         public static void EliminarSuscripcion(string urlBase)
@@ -403,7 +403,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J31_EliminarSuscripcionDejaUnaBaseNueva()
+        public void EliminarSuscripcionDejaUnaBaseNueva()
         {
             string error;
             Assert.True(SystemParametersHelper.CambiarPasswordCuentaCorriente("", "clave1", out error));
@@ -428,7 +428,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J31_ContestandoNoNadaSeBorra()
+        public void ContestandoNoNadaSeBorra()
         {
             MiCuenta cuenta = MostrarMiCuenta();
             using (new Dialogos().Boton(DialogResult.No))
@@ -439,7 +439,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J33_CtrlDActualizaLaBaseConLosScriptsDelServidor()
+        public void CtrlDActualizaLaBaseConLosScriptsDelServidor()
         {
             Directory.CreateDirectory(Path.Combine(datos, "Scripts"));
             File.WriteAllText(Path.Combine(datos, "Scripts", "Briletia.Ventas.Cliente.JALTATOR.json"),
@@ -463,7 +463,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J34_CuentaCorrienteDescargadaDelServidor()
+        public void CuentaCorrienteDescargadaDelServidor()
         {
             string error;
             Assert.True(SystemParametersHelper.CambiarPasswordCuentaCorriente("", "clave1", out error));
@@ -486,7 +486,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J34_ConLaContraseñaLocalEquivocadaNoSeEntra()
+        public void ConLaContraseñaLocalEquivocadaNoSeEntra()
         {
             string error;
             Assert.True(SystemParametersHelper.CambiarPasswordCuentaCorriente("", "clave1", out error));
@@ -498,14 +498,14 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J34_LaCuentaDeUnClienteAjenoNoSeDescarga()
+        public void LaCuentaDeUnClienteAjenoNoSeDescarga()
         {
             Exception ex = Assert.ThrowsAny<Exception>(() => CuentaCorrienteHelper.Actualizar(202));
             Assert.Equal("No se pudo descargar la cuenta en este momento. Se visualizará los datos de la última descarga.", ex.Message);
         }
 
         [FactBaseDatos]
-        public void J66_DiagnosticoEnviadoAlRegistrarse()
+        public void DiagnosticoEnviadoAlRegistrarse()
         {
             // an error logged, then a registration again (as client C-1001): its zip holds the day's error log
             string error = "Error de prueba " + Guid.NewGuid();

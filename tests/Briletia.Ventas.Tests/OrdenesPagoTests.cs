@@ -25,7 +25,7 @@ using Usuario = Briletia.Ventas.Interfaces.Usuario;
 namespace Briletia.Ventas.Tests
 {
     /// <summary>
-    /// Payment orders and settlements (issue 11): J37-J54 from the screens OrdenesPago and Rendicion, their forms and the
+    /// Payment orders and settlements from the screens OrdenesPago and Rendicion, their forms and the
     /// controllers, against the server stand-in with its seed (orders 1-3, receipts 1-2, settlement 1: OrdenesPago.cs).
     /// </summary>
     public class OrdenesPagoTests : IDisposable
@@ -127,7 +127,7 @@ namespace Briletia.Ventas.Tests
         // ---- OrdenesPago (customer cliente@example.com, client 101 "C-1001") ----
 
         [FactBaseDatos]
-        public void J37_BuscarOrdenesDePagoLocales()
+        public void BuscarOrdenesDePagoLocales()
         {
             Ingresar(false);
             OrdenLocal(101, 30000m);
@@ -145,7 +145,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J37_LasFechasBuscanDiasEnteros()
+        public void LasFechasDeLasOrdenesLocalesBuscanDiasEnteros()
         {
             Ingresar(false);
             // the pickers keep a time of day (10:00 here); orders sent early on the first day, late on the last one and the day after
@@ -175,7 +175,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J38_ObtenerOrdenesDePagoDelServidor()
+        public void ObtenerOrdenesDePagoDelServidor()
         {
             Ingresar(false);
             Pantalla.OrdenesPago pantalla = Mostrar(new Pantalla.OrdenesPago());
@@ -197,7 +197,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J39_ArmarUnaOrdenDePago()
+        public void ArmarUnaOrdenDePago()
         {
             Ingresar(false);
             OrdenPagoArmar armar = (OrdenPagoArmar)Mostrar(new OrdenPagoArmar(ClienteHelper.GetByID(101)));
@@ -222,7 +222,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J40_VerElDetalleDeUnaOrdenDePago()
+        public void VerElDetalleDeUnaOrdenDePago()
         {
             Ingresar(false);
             OrdenLocal(101, 30000m);
@@ -247,7 +247,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J41_ActualizarElEstadoDeUnaOrdenEnviada()
+        public void ActualizarElEstadoDeUnaOrdenEnviada()
         {
             Ingresar(false);
             int id = OrdenLocal(101, 30000m);
@@ -269,7 +269,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J42_EnviarUnaOrdenDePago()
+        public void EnviarUnaOrdenDePago()
         {
             Ingresar(false);
             int id = OrdenLocal(101, 30000m);
@@ -291,7 +291,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J43_AnularUnaOrdenEnviada()
+        public void AnularUnaOrdenEnviada()
         {
             Ingresar(false);
             int id = OrdenLocal(101, 30000m);
@@ -316,7 +316,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J44_EliminarUnaOrdenNoEnviada()
+        public void EliminarUnaOrdenNoEnviada()
         {
             Ingresar(false);
             int id = OrdenLocal(101, 30000m);
@@ -335,7 +335,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J45_ImprimirElReciboProvisorio()
+        public void ImprimirElReciboProvisorio()
         {
             Usuario usuario = Ingresar(false);
             new OrdenPagoController(usuario).ObtenerOrdenesPago(DateTime.Today.AddDays(-90), DateTime.Today, 101);
@@ -355,7 +355,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J46_CargarLosValoresDeCadaTipo()
+        public void CargarLosValoresDeCadaTipo()
         {
             Ingresar(false);
             OrdenPagoArmar armar = (OrdenPagoArmar)Mostrar(new OrdenPagoArmar(ClienteHelper.GetByID(101)));
@@ -466,7 +466,7 @@ namespace Briletia.Ventas.Tests
         // ---- Rendicion (salesperson vendedor@example.com of company 1) ----
 
         [FactBaseDatos]
-        public void J47_BuscarOrdenesDePagoParaAprobar()
+        public void BuscarOrdenesDePagoParaAprobar()
         {
             Ingresar(true);
             Pantalla.Rendicion pantalla = Mostrar(new Pantalla.Rendicion());
@@ -481,7 +481,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J47_LasFechasBuscanDiasEnteros()
+        public void LasFechasDeLasOrdenesParaAprobarBuscanDiasEnteros()
         {
             Ingresar(true);
             Pantalla.Rendicion pantalla = Mostrar(new Pantalla.Rendicion());
@@ -521,7 +521,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J48_AprobarUnaOrdenDePago()
+        public void AprobarUnaOrdenDePago()
         {
             Ingresar(true);
             Pantalla.Rendicion pantalla = Mostrar(new Pantalla.Rendicion());
@@ -538,7 +538,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J48_RechazarUnaOrdenDePago()
+        public void RechazarUnaOrdenDePago()
         {
             Ingresar(true);
             Pantalla.Rendicion pantalla = Mostrar(new Pantalla.Rendicion());
@@ -554,7 +554,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J49_InformarUnDeposito()
+        public void InformarUnDeposito()
         {
             Usuario usuario = Ingresar(true);
             Pantalla.Rendicion pantalla = Mostrar(new Pantalla.Rendicion());
@@ -576,7 +576,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J50_ArmarLaRendicion()
+        public void ArmarLaRendicion()
         {
             Usuario usuario = Ingresar(true);
             new RendicionController(usuario).InformarDeposito(new InformarDepositoView { EmpresaID = 1, Importe = 20000m, Fecha = DateTime.Today, Banco = "007", Numero = "DEP-2", Nota = "" });
@@ -610,7 +610,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J51_GenerarLaRendicion()
+        public void GenerarLaRendicion()
         {
             Ingresar(true);
             RendicionDetalle detalle = (RendicionDetalle)Mostrar(new RendicionDetalle());
@@ -653,7 +653,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J52_ConsultarLasRendicionesEnviadas()
+        public void ConsultarLasRendicionesEnviadas()
         {
             Ingresar(true);
 
@@ -668,7 +668,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J53_DescargarElPdfDeUnaRendicion()
+        public void DescargarElPdfDeUnaRendicion()
         {
             Ingresar(true);
             RendicionConsulta consulta = ConsultarRendiciones();
@@ -683,7 +683,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J54_CambiarElNumeroDeDespacho()
+        public void CambiarElNumeroDeDespacho()
         {
             Ingresar(true);
             RendicionConsulta consulta = ConsultarRendiciones();

@@ -24,8 +24,8 @@ using Ajustes = Briletia.Ventas.Cliente.JALTATOR.Properties.Settings;
 namespace Briletia.Ventas.Tests
 {
     /// <summary>
-    /// The cart and the orders (issue 9): J10-J16 cart, totals, availability, sending; J17-J24 the orders screen, resend,
-    /// download, search, PDFs, copy, purge; J60 the client combo; J65 the working clients. The customer cliente@example.com
+    /// The cart and the orders: cart, totals, availability, sending; the orders screen, resend,
+    /// download, search, PDFs, copy, purge; the client combo; the working clients. The customer cliente@example.com
     /// (clients 101 and 201) is logged in against the server stand-in; the local catalogue is that of the server's store.
     /// </summary>
     public class PedidosTests : IDisposable
@@ -165,7 +165,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J10_CarritoDelClienteConPreciosTotalesYDisponibilidad()
+        public void CarritoDelClienteConPreciosTotalesYDisponibilidad()
         {
             ConsultaDisponibilidad(1, 103, 4, "A CONFIRMAR");
             PedidoHelper.AgregarAlCarro(1, 101, 101, 2);
@@ -193,7 +193,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J11_AgregarUnArticuloPorEmpresaYCodigo()
+        public void AgregarUnArticuloPorEmpresaYCodigo()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 101, 1);
             var carrito = CarritoDelCliente(101);
@@ -228,7 +228,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J11_UnCodigoQueNoEsDeLaEmpresaNoSeAgrega()
+        public void UnCodigoQueNoEsDeLaEmpresaNoSeAgrega()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 101, 1);
             var carrito = CarritoDelCliente(101);
@@ -257,7 +257,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J12_CambiarLaCantidadEnLaGrilla()
+        public void CambiarLaCantidadEnLaGrilla()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 103, 4);
             var carrito = CarritoDelCliente(101);
@@ -272,7 +272,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J12_EnterConfirmaLaCantidadYLaGrillaSigueUsable()
+        public void EnterConfirmaLaCantidadYLaGrillaSigueUsable()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 101, 2);
             PedidoHelper.AgregarAlCarro(1, 101, 103, 4);
@@ -290,14 +290,14 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(3, PedidoHelper.GetCarroCompra(1, 101, 101, 0).Cantidad);
             Assert.Equal(2, grilla.RowCount);
             Assert.Equal(3, ((CarroCompraItemDTO)grilla.Rows[0].DataBoundItem).Cantidad);
-            // FR-1001 3 x 10260 and BU-3001 4 x 2375, as J10 prices them
+            // FR-1001 3 x 10260 and BU-3001 4 x 2375, as the cart prices them
             Assert.Equal(Importe(30780 + 9500), Campo<Label>(carrito, "lblTotalNetoSinIVA").Text);
             Assert.True(EditarCantidad(carrito, "1"));
             Assert.Equal(1, PedidoHelper.GetCarroCompra(1, 101, 101, 0).Cantidad);
         }
 
         [FactBaseDatos]
-        public void J12_UnaCantidadCeroOQueNoCompletaElBultoNoSeGuarda()
+        public void UnaCantidadCeroOQueNoCompletaElBultoNoSeGuarda()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 103, 4);
             var carrito = CarritoDelCliente(101);
@@ -309,7 +309,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J13_QuitarUnaLineaDelCarrito()
+        public void QuitarUnaLineaDelCarrito()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 101, 1);
             PedidoHelper.AgregarAlCarro(1, 101, 102, 5);
@@ -321,7 +321,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J14_VaciarElCarritoDeUnClienteODeTodos()
+        public void VaciarElCarritoDeUnClienteODeTodos()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 101, 1);
             PedidoHelper.AgregarAlCarro(1, 101, 102, 5);
@@ -348,7 +348,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J15_ImprimirElCarritoEnPdf()
+        public void ImprimirElCarritoEnPdf()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 101, 2);
 
@@ -360,7 +360,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J16_EnviarElCarritoGuardaElPedidoEnElServidorYLoMarcaEnviado()
+        public void EnviarElCarritoGuardaElPedidoEnElServidorYLoMarcaEnviado()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 102, 10);
             PedidoHelper.AgregarAlCarro(1, 101, 103, 8);
@@ -379,7 +379,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J16_UnCarritoVacioNoSeEnvia()
+        public void UnCarritoVacioNoSeEnvia()
         {
             Exception error = Record.Exception(() => PedidoHelper.ConfirmarCarrito(1, 101, "NOR", "", "App"));
 
@@ -389,7 +389,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J16_ElServidorNoGuardaPedidosDeUnClienteAjeno()
+        public void ElServidorNoGuardaPedidosDeUnClienteAjeno()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 102, 10);
             var carrito = CarritoDelCliente(101);
@@ -409,7 +409,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J17_ListarLosPedidosDelClienteYLosDeCuentaCorriente()
+        public void ListarLosPedidosDelClienteYLosDeCuentaCorriente()
         {
             var pedidos = PedidosDescargados();
 
@@ -426,7 +426,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J18_LosArticulosDelPedidoYSuDisponibilidad()
+        public void LosArticulosDelPedidoYSuDisponibilidad()
         {
             ConsultaDisponibilidad(1, 104, 2, "CONSULTAR EN 7 DÍAS");
             PedidoHelper.AgregarAlCarro(1, 101, 104, 2, 1);
@@ -445,7 +445,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J19_ReenviarUnPedidoQueNoSePudoEnviar()
+        public void ReenviarUnPedidoQueNoSePudoEnviar()
         {
             PedidoHelper.AgregarAlCarro(1, 101, 101, 1);
             ServidorAlcanzable(false);
@@ -465,7 +465,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J20_DescargarLosPedidosDeUnClienteYLosDeCuentaCorriente()
+        public void DescargarLosPedidosDeUnClienteYLosDeCuentaCorriente()
         {
             var pantalla = PedidosDescargados();
 
@@ -484,7 +484,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J21_BuscarLosPedidosQueTienenUnArticulo()
+        public void BuscarLosPedidosQueTienenUnArticulo()
         {
             DataHelper.CargarCatalogoV2();
             var pedidos = PedidosDescargados();
@@ -502,7 +502,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J22_ImprimirUnPedidoEnPdf()
+        public void ImprimirUnPedidoEnPdf()
         {
             var pedidos = PedidosDescargados();
             Campo<DataGridView>(pedidos, "dgvPedido").Rows[1].Selected = true;
@@ -517,7 +517,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J23_CopiarLosArticulosDelPedido()
+        public void CopiarLosArticulosDelPedido()
         {
             var pedidos = PedidosDescargados();
             Campo<DataGridView>(pedidos, "dgvPedido").Rows[1].Selected = true;
@@ -530,7 +530,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J24_DepurarLosPedidosViejosFinalizadosYLosQueNoSeEnviaron()
+        public void DepurarLosPedidosViejosFinalizadosYLosQueNoSeEnviaron()
         {
             PedidosDescargados();
             PedidoHelper.AgregarAlCarro(1, 101, 101, 1);
@@ -548,7 +548,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J24_SinLosDiasDeHistoricoNoSeDepura()
+        public void SinLosDiasDeHistoricoNoSeDepura()
         {
             using (var db = EFUtiles.ContextoLocal())
             {
@@ -562,7 +562,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J60_ElegirElClientePorSuNombreODireccion()
+        public void ElegirElClientePorSuNombreODireccion()
         {
             // The clients of the salesperson's catalogue too (company 1: 101-103).
             DataSet ds = new DataSet();
@@ -585,7 +585,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J65_ElegirLosClientesDeTrabajoUnoPorEmpresa()
+        public void ElegirLosClientesDeTrabajoUnoPorEmpresa()
         {
             var seleccion = new Cliente.JALTATOR.Forms.SeleccionClientes();
             formularios.Add(seleccion);

@@ -6,7 +6,7 @@ using Ajustes = Briletia.Ventas.Cliente.JALTATOR.Properties.Settings;
 
 namespace Briletia.Ventas.Tests
 {
-    /// <summary>The client's services against the server stand-in (issue 5): J67 connection check (J02, the update check at the start, is run in InicioTests).</summary>
+    /// <summary>The client's services against the server stand-in : the connection check (the update check at the start is run in InicioTests).</summary>
     public class ServiciosTests : System.IDisposable
     {
         private readonly string datos = Path.Combine(Entorno.CarpetaTemporal(), "datos");
@@ -26,7 +26,7 @@ namespace Briletia.Ventas.Tests
         }
 
         [FactBaseDatos]
-        public void J67_VerificarConexionConElServidor()
+        public void VerificarConexionConElServidor()
         {
             string mensaje;
             Assert.True(Diagnostico.CheckConnections(out mensaje));
