@@ -23,20 +23,20 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
         #region Variables
         public event SuccessfulEventHandler ProcesoExitoso
         {
-            add { me += value; }
-            remove { me -= value; }
+            add { procesoExitoso += value; }
+            remove { procesoExitoso -= value; }
         }
         public delegate void SuccessfulEventHandler();
-        private SuccessfulEventHandler me;
+        private SuccessfulEventHandler procesoExitoso;
         #endregion
         #region Variables
         public event FailedHandlerCancela ProcesoConErorres
         {
-            add { mf += value; }
-            remove { mf -= value; }
+            add { procesoConErrores += value; }
+            remove { procesoConErrores -= value; }
         }
         public delegate void FailedHandlerCancela(Exception ex);
-        private FailedHandlerCancela mf;
+        private FailedHandlerCancela procesoConErrores;
         #endregion
 
         #region Inicializacion
@@ -76,15 +76,15 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
         {
             try
             {
-                t1 = t1 = new Thread(new ThreadStart(Incializacion));
+                t1 = new Thread(new ThreadStart(Incializacion));
                 t1.IsBackground = false;
                 t1.Start();
             }
             catch (Exception ex)
             {
                 Utiles.Log.LogError(this.Name + "UcBannerOfertas_Load()", ex);
-                if (mf != null)
-                    mf(ex);
+                if (procesoConErrores != null)
+                    procesoConErrores(ex);
             }
                 
         }
@@ -127,8 +127,8 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
             catch (Exception ex)
             {
                 Utiles.Log.LogError(this.Name + "Incializacion_WebBrowser()", ex);
-                if (mf != null)
-                    mf(ex);
+                if (procesoConErrores != null)
+                    procesoConErrores(ex);
             }
         }
         /// <summary>
@@ -191,17 +191,17 @@ namespace Briletia.Ventas.Cliente.JALTATOR.UserControls
                     t1 = null;
                     // ProcesoExitoso is raised only after the pictures are in the panel. Both
                     // events are raised on the UI thread.
-                    if (me != null)
+                    if (procesoExitoso != null)
                     {
-                        me();
+                        procesoExitoso();
                     }
                 }
             }
             catch (Exception ex)
             {
                 Utiles.Log.LogError(this.Name + "UcBannerOfertas.DocumentCompleted()", ex);
-                if (mf != null)
-                    mf(ex);
+                if (procesoConErrores != null)
+                    procesoConErrores(ex);
             }
         }
         /// <summary>

@@ -7,39 +7,39 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
     
     public partial class Ventas : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private ObtenerOrdenesPagoParaAprobar2CompletedEventHandler wm;
+        private ObtenerOrdenesPagoParaAprobar2CompletedEventHandler obtenerOrdenesPagoParaAprobar2Completed;
         
-        private ObtenerRecibosSinRendir2CompletedEventHandler wn;
+        private ObtenerRecibosSinRendir2CompletedEventHandler obtenerRecibosSinRendir2Completed;
         
-        private ObtenerOrdenes2CompletedEventHandler wo;
+        private ObtenerOrdenes2CompletedEventHandler obtenerOrdenes2Completed;
         
-        private ObtenerValoresSinRendir2CompletedEventHandler wp;
+        private ObtenerValoresSinRendir2CompletedEventHandler obtenerValoresSinRendir2Completed;
         
-        private ObtenerReciboEnPDF2CompletedEventHandler wq;
+        private ObtenerReciboEnPDF2CompletedEventHandler obtenerReciboEnPDF2Completed;
         
-        private ObtenerRendicionEnPDFV2CompletedEventHandler wr;
+        private ObtenerRendicionEnPDFV2CompletedEventHandler obtenerRendicionEnPDFV2Completed;
         
-        private CobranzasSinRendirVencidasCompletedEventHandler ws;
+        private CobranzasSinRendirVencidasCompletedEventHandler cobranzasSinRendirVencidasCompleted;
         
-        private DescargarPedidosPendientesV2CompletedEventHandler wt;
+        private DescargarPedidosPendientesV2CompletedEventHandler descargarPedidosPendientesV2Completed;
         
-        private GrabarPedidoV2CompletedEventHandler wu;
+        private GrabarPedidoV2CompletedEventHandler grabarPedidoV2Completed;
         
-        private GrabarObtenerPedidoV3CompletedEventHandler wv;
+        private GrabarObtenerPedidoV3CompletedEventHandler grabarObtenerPedidoV3Completed;
         
-        private ConsultarDisponibilidadPorPedidoCompletedEventHandler ww;
+        private ConsultarDisponibilidadPorPedidoCompletedEventHandler consultarDisponibilidadPorPedidoCompleted;
         
-        private ConsultarDisponibilidadPorPedidoV2CompletedEventHandler wx;
+        private ConsultarDisponibilidadPorPedidoV2CompletedEventHandler consultarDisponibilidadPorPedidoV2Completed;
         
-        private ConsultarDisponibilidadPorArticuloCompletedEventHandler wy;
+        private ConsultarDisponibilidadPorArticuloCompletedEventHandler consultarDisponibilidadPorArticuloCompleted;
         
-        private ConsultarDisponibilidadPorArticuloClienteCompletedEventHandler wz;
+        private ConsultarDisponibilidadPorArticuloClienteCompletedEventHandler consultarDisponibilidadPorArticuloClienteCompleted;
         
-        private ConsultarDisponibilidadPorIDCompletedEventHandler xa;
+        private ConsultarDisponibilidadPorIDCompletedEventHandler consultarDisponibilidadPorIDCompleted;
         
-        private DescargarCatalogo7CompletedEventHandler xb;
+        private DescargarCatalogo7CompletedEventHandler descargarCatalogo7Completed;
         
-        private DescargarPedidosCuentaCorrienteV2CompletedEventHandler xc;
+        private DescargarPedidosCuentaCorrienteV2CompletedEventHandler descargarPedidosCuentaCorrienteV2Completed;
         
         /// <summary>
         /// Each event keeps its handlers in its own delegate field through custom accessors.
@@ -47,88 +47,88 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         /// subtraction does.
         /// </summary>
         public event ObtenerOrdenesPagoParaAprobar2CompletedEventHandler ObtenerOrdenesPagoParaAprobar2Completed {
-            add { this.wm += value; }
-            remove { this.wm -= value; }
+            add { this.obtenerOrdenesPagoParaAprobar2Completed += value; }
+            remove { this.obtenerOrdenesPagoParaAprobar2Completed -= value; }
         }
         
         public event ObtenerRecibosSinRendir2CompletedEventHandler ObtenerRecibosSinRendir2Completed {
-            add { this.wn += value; }
-            remove { this.wn -= value; }
+            add { this.obtenerRecibosSinRendir2Completed += value; }
+            remove { this.obtenerRecibosSinRendir2Completed -= value; }
         }
         
         public event ObtenerOrdenes2CompletedEventHandler ObtenerOrdenes2Completed {
-            add { this.wo += value; }
-            remove { this.wo -= value; }
+            add { this.obtenerOrdenes2Completed += value; }
+            remove { this.obtenerOrdenes2Completed -= value; }
         }
         
         public event ObtenerValoresSinRendir2CompletedEventHandler ObtenerValoresSinRendir2Completed {
-            add { this.wp += value; }
-            remove { this.wp -= value; }
+            add { this.obtenerValoresSinRendir2Completed += value; }
+            remove { this.obtenerValoresSinRendir2Completed -= value; }
         }
         
         public event ObtenerReciboEnPDF2CompletedEventHandler ObtenerReciboEnPDF2Completed {
-            add { this.wq += value; }
-            remove { this.wq -= value; }
+            add { this.obtenerReciboEnPDF2Completed += value; }
+            remove { this.obtenerReciboEnPDF2Completed -= value; }
         }
         
         public event ObtenerRendicionEnPDFV2CompletedEventHandler ObtenerRendicionEnPDFV2Completed {
-            add { this.wr += value; }
-            remove { this.wr -= value; }
+            add { this.obtenerRendicionEnPDFV2Completed += value; }
+            remove { this.obtenerRendicionEnPDFV2Completed -= value; }
         }
         
         public event CobranzasSinRendirVencidasCompletedEventHandler CobranzasSinRendirVencidasCompleted {
-            add { this.ws += value; }
-            remove { this.ws -= value; }
+            add { this.cobranzasSinRendirVencidasCompleted += value; }
+            remove { this.cobranzasSinRendirVencidasCompleted -= value; }
         }
 
         public event DescargarPedidosPendientesV2CompletedEventHandler DescargarPedidosPendientesV2Completed {
-            add { this.wt += value; }
-            remove { this.wt -= value; }
+            add { this.descargarPedidosPendientesV2Completed += value; }
+            remove { this.descargarPedidosPendientesV2Completed -= value; }
         }
         
         public event GrabarPedidoV2CompletedEventHandler GrabarPedidoV2Completed {
-            add { this.wu += value; }
-            remove { this.wu -= value; }
+            add { this.grabarPedidoV2Completed += value; }
+            remove { this.grabarPedidoV2Completed -= value; }
         }
         
         public event GrabarObtenerPedidoV3CompletedEventHandler GrabarObtenerPedidoV3Completed {
-            add { this.wv += value; }
-            remove { this.wv -= value; }
+            add { this.grabarObtenerPedidoV3Completed += value; }
+            remove { this.grabarObtenerPedidoV3Completed -= value; }
         }
         
         public event ConsultarDisponibilidadPorPedidoCompletedEventHandler ConsultarDisponibilidadPorPedidoCompleted {
-            add { this.ww += value; }
-            remove { this.ww -= value; }
+            add { this.consultarDisponibilidadPorPedidoCompleted += value; }
+            remove { this.consultarDisponibilidadPorPedidoCompleted -= value; }
         }
         
         public event ConsultarDisponibilidadPorPedidoV2CompletedEventHandler ConsultarDisponibilidadPorPedidoV2Completed {
-            add { this.wx += value; }
-            remove { this.wx -= value; }
+            add { this.consultarDisponibilidadPorPedidoV2Completed += value; }
+            remove { this.consultarDisponibilidadPorPedidoV2Completed -= value; }
         }
         
         public event ConsultarDisponibilidadPorArticuloCompletedEventHandler ConsultarDisponibilidadPorArticuloCompleted {
-            add { this.wy += value; }
-            remove { this.wy -= value; }
+            add { this.consultarDisponibilidadPorArticuloCompleted += value; }
+            remove { this.consultarDisponibilidadPorArticuloCompleted -= value; }
         }
         
         public event ConsultarDisponibilidadPorArticuloClienteCompletedEventHandler ConsultarDisponibilidadPorArticuloClienteCompleted {
-            add { this.wz += value; }
-            remove { this.wz -= value; }
+            add { this.consultarDisponibilidadPorArticuloClienteCompleted += value; }
+            remove { this.consultarDisponibilidadPorArticuloClienteCompleted -= value; }
         }
         
         public event ConsultarDisponibilidadPorIDCompletedEventHandler ConsultarDisponibilidadPorIDCompleted {
-            add { this.xa += value; }
-            remove { this.xa -= value; }
+            add { this.consultarDisponibilidadPorIDCompleted += value; }
+            remove { this.consultarDisponibilidadPorIDCompleted -= value; }
         }
         
         public event DescargarCatalogo7CompletedEventHandler DescargarCatalogo7Completed {
-            add { this.xb += value; }
-            remove { this.xb -= value; }
+            add { this.descargarCatalogo7Completed += value; }
+            remove { this.descargarCatalogo7Completed -= value; }
         }
         
         public event DescargarPedidosCuentaCorrienteV2CompletedEventHandler DescargarPedidosCuentaCorrienteV2Completed {
-            add { this.xc += value; }
-            remove { this.xc -= value; }
+            add { this.descargarPedidosCuentaCorrienteV2Completed += value; }
+            remove { this.descargarPedidosCuentaCorrienteV2Completed -= value; }
         }
         
         /// <summary>

@@ -6,315 +6,315 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
     
     public partial class Ventas : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private ObtenerObjetivosVentaCompletedEventHandler vm;
+        private ObtenerObjetivosVentaCompletedEventHandler obtenerObjetivosVentaCompleted;
         
-        private DescargarCatalogo4CompletedEventHandler vn;
+        private DescargarCatalogo4CompletedEventHandler descargarCatalogo4Completed;
         
-        private ObtenerInformacionContactoCompletedEventHandler vo;
+        private ObtenerInformacionContactoCompletedEventHandler obtenerInformacionContactoCompleted;
         
-        private ObtenerObjetivosVenta2CompletedEventHandler vp;
+        private ObtenerObjetivosVenta2CompletedEventHandler obtenerObjetivosVenta2Completed;
         
-        private RegistracionV2CompletedEventHandler vq;
+        private RegistracionV2CompletedEventHandler registracionV2Completed;
         
-        private LoginCompletedEventHandler vr;
+        private LoginCompletedEventHandler loginCompleted;
         
-        private ObtenerClaveCompletedEventHandler vs;
+        private ObtenerClaveCompletedEventHandler obtenerClaveCompleted;
         
-        private ActualizarCliente2CompletedEventHandler vt;
+        private ActualizarCliente2CompletedEventHandler actualizarCliente2Completed;
         
-        private CambioClaveCompletedEventHandler vu;
+        private CambioClaveCompletedEventHandler cambioClaveCompleted;
         
-        private OlvideMiClaveCompletedEventHandler vv;
+        private OlvideMiClaveCompletedEventHandler olvideMiClaveCompleted;
         
-        private DescargarCatalogo5CompletedEventHandler vw;
+        private DescargarCatalogo5CompletedEventHandler descargarCatalogo5Completed;
         
-        private DescargarCatalogo6CompletedEventHandler vx;
+        private DescargarCatalogo6CompletedEventHandler descargarCatalogo6Completed;
         
-        private ObtenerCatalogosDigitales2CompletedEventHandler vy;
+        private ObtenerCatalogosDigitales2CompletedEventHandler obtenerCatalogosDigitales2Completed;
         
-        private ObtenerCuentaCorriente2CompletedEventHandler vz;
+        private ObtenerCuentaCorriente2CompletedEventHandler obtenerCuentaCorriente2Completed;
         
-        private ObtenerCuentaCorrienteDetalle2CompletedEventHandler wa;
+        private ObtenerCuentaCorrienteDetalle2CompletedEventHandler obtenerCuentaCorrienteDetalle2Completed;
         
-        private ObtenerObjetivosVenta3CompletedEventHandler wb;
+        private ObtenerObjetivosVenta3CompletedEventHandler obtenerObjetivosVenta3Completed;
         
-        private InformarDepositoPorEmpresaV2CompletedEventHandler wc;
+        private InformarDepositoPorEmpresaV2CompletedEventHandler informarDepositoPorEmpresaV2Completed;
         
-        private ObtenerDepositosInformadosSinRendirPorEmpresaV2CompletedEventHandler wd;
+        private ObtenerDepositosInformadosSinRendirPorEmpresaV2CompletedEventHandler obtenerDepositosInformadosSinRendirPorEmpresaV2Completed;
         
-        private GenerarRendicion3CompletedEventHandler we;
+        private GenerarRendicion3CompletedEventHandler generarRendicion3Completed;
         
-        private ConsultarRendicionesResumida2CompletedEventHandler wf;
+        private ConsultarRendicionesResumida2CompletedEventHandler consultarRendicionesResumida2Completed;
         
-        private ActualizarDespachoValoresRendicion2CompletedEventHandler wg;
+        private ActualizarDespachoValoresRendicion2CompletedEventHandler actualizarDespachoValoresRendicion2Completed;
         
-        private AnularOrdenPago2CompletedEventHandler wh;
+        private AnularOrdenPago2CompletedEventHandler anularOrdenPago2Completed;
         
-        private ObtenerOrdenPago2CompletedEventHandler wi;
+        private ObtenerOrdenPago2CompletedEventHandler obtenerOrdenPago2Completed;
         
-        private NuevaOrdenPago2CompletedEventHandler wj;
+        private NuevaOrdenPago2CompletedEventHandler nuevaOrdenPago2Completed;
         
-        private AprobarOrdenPago2CompletedEventHandler wk;
+        private AprobarOrdenPago2CompletedEventHandler aprobarOrdenPago2Completed;
         
-        private RechazarOrdenPago2CompletedEventHandler wl;
+        private RechazarOrdenPago2CompletedEventHandler rechazarOrdenPago2Completed;
         
         /// <remarks/>
         public event ObtenerObjetivosVentaCompletedEventHandler ObtenerObjetivosVentaCompleted {
             add {
-                vm += value;
+                obtenerObjetivosVentaCompleted += value;
             }
             remove {
-                vm -= value;
+                obtenerObjetivosVentaCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event DescargarCatalogo4CompletedEventHandler DescargarCatalogo4Completed {
             add {
-                vn += value;
+                descargarCatalogo4Completed += value;
             }
             remove {
-                vn -= value;
+                descargarCatalogo4Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerInformacionContactoCompletedEventHandler ObtenerInformacionContactoCompleted {
             add {
-                vo += value;
+                obtenerInformacionContactoCompleted += value;
             }
             remove {
-                vo -= value;
+                obtenerInformacionContactoCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerObjetivosVenta2CompletedEventHandler ObtenerObjetivosVenta2Completed {
             add {
-                vp += value;
+                obtenerObjetivosVenta2Completed += value;
             }
             remove {
-                vp -= value;
+                obtenerObjetivosVenta2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event RegistracionV2CompletedEventHandler RegistracionV2Completed {
             add {
-                vq += value;
+                registracionV2Completed += value;
             }
             remove {
-                vq -= value;
+                registracionV2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
             add {
-                vr += value;
+                loginCompleted += value;
             }
             remove {
-                vr -= value;
+                loginCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerClaveCompletedEventHandler ObtenerClaveCompleted {
             add {
-                vs += value;
+                obtenerClaveCompleted += value;
             }
             remove {
-                vs -= value;
+                obtenerClaveCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event ActualizarCliente2CompletedEventHandler ActualizarCliente2Completed {
             add {
-                vt += value;
+                actualizarCliente2Completed += value;
             }
             remove {
-                vt -= value;
+                actualizarCliente2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event CambioClaveCompletedEventHandler CambioClaveCompleted {
             add {
-                vu += value;
+                cambioClaveCompleted += value;
             }
             remove {
-                vu -= value;
+                cambioClaveCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event OlvideMiClaveCompletedEventHandler OlvideMiClaveCompleted {
             add {
-                vv += value;
+                olvideMiClaveCompleted += value;
             }
             remove {
-                vv -= value;
+                olvideMiClaveCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event DescargarCatalogo5CompletedEventHandler DescargarCatalogo5Completed {
             add {
-                vw += value;
+                descargarCatalogo5Completed += value;
             }
             remove {
-                vw -= value;
+                descargarCatalogo5Completed -= value;
             }
         }
         
         /// <remarks/>
         public event DescargarCatalogo6CompletedEventHandler DescargarCatalogo6Completed {
             add {
-                vx += value;
+                descargarCatalogo6Completed += value;
             }
             remove {
-                vx -= value;
+                descargarCatalogo6Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerCatalogosDigitales2CompletedEventHandler ObtenerCatalogosDigitales2Completed {
             add {
-                vy += value;
+                obtenerCatalogosDigitales2Completed += value;
             }
             remove {
-                vy -= value;
+                obtenerCatalogosDigitales2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerCuentaCorriente2CompletedEventHandler ObtenerCuentaCorriente2Completed {
             add {
-                vz += value;
+                obtenerCuentaCorriente2Completed += value;
             }
             remove {
-                vz -= value;
+                obtenerCuentaCorriente2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerCuentaCorrienteDetalle2CompletedEventHandler ObtenerCuentaCorrienteDetalle2Completed {
             add {
-                wa += value;
+                obtenerCuentaCorrienteDetalle2Completed += value;
             }
             remove {
-                wa -= value;
+                obtenerCuentaCorrienteDetalle2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerObjetivosVenta3CompletedEventHandler ObtenerObjetivosVenta3Completed {
             add {
-                wb += value;
+                obtenerObjetivosVenta3Completed += value;
             }
             remove {
-                wb -= value;
+                obtenerObjetivosVenta3Completed -= value;
             }
         }
         
         /// <remarks/>
         public event InformarDepositoPorEmpresaV2CompletedEventHandler InformarDepositoPorEmpresaV2Completed {
             add {
-                wc += value;
+                informarDepositoPorEmpresaV2Completed += value;
             }
             remove {
-                wc -= value;
+                informarDepositoPorEmpresaV2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerDepositosInformadosSinRendirPorEmpresaV2CompletedEventHandler ObtenerDepositosInformadosSinRendirPorEmpresaV2Completed {
             add {
-                wd += value;
+                obtenerDepositosInformadosSinRendirPorEmpresaV2Completed += value;
             }
             remove {
-                wd -= value;
+                obtenerDepositosInformadosSinRendirPorEmpresaV2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event GenerarRendicion3CompletedEventHandler GenerarRendicion3Completed {
             add {
-                we += value;
+                generarRendicion3Completed += value;
             }
             remove {
-                we -= value;
+                generarRendicion3Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ConsultarRendicionesResumida2CompletedEventHandler ConsultarRendicionesResumida2Completed {
             add {
-                wf += value;
+                consultarRendicionesResumida2Completed += value;
             }
             remove {
-                wf -= value;
+                consultarRendicionesResumida2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ActualizarDespachoValoresRendicion2CompletedEventHandler ActualizarDespachoValoresRendicion2Completed {
             add {
-                wg += value;
+                actualizarDespachoValoresRendicion2Completed += value;
             }
             remove {
-                wg -= value;
+                actualizarDespachoValoresRendicion2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event AnularOrdenPago2CompletedEventHandler AnularOrdenPago2Completed {
             add {
-                wh += value;
+                anularOrdenPago2Completed += value;
             }
             remove {
-                wh -= value;
+                anularOrdenPago2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event ObtenerOrdenPago2CompletedEventHandler ObtenerOrdenPago2Completed {
             add {
-                wi += value;
+                obtenerOrdenPago2Completed += value;
             }
             remove {
-                wi -= value;
+                obtenerOrdenPago2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event NuevaOrdenPago2CompletedEventHandler NuevaOrdenPago2Completed {
             add {
-                wj += value;
+                nuevaOrdenPago2Completed += value;
             }
             remove {
-                wj -= value;
+                nuevaOrdenPago2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event AprobarOrdenPago2CompletedEventHandler AprobarOrdenPago2Completed {
             add {
-                wk += value;
+                aprobarOrdenPago2Completed += value;
             }
             remove {
-                wk -= value;
+                aprobarOrdenPago2Completed -= value;
             }
         }
         
         /// <remarks/>
         public event RechazarOrdenPago2CompletedEventHandler RechazarOrdenPago2Completed {
             add {
-                wl += value;
+                rechazarOrdenPago2Completed += value;
             }
             remove {
-                wl -= value;
+                rechazarOrdenPago2Completed -= value;
             }
         }
     }

@@ -25,9 +25,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerObjetivosVenta3OperationCompleted, userState);
         }
         private void OnObtenerObjetivosVenta3OperationCompleted(object arg) {
-            if ((this.wb != null)) {
+            if ((this.obtenerObjetivosVenta3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wb(this, new ObtenerObjetivosVenta3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerObjetivosVenta3Completed(this, new ObtenerObjetivosVenta3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -63,9 +63,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.InformarDepositoPorEmpresaV2OperationCompleted, userState);
         }
         private void OnInformarDepositoPorEmpresaV2OperationCompleted(object arg) {
-            if ((this.wc != null)) {
+            if ((this.informarDepositoPorEmpresaV2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.informarDepositoPorEmpresaV2Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -90,9 +90,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         empresaID}, this.ObtenerDepositosInformadosSinRendirPorEmpresaV2OperationCompleted, userState);
         }
         private void OnObtenerDepositosInformadosSinRendirPorEmpresaV2OperationCompleted(object arg) {
-            if ((this.wd != null)) {
+            if ((this.obtenerDepositosInformadosSinRendirPorEmpresaV2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wd(this, new ObtenerDepositosInformadosSinRendirPorEmpresaV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerDepositosInformadosSinRendirPorEmpresaV2Completed(this, new ObtenerDepositosInformadosSinRendirPorEmpresaV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -127,9 +127,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.GenerarRendicion3OperationCompleted, userState);
         }
         private void OnGenerarRendicion3OperationCompleted(object arg) {
-            if ((this.we != null)) {
+            if ((this.generarRendicion3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.we(this, new GenerarRendicion3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.generarRendicion3Completed(this, new GenerarRendicion3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -158,9 +158,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ConsultarRendicionesResumida2OperationCompleted, userState);
         }
         private void OnConsultarRendicionesResumida2OperationCompleted(object arg) {
-            if ((this.wf != null)) {
+            if ((this.consultarRendicionesResumida2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wf(this, new ConsultarRendicionesResumida2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.consultarRendicionesResumida2Completed(this, new ConsultarRendicionesResumida2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -188,9 +188,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ActualizarDespachoValoresRendicion2OperationCompleted, userState);
         }
         private void OnActualizarDespachoValoresRendicion2OperationCompleted(object arg) {
-            if ((this.wg != null)) {
+            if ((this.actualizarDespachoValoresRendicion2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.actualizarDespachoValoresRendicion2Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -219,9 +219,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.AnularOrdenPago2OperationCompleted, userState);
         }
         private void OnAnularOrdenPago2OperationCompleted(object arg) {
-            if ((this.wh != null)) {
+            if ((this.anularOrdenPago2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wh(this, new AnularOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.anularOrdenPago2Completed(this, new AnularOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -248,9 +248,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerOrdenPago2OperationCompleted, userState);
         }
         private void OnObtenerOrdenPago2OperationCompleted(object arg) {
-            if ((this.wi != null)) {
+            if ((this.obtenerOrdenPago2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wi(this, new ObtenerOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerOrdenPago2Completed(this, new ObtenerOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -277,9 +277,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.NuevaOrdenPago2OperationCompleted, userState);
         }
         private void OnNuevaOrdenPago2OperationCompleted(object arg) {
-            if ((this.wj != null)) {
+            if ((this.nuevaOrdenPago2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wj(this, new NuevaOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nuevaOrdenPago2Completed(this, new NuevaOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -306,9 +306,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.AprobarOrdenPago2OperationCompleted, userState);
         }
         private void OnAprobarOrdenPago2OperationCompleted(object arg) {
-            if ((this.wk != null)) {
+            if ((this.aprobarOrdenPago2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wk(this, new AprobarOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aprobarOrdenPago2Completed(this, new AprobarOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -337,9 +337,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.RechazarOrdenPago2OperationCompleted, userState);
         }
         private void OnRechazarOrdenPago2OperationCompleted(object arg) {
-            if ((this.wl != null)) {
+            if ((this.rechazarOrdenPago2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wl(this, new RechazarOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rechazarOrdenPago2Completed(this, new RechazarOrdenPago2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -364,9 +364,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerOrdenesPagoParaAprobar2OperationCompleted, userState);
         }
         private void OnObtenerOrdenesPagoParaAprobar2OperationCompleted(object arg) {
-            if ((this.wm != null)) {
+            if ((this.obtenerOrdenesPagoParaAprobar2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wm(this, new ObtenerOrdenesPagoParaAprobar2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerOrdenesPagoParaAprobar2Completed(this, new ObtenerOrdenesPagoParaAprobar2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -391,9 +391,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerRecibosSinRendir2OperationCompleted, userState);
         }
         private void OnObtenerRecibosSinRendir2OperationCompleted(object arg) {
-            if ((this.wn != null)) {
+            if ((this.obtenerRecibosSinRendir2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wn(this, new ObtenerRecibosSinRendir2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerRecibosSinRendir2Completed(this, new ObtenerRecibosSinRendir2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -424,9 +424,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerOrdenes2OperationCompleted, userState);
         }
         private void OnObtenerOrdenes2OperationCompleted(object arg) {
-            if ((this.wo != null)) {
+            if ((this.obtenerOrdenes2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wo(this, new ObtenerOrdenes2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerOrdenes2Completed(this, new ObtenerOrdenes2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -451,9 +451,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerValoresSinRendir2OperationCompleted, userState);
         }
         private void OnObtenerValoresSinRendir2OperationCompleted(object arg) {
-            if ((this.wp != null)) {
+            if ((this.obtenerValoresSinRendir2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wp(this, new ObtenerValoresSinRendir2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerValoresSinRendir2Completed(this, new ObtenerValoresSinRendir2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -481,9 +481,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
                         nombreEquipo}, this.ObtenerReciboEnPDF2OperationCompleted, userState);
         }
         private void OnObtenerReciboEnPDF2OperationCompleted(object arg) {
-            if ((this.wq != null)) {
+            if ((this.obtenerReciboEnPDF2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wq(this, new ObtenerReciboEnPDF2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerReciboEnPDF2Completed(this, new ObtenerReciboEnPDF2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -518,9 +518,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarPedidosPendientesV2OperationCompleted(object arg) {
-            if ((this.wt != null)) {
+            if ((this.descargarPedidosPendientesV2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wt(this, new DescargarPedidosPendientesV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.descargarPedidosPendientesV2Completed(this, new DescargarPedidosPendientesV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,9 +553,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnGrabarObtenerPedidoV3OperationCompleted(object arg) {
-            if ((this.wv != null)) {
+            if ((this.grabarObtenerPedidoV3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wv(this, new GrabarObtenerPedidoV3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.grabarObtenerPedidoV3Completed(this, new GrabarObtenerPedidoV3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnConsultarDisponibilidadPorPedidoV2OperationCompleted(object arg) {
-            if ((this.wx != null)) {
+            if ((this.consultarDisponibilidadPorPedidoV2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wx(this, new ConsultarDisponibilidadPorPedidoV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.consultarDisponibilidadPorPedidoV2Completed(this, new ConsultarDisponibilidadPorPedidoV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -623,9 +623,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnConsultarDisponibilidadPorArticuloOperationCompleted(object arg) {
-            if ((this.wy != null)) {
+            if ((this.consultarDisponibilidadPorArticuloCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wy(this, new ConsultarDisponibilidadPorArticuloCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.consultarDisponibilidadPorArticuloCompleted(this, new ConsultarDisponibilidadPorArticuloCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -661,9 +661,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnConsultarDisponibilidadPorArticuloClienteOperationCompleted(object arg) {
-            if ((this.wz != null)) {
+            if ((this.consultarDisponibilidadPorArticuloClienteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wz(this, new ConsultarDisponibilidadPorArticuloClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.consultarDisponibilidadPorArticuloClienteCompleted(this, new ConsultarDisponibilidadPorArticuloClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -695,9 +695,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnConsultarDisponibilidadPorIDOperationCompleted(object arg) {
-            if ((this.xa != null)) {
+            if ((this.consultarDisponibilidadPorIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xa(this, new ConsultarDisponibilidadPorIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.consultarDisponibilidadPorIDCompleted(this, new ConsultarDisponibilidadPorIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -731,9 +731,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarCatalogo7OperationCompleted(object arg) {
-            if ((this.xb != null)) {
+            if ((this.descargarCatalogo7Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xb(this, new DescargarCatalogo7CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.descargarCatalogo7Completed(this, new DescargarCatalogo7CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -764,9 +764,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarPedidosCuentaCorrienteV2OperationCompleted(object arg) {
-            if ((this.xc != null)) {
+            if ((this.descargarPedidosCuentaCorrienteV2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xc(this, new DescargarPedidosCuentaCorrienteV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.descargarPedidosCuentaCorrienteV2Completed(this, new DescargarPedidosCuentaCorrienteV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

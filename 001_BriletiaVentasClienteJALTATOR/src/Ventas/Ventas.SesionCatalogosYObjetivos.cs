@@ -124,9 +124,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerObjetivosVentaOperationCompleted(object arg) {
-            if ((this.vm != null)) {
+            if ((this.obtenerObjetivosVentaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vm(this, new ObtenerObjetivosVentaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerObjetivosVentaCompleted(this, new ObtenerObjetivosVentaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarCatalogo4OperationCompleted(object arg) {
-            if ((this.vn != null)) {
+            if ((this.descargarCatalogo4Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vn(this, new DescargarCatalogo4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.descargarCatalogo4Completed(this, new DescargarCatalogo4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerInformacionContactoOperationCompleted(object arg) {
-            if ((this.vo != null)) {
+            if ((this.obtenerInformacionContactoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vo(this, new ObtenerInformacionContactoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerInformacionContactoCompleted(this, new ObtenerInformacionContactoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerObjetivosVenta2OperationCompleted(object arg) {
-            if ((this.vp != null)) {
+            if ((this.obtenerObjetivosVenta2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vp(this, new ObtenerObjetivosVenta2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerObjetivosVenta2Completed(this, new ObtenerObjetivosVenta2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnRegistracionV2OperationCompleted(object arg) {
-            if ((this.vq != null)) {
+            if ((this.registracionV2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vq(this, new RegistracionV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registracionV2Completed(this, new RegistracionV2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnLoginOperationCompleted(object arg) {
-            if ((this.vr != null)) {
+            if ((this.loginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vr(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loginCompleted(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +358,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerClaveOperationCompleted(object arg) {
-            if ((this.vs != null)) {
+            if ((this.obtenerClaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vs(this, new ObtenerClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerClaveCompleted(this, new ObtenerClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnActualizarCliente2OperationCompleted(object arg) {
-            if ((this.vt != null)) {
+            if ((this.actualizarCliente2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vt(this, new ActualizarCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.actualizarCliente2Completed(this, new ActualizarCliente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnCambioClaveOperationCompleted(object arg) {
-            if ((this.vu != null)) {
+            if ((this.cambioClaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vu(this, new CambioClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cambioClaveCompleted(this, new CambioClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +463,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnOlvideMiClaveOperationCompleted(object arg) {
-            if ((this.vv != null)) {
+            if ((this.olvideMiClaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vv(this, new OlvideMiClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.olvideMiClaveCompleted(this, new OlvideMiClaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarCatalogo5OperationCompleted(object arg) {
-            if ((this.vw != null)) {
+            if ((this.descargarCatalogo5Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vw(this, new DescargarCatalogo5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.descargarCatalogo5Completed(this, new DescargarCatalogo5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnDescargarCatalogo6OperationCompleted(object arg) {
-            if ((this.vx != null)) {
+            if ((this.descargarCatalogo6Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vx(this, new DescargarCatalogo6CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.descargarCatalogo6Completed(this, new DescargarCatalogo6CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,9 +566,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerCatalogosDigitales2OperationCompleted(object arg) {
-            if ((this.vy != null)) {
+            if ((this.obtenerCatalogosDigitales2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vy(this, new ObtenerCatalogosDigitales2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerCatalogosDigitales2Completed(this, new ObtenerCatalogosDigitales2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerCuentaCorriente2OperationCompleted(object arg) {
-            if ((this.vz != null)) {
+            if ((this.obtenerCuentaCorriente2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vz(this, new ObtenerCuentaCorriente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerCuentaCorriente2Completed(this, new ObtenerCuentaCorriente2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -638,9 +638,9 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Ventas {
         }
         
         private void OnObtenerCuentaCorrienteDetalle2OperationCompleted(object arg) {
-            if ((this.wa != null)) {
+            if ((this.obtenerCuentaCorrienteDetalle2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wa(this, new ObtenerCuentaCorrienteDetalle2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.obtenerCuentaCorrienteDetalle2Completed(this, new ObtenerCuentaCorrienteDetalle2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
