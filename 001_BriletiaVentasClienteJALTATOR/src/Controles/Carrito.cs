@@ -259,7 +259,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                     }
 
                     // Compruebo si la cantidad ingresada es compatible con la unidad x bulto
-                    int unidRestantexBulto = Convert.ToInt32(articulo.UnidadxBulto.GetValueOrDefault(1));
+                    int unidRestantexBulto = articulo.UnidadxBulto.GetValueOrDefault(1);
                     int resto = 0;
                     // Same round-up as CantidadAjustada: 213 with 5 per pack has remainder 3, so
                     // the quantity becomes 213 + 5 - 3 = 215. An article without units per pack

@@ -243,7 +243,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 try
                 {
                     var srvDB = new Ventas.Ventas();
-                    srvDB.Proxy = (IWebProxy)BriletiaJALTATORControlador.ObtenerProxy(Program.BriletiaJALTATORSesionView);
+                    srvDB.Proxy = BriletiaJALTATORControlador.ObtenerProxy(Program.BriletiaJALTATORSesionView);
                     // The timeout is in milliseconds: 15000 means 15 seconds before the call fails
                     // and the download error message is shown.
                     srvDB.Timeout = 15000; //timeout de 15 segundos
@@ -494,13 +494,12 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 {
                     // The order ID is read once at the start and passed to SetDisponibilidad. The
                     // result can then be checked against the order still selected when it arrives.
-                    var pedidoID = 0;
-                    pedidoID = Convert.ToInt32(dgvPedido.CurrentRow.Cells[colPedidoID.Index].Value);
+                    var pedidoID = Convert.ToInt32(dgvPedido.CurrentRow.Cells[colPedidoID.Index].Value);
 
 
                     Pedido pedido = PedidoHelper.PedidoCompleto(pedidoID);
                     var srvApi = new Ventas.Ventas();
-                    srvApi.Proxy = (IWebProxy)BriletiaJALTATORControlador.ObtenerProxy(Program.BriletiaJALTATORSesionView);
+                    srvApi.Proxy = BriletiaJALTATORControlador.ObtenerProxy(Program.BriletiaJALTATORSesionView);
                     Byte[] disponibilidad = srvApi.ConsultarDisponibilidadPorPedidoV2(Program.BriletiaJALTATORSesionView.Usuario.Token,
                                                                               pedido.PedidoGUID.ToString(),
                                                                               Globales.NombreEquipo);

@@ -59,7 +59,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
                 // The connection test runs async so a slow or unreachable server does not block
                 // loading; the wait cursor is reset right after starting it, not when it finishes.
                 var ws = new Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas();
-                ws.Proxy = (IWebProxy)BriletiaJALTATORControlador.ObtenerProxy(Program.BriletiaJALTATORSesionView);
+                ws.Proxy = BriletiaJALTATORControlador.ObtenerProxy(Program.BriletiaJALTATORSesionView);
                 // Timeout is in milliseconds: 15000 means the warning appears after at most 15
                 // seconds without a reply.
                 ws.Timeout = 15000;
