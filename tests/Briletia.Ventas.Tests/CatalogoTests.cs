@@ -177,6 +177,16 @@ namespace Briletia.Ventas.Tests
                 Assert.Equal(servidor.UrlBase + "catalogo-frenos.pdf", descargar.Tag);
                 Assert.Equal(new[] { "No se pudo descargar el Archivo" }, Dialogos.Responder(descargar.PerformClick).Mensajes);
             }
+
+            // a service that takes the connection and never answers: the screen gives up after its 15 seconds
+            System.Net.Sockets.TcpListener mudo = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            mudo.Start();
+            Ajustes.Default["Briletia_Ventas_Cliente_JALTATOR_Ventas_Ventas"] = "http://localhost:" + ((System.Net.IPEndPoint)mudo.LocalEndpoint).Port + "/ws/Ventas.asmx";
+            DateTime inicio = DateTime.Now;
+            Dialogos sinServicio = Dialogos.Responder(() => Mostrar(new Catalogos()).Dispose(), DialogResult.OK);
+            mudo.Stop();
+            Assert.Equal(new[] { "No se pudo conectar al Servicio. Verifique su conexión y vuelva a intentarlo" }, sinServicio.Mensajes);
+            Assert.True(DateTime.Now - inicio < TimeSpan.FromSeconds(30));
         }
 
         [FactBaseDatos]

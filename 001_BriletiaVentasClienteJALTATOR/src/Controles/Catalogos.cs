@@ -41,13 +41,12 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controles
             {
                 Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas v = new Briletia.Ventas.Cliente.JALTATOR.Ventas.Ventas();
                 v.Proxy = BriletiaJALTATORControlador.ObtenerProxy(Program.BriletiaJALTATORSesionView);
+                // Set before the probe, so a service that does not answer holds the screen 15 seconds at most.
+                v.Timeout = 15000; //15segundos
                 v.ProbarConexion();
                 // Set only after ProbarConexion returns, so a failure before it is reported as a
                 // connection problem and a later one as a download failure.
                 hijoNoNulo = true;
-
-                // Set after the probe, so ProbarConexion runs with the proxy's default timeout.
-                v.Timeout = 15000; //15segundos
 
                 v.ObtenerCatalogosDigitalesCompleted += new ObtenerCatalogosDigitalesCompletedEventHandler(v_ObtenerCatalogosDigitalesCompleted);
                 v.ObtenerCatalogosDigitalesAsync(Globales.UsuarioLogueado.Id.Value, Globales.UsuarioLogueado.Email);
