@@ -267,6 +267,18 @@ namespace Briletia.Ventas.Tests
             Pulsar(productos, "btnBuscar");
             DataRowView fila = (DataRowView)Control<DataGridView>(productos, "dgvArticulos").Rows.Cast<DataGridViewRow>().Single().DataBoundItem;
             Assert.Equal(11100m, Convert.ToDecimal(fila["PrecioConDescuento"]));
+
+            // the service refuses it (the client is no longer the user's there): the user is told, and nothing is kept
+            ventana.Dispose();
+            cuenta = MostrarMiCuenta();
+            servidor.Tabla("UsuarioCliente").Rows.Remove(servidor.Tabla("UsuarioCliente").Rows.Find(new object[] { Usuario["UsuarioID"], 101 }));
+            using (Dialogos aviso = new Dialogos().Boton(DialogResult.OK))
+            {
+                EditarDescuento(cuenta, 101, "8");
+                Assert.Equal(new[] { "Error: No se pudieron actualizar los datos." }, aviso.Mensajes);
+            }
+            using (var db = EFUtiles.ContextoLocal())
+                Assert.Equal(7.5m, db.Cliente.Find(101).Descuento);
         }
 
         [FactBaseDatos]

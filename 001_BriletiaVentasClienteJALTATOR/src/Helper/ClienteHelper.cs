@@ -164,7 +164,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
 
         #region ACTUALIZAR
         /// <summary>
-        /// Errors are logged and swallowed. The caller gets no signal whether the update happened.
+        /// Errors are logged and thrown on to the caller, which tells the user.
         /// </summary>
         public static void ActualizarIncrementoDescuento(int ClienteID, decimal? Incremento, decimal? Descuento)
         {
@@ -218,6 +218,7 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Helper
             catch (Exception ex)
             {
                 Log.LogError("ClienteHelper.ActualizarIncrementoDescuento()", ex);
+                throw;
             }
         }
         #endregion
