@@ -27,7 +27,7 @@ namespace ServidorVentas
                 p.Texto("banco"), p.Texto("nota"), p.Entero("empresaID")));
             Registrar("Ventas", "ObtenerDepositosInformadosSinRendirPorEmpresa", p => Json(DepositosSinRendir(UsuarioOrdenes(p), p.Entero("empresaID")).Select(ValorJson)));
             Registrar("Ventas", "ObtenerRecibosSinRendir", p => Json(RecibosSinRendir(UsuarioOrdenes(p)).Select(ReciboJson)));
-            Registrar("Ventas", "ObtenerValoresSinRendir", p => Json(RecibosSinRendir(UsuarioOrdenes(p)).SelectMany(r => Hijas("ValorOrdenPago", r.Field<int>("OrdenPagoID"))).Select(ValorJson)));
+            Registrar("Ventas", "ObtenerValoresSinRendir", p => Json(RecibosSinRendir(UsuarioOrdenes(p)).SelectMany(r => Hijas("ValorOrdenPago", r.Field<int>("OrdenPagoID"))).Distinct().Select(ValorJson)));
             Registrar("Ventas", "GenerarRendicion2", p => GenerarRendicion(UsuarioOrdenes(p), p.Enteros("recibosID"), p.Decimal("retencionACuenta"), p.Texto("numeroEnvio"), p.Enteros("depositosID")));
             Registrar("Ventas", "ObtenerRendicionEnPDF", p => Compression.Compress(RendicionEnPdf(RendicionDelUsuario(UsuarioOrdenes(p), p.Entero("rendicionID")))));
             Registrar("Ventas", "ConsultarRendicionesResumida", p => Json(RendicionesResumidas(UsuarioOrdenes(p), p.Fecha("fechaDesde").Value, p.Fecha("fechaHasta").Value)));
@@ -102,7 +102,7 @@ namespace ServidorVentas
             if (depositos.Contains(null))
                 throw new FallaSoap("Depósito ajeno o ya rendido", null, "Alguno de los depósitos no es suyo, es de otra empresa o ya se rindió.");
 
-            decimal efectivo = recibos.SelectMany(r => Hijas("ValorOrdenPago", r.Field<int>("OrdenPagoID"))).Where(v => v.Field<string>("Tipo") == "EF").Sum(v => v.Field<decimal>("Importe"))
+            decimal efectivo = recibos.SelectMany(r => Hijas("ValorOrdenPago", r.Field<int>("OrdenPagoID"))).Distinct().Where(v => v.Field<string>("Tipo") == "EF").Sum(v => v.Field<decimal>("Importe"))
                 - depositos.Sum(v => v.Field<decimal>("Importe")) - retencionACuenta;
             int rendicionID = NuevoId("Rendicion");
             Tabla("Rendicion").Rows.Add(rendicionID, usuario["UsuarioID"], empresaID, DateTime.Now, Math.Max(0, efectivo), retencionACuenta, (numeroEnvio ?? "").Trim());
@@ -133,7 +133,7 @@ namespace ServidorVentas
         /// <summary>The values other than cash of the settlement's receipts (cheques, transfers, withholdings...), sent with the dispatch.</summary>
         private List<DataRow> ValoresDe(DataRow rendicion)
         {
-            return RecibosDe(rendicion).SelectMany(r => Hijas("ValorOrdenPago", r.Field<int>("OrdenPagoID"))).Where(v => v.Field<string>("Tipo") != "EF").ToList();
+            return RecibosDe(rendicion).SelectMany(r => Hijas("ValorOrdenPago", r.Field<int>("OrdenPagoID"))).Distinct().Where(v => v.Field<string>("Tipo") != "EF").ToList();
         }
 
         /// <summary>

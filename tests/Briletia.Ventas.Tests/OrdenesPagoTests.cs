@@ -607,6 +607,15 @@ namespace Briletia.Ventas.Tests
             Assert.Equal(2, vista.DepositosInformados.Count);
             Assert.Equal(string.Format("{0:C}", 20000m), Campo<Label>(detalle, "lblDepositos").Text);
             Assert.Equal(string.Format("{0:C}", 3750m), Campo<Label>(detalle, "lblEfectivo").Text);
+
+            // a second receipt of the same order: its cash counts once
+            servidor.Tabla("Recibo").Rows.Add(3, 3, 1, 23750m, new DateTime(2025, 6, 27), 2, 2, null, null);
+            detalle = (RendicionDetalle)Mostrar(new RendicionDetalle());
+            Campo<ComboBox>(detalle, "cboEmpresas").SelectedValue = 1;
+            Application.DoEvents();
+            ClicCelda(Campo<DataGridView>(detalle, "dgvRecibos"), 0, 0);
+            ClicCelda(Campo<DataGridView>(detalle, "dgvRecibos"), 0, 1);
+            Assert.Equal(23750m, Campo<RendicionView>(detalle, "View").TotalEfectivoRecibos);
         }
 
         [FactBaseDatos]

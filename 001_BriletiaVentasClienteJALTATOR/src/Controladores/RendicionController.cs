@@ -160,10 +160,10 @@ namespace Briletia.Ventas.Cliente.JALTATOR.Controladores
         {
             // A value takes part when its payment order matches a selected receipt. If several
             // selected receipts share one OrdenPagoID, the join repeats that value once per
-            // receipt and its amount is summed more than once.
+            // receipt; Distinct keeps it, and its amount, once.
             MyView.ValoresFiltrados = MyView.Valores
                 .Join(MyView.RecibosSinRendir, v => v.OrdenPagoID, r => r.OrdenPagoID, (v, r) => new { v, r })
-                .Where(a => a.r.Rendir).Select(a => a.v).ToList();
+                .Where(a => a.r.Rendir).Select(a => a.v).Distinct().ToList();
             // Cash ("EF") and non-cash totals are taken before the filter below, because the cash
             // total is needed for EfectivoARendir.
             MyView.TotalEfectivoRecibos = MyView.ValoresFiltrados.Where(v => v.Tipo == "EF").Select(v => v.Importe).Sum();
